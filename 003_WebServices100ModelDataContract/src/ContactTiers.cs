@@ -1,0 +1,403 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Runtime.Serialization;
+
+namespace WebServices100.Model.DataContract
+{
+    /// <summary>
+    /// Data contract for a contact of a third party: identity, phone, e-mail and social details
+    /// plus audit fields. Each setter compares with the stored value and notifies only on a real
+    /// change, so repeated assignments of the same value stay silent.
+    /// </summary>
+    [DataContract(Namespace = "http://www.editeur.example/WebServices100")]
+    public class ContactTiers : INotifyPropertyChanged
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Int32 _Id;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _NumeroTiers;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Int16 _IdTypeContact;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Int16 _IdServiceContact;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Civilite _Civilite;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Nom;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Prenom;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Fonction;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Telephone;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Gsm;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Fax;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Email;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _LinkedIn;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Facebook;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Skype;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _Createur;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private DateTime _DateModification;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private DateTime _DateCreation;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private String _UtilisateurCreateur;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Int32 _CbMarq;
+
+        /// <summary>
+        /// Not serialized: listeners stay with this in-memory instance, and an object received over
+        /// the service has none until someone subscribes.
+        /// </summary>
+        [NonSerialized]
+        private PropertyChangedEventHandler PropertyChangedEvent;
+
+        /// <summary>
+        /// Member Order sets the serialized element sequence, here 0 to 19. Changing or reusing a
+        /// number alters the wire contract for existing clients.
+        /// </summary>
+        [DataMember(Order = 0)]
+        public Int32 Id
+        {
+            get { return this._Id; }
+            set
+            {
+                if (this._Id != value)
+                {
+                    this._Id = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Id));
+                }
+            }
+        }
+
+        [DataMember(Order = 1)]
+        public String NumeroTiers
+        {
+            get { return this._NumeroTiers; }
+            set
+            {
+                // Ordinal comparison: a change of case alone counts as a change and notifies. Null
+                // and empty string are distinct, so clearing to "" from null raises the event.
+                if (!String.Equals(this._NumeroTiers, value, StringComparison.Ordinal))
+                {
+                    this._NumeroTiers = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.NumeroTiers));
+                }
+            }
+        }
+
+        [DataMember(Order = 2)]
+        public Int16 IdTypeContact
+        {
+            get { return this._IdTypeContact; }
+            set
+            {
+                // Plain numeric comparison on Int16; 0 is an ordinary value here and setting it
+                // over 0 raises nothing.
+                if (this._IdTypeContact != value)
+                {
+                    this._IdTypeContact = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.IdTypeContact));
+                }
+            }
+        }
+
+        [DataMember(Order = 3)]
+        public Int16 IdServiceContact
+        {
+            get { return this._IdServiceContact; }
+            set
+            {
+                if (this._IdServiceContact != value)
+                {
+                    this._IdServiceContact = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.IdServiceContact));
+                }
+            }
+        }
+
+        [DataMember(Order = 4)]
+        public Civilite Civilite
+        {
+            get { return this._Civilite; }
+            set
+            {
+                // Enum values compare by their underlying number, so a value outside the declared
+                // members is stored and notified like any other.
+                if (this._Civilite != value)
+                {
+                    this._Civilite = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Civilite));
+                }
+            }
+        }
+
+        [DataMember(Order = 5)]
+        public String Nom
+        {
+            get { return this._Nom; }
+            set
+            {
+                if (!String.Equals(this._Nom, value, StringComparison.Ordinal))
+                {
+                    this._Nom = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Nom));
+                }
+            }
+        }
+
+        [DataMember(Order = 6)]
+        public String Prenom
+        {
+            get { return this._Prenom; }
+            set
+            {
+                if (!String.Equals(this._Prenom, value, StringComparison.Ordinal))
+                {
+                    this._Prenom = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Prenom));
+                }
+            }
+        }
+
+        [DataMember(Order = 7)]
+        public String Fonction
+        {
+            get { return this._Fonction; }
+            set
+            {
+                if (!String.Equals(this._Fonction, value, StringComparison.Ordinal))
+                {
+                    this._Fonction = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Fonction));
+                }
+            }
+        }
+
+        [DataMember(Order = 8)]
+        public String Telephone
+        {
+            get { return this._Telephone; }
+            set
+            {
+                if (!String.Equals(this._Telephone, value, StringComparison.Ordinal))
+                {
+                    this._Telephone = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Telephone));
+                }
+            }
+        }
+
+        [DataMember(Order = 9)]
+        public String Gsm
+        {
+            get { return this._Gsm; }
+            set
+            {
+                if (!String.Equals(this._Gsm, value, StringComparison.Ordinal))
+                {
+                    this._Gsm = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Gsm));
+                }
+            }
+        }
+
+        [DataMember(Order = 10)]
+        public String Fax
+        {
+            get { return this._Fax; }
+            set
+            {
+                if (!String.Equals(this._Fax, value, StringComparison.Ordinal))
+                {
+                    this._Fax = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Fax));
+                }
+            }
+        }
+
+        [DataMember(Order = 11)]
+        public String Email
+        {
+            get { return this._Email; }
+            set
+            {
+                if (!String.Equals(this._Email, value, StringComparison.Ordinal))
+                {
+                    this._Email = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Email));
+                }
+            }
+        }
+
+        [DataMember(Order = 12)]
+        public String LinkedIn
+        {
+            get { return this._LinkedIn; }
+            set
+            {
+                if (!String.Equals(this._LinkedIn, value, StringComparison.Ordinal))
+                {
+                    this._LinkedIn = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.LinkedIn));
+                }
+            }
+        }
+
+        [DataMember(Order = 13)]
+        public String Facebook
+        {
+            get { return this._Facebook; }
+            set
+            {
+                if (!String.Equals(this._Facebook, value, StringComparison.Ordinal))
+                {
+                    this._Facebook = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Facebook));
+                }
+            }
+        }
+
+        [DataMember(Order = 14)]
+        public String Skype
+        {
+            get { return this._Skype; }
+            set
+            {
+                if (!String.Equals(this._Skype, value, StringComparison.Ordinal))
+                {
+                    this._Skype = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Skype));
+                }
+            }
+        }
+
+        [DataMember(Order = 15)]
+        public String Createur
+        {
+            get { return this._Createur; }
+            set
+            {
+                if (!String.Equals(this._Createur, value, StringComparison.Ordinal))
+                {
+                    this._Createur = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Createur));
+                }
+            }
+        }
+
+        [DataMember(Order = 16)]
+        public DateTime DateModification
+        {
+            get { return this._DateModification; }
+            set
+            {
+                // Equality on DateTime looks only at ticks; values that differ only in Kind are
+                // treated as equal and leave the field unchanged.
+                if (!DateTime.Equals(this._DateModification, value))
+                {
+                    this._DateModification = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateModification));
+                }
+            }
+        }
+
+        [DataMember(Order = 17)]
+        public DateTime DateCreation
+        {
+            get { return this._DateCreation; }
+            set
+            {
+                if (!DateTime.Equals(this._DateCreation, value))
+                {
+                    this._DateCreation = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateCreation));
+                }
+            }
+        }
+
+        [DataMember(Order = 18)]
+        public String UtilisateurCreateur
+        {
+            get { return this._UtilisateurCreateur; }
+            set
+            {
+                if (!String.Equals(this._UtilisateurCreateur, value, StringComparison.Ordinal))
+                {
+                    this._UtilisateurCreateur = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.UtilisateurCreateur));
+                }
+            }
+        }
+
+        [DataMember(Order = 19)]
+        public Int32 CbMarq
+        {
+            get { return this._CbMarq; }
+            set
+            {
+                // Integer comparison; any different value, including a negative one, is stored and
+                // announced.
+                if (this._CbMarq != value)
+                {
+                    this._CbMarq = value;
+                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.CbMarq));
+                }
+            }
+        }
+
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            // Retry loop around CompareExchange so that concurrent subscribers do not overwrite
+            // each other. Each pass recombines from the latest value that CompareExchange
+            // returned.
+            add
+            {
+                PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
+                PropertyChangedEventHandler previous;
+                do
+                {
+                    previous = PropertyChangedEvent;
+                    PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(previous, value);
+                    PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
+                }
+                while (PropertyChangedEvent != previous);
+            }
+            remove
+            {
+                PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
+                PropertyChangedEventHandler previous;
+                do
+                {
+                    previous = PropertyChangedEvent;
+                    // Removing a handler that was never added yields the same delegate, so the
+                    // exchange succeeds at once and nothing changes.
+                    PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Remove(previous, value);
+                    PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
+                }
+                while (PropertyChangedEvent != previous);
+            }
+        }
+
+        /// <summary>
+        /// Snapshot the handler list into a local before invoking, so an unsubscribe on another
+        /// thread cannot null the field between the check and the call.
+        /// </summary>
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
+            if (PropertyChangedEvent != null)
+                PropertyChangedEvent(this, eventArgs);
+        }
+    }
+}

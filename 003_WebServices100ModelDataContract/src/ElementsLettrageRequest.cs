@@ -1,0 +1,88 @@
+using System;
+using System.Runtime.Serialization;
+using System.Diagnostics;
+using System.ComponentModel;
+
+
+using System.Threading;
+
+namespace WebServices100.Model.DataContract
+{
+    // Requete de lettrage
+    [DataContract(Namespace = "http://www.veldevo.lu/WebServices100")]
+    public class ElementsLettrageRequest : INotifyPropertyChanged
+    {
+        // Propriétés privées
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private Criteria criteria;
+
+        /// <summary>
+        /// Listeners are not serialized, so a deserialized request has none until someone
+        /// subscribes again.
+        /// </summary>
+        [NonSerialized]
+        private PropertyChangedEventHandler propertyChanged;
+
+        // Propriétés publiques
+        
+        [DataMember(Order = 0)]
+        public Criteria Criteria
+        {
+            get
+            {
+                return this.criteria;
+            }
+
+            set
+            {
+                // object.Equals defers to the Criteria type's own Equals. Without an override,
+                // only the same instance is skipped, and changes made inside the Criteria raise
+                // nothing here.
+                if (object.Equals(this.criteria, value)) return;
+
+                this.criteria = value;
+                this.OnPropertyChanged(EventArgsCache.Criteria);
+            }
+        }
+
+        // Evenement de changement
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
+                    // The retrying compare-and-swap keeps every subscriber when several threads
+                    // subscribe at once.
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+            remove
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+        }
+
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            PropertyChangedEventHandler snapshot = this.propertyChanged;
+            if ((object)snapshot != null)
+            {
+                snapshot(this, eventArgs);
+            }
+        }
+    }
+}

@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.Serialization;
+using System.Diagnostics;
+using System.ComponentModel;
+
+using System.Collections.Generic;
+using System.Threading;
+
+namespace WebServices100.Model.DataContract
+{
+    // Résultat de la requete de lettrage
+    [DataContract(Namespace = "http://www.veldevo.lu/WebServices100")]
+    public class ElementsLettrageResult : INotifyPropertyChanged
+    {
+        // Propriétés privées
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private List<LettrageElement> results;
+
+        /// <summary>
+        /// Listeners are not serialized; a received result has none until screens subscribe again.
+        /// </summary>
+        [NonSerialized]
+        private PropertyChangedEventHandler propertyChanged;
+
+        // Propriétés publiques
+        
+        [DataMember(Order = 0)]
+        public List<LettrageElement> Results
+        {
+            get
+            {
+                return this.results;
+            }
+
+            set
+            {
+                // List does not override Equals, so this is a reference test. A new list with the
+                // same items still raises the event. Adding or removing items in the current list
+                // raises nothing, since List sends no change notification.
+                if (object.Equals(this.results, value)) return;
+
+                this.results = value;
+                // Null is accepted and raises the event like any other change, so readers of
+                // Results must allow for it.
+                this.OnPropertyChanged(EventArgsCache.Results);
+            }
+        }
+
+        // Evenement de changement
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+            remove
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+        }
+
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            // A single read keeps the null check and the call consistent under a concurrent
+            // unsubscribe.
+            PropertyChangedEventHandler snapshot = this.propertyChanged;
+            if ((object)snapshot != null)
+            {
+                snapshot(this, eventArgs);
+            }
+        }
+    }
+}

@@ -1,0 +1,147 @@
+using System;
+using System.Runtime.Serialization;
+using System.Diagnostics;
+using System.ComponentModel;
+
+
+using System.Threading;
+
+namespace WebServices100.Model.DataContract
+{
+    // Classe LettrageElement
+    [DataContract(Namespace = "http://www.veldevo.lu/WebServices100")]
+    public class LettrageElement : INotifyPropertyChanged
+    {
+        // Propriétés privées
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool estPreLettree;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private bool estLettree;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private InfoEcriture infoEcritureInitial;
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private InfoEcriture infoEcritureFinal;
+
+        /// <summary>
+        /// Listeners are not serialized; each received element needs new subscriptions.
+        /// </summary>
+        [NonSerialized]
+        private PropertyChangedEventHandler propertyChanged;
+
+        // Propriétés publiques
+        
+        [DataMember(Order = 0)]
+        public bool EstPreLettree
+        {
+            get
+            {
+                return this.estPreLettree;
+            }
+
+            set
+            {
+                // EstPreLettree and EstLettree are set independently, and nothing here keeps them
+                // consistent, so both may be true at once.
+                if (this.estPreLettree == value) return;
+
+                this.estPreLettree = value;
+                this.OnPropertyChanged(EventArgsCache.EstPreLettree);
+            }
+        }
+
+        [DataMember(Order = 1)]
+        public bool EstLettree
+        {
+            get
+            {
+                return this.estLettree;
+            }
+
+            set
+            {
+                if (this.estLettree == value) return;
+
+                this.estLettree = value;
+                this.OnPropertyChanged(EventArgsCache.EstLettree);
+            }
+        }
+
+        [DataMember(Order = 2)]
+        public InfoEcriture InfoEcritureInitial
+        {
+            get
+            {
+                return this.infoEcritureInitial;
+            }
+
+            set
+            {
+                // InfoEcriture does not override Equals, so only the same instance is skipped;
+                // assigning a copy with equal values still raises the event.
+                if (object.Equals(this.infoEcritureInitial, value)) return;
+
+                this.infoEcritureInitial = value;
+                // Edits made inside the entry raise PropertyChanged on that InfoEcriture only, not
+                // here, so screens must bind to the nested object to see them.
+                this.OnPropertyChanged(EventArgsCache.InfoEcritureInitial);
+            }
+        }
+
+        [DataMember(Order = 3)]
+        public InfoEcriture InfoEcritureFinal
+        {
+            get
+            {
+                return this.infoEcritureFinal;
+            }
+
+            set
+            {
+                // Initial and Final are separate references; if one instance is assigned to both,
+                // an edit to it shows in both.
+                if (object.Equals(this.infoEcritureFinal, value)) return;
+
+                this.infoEcritureFinal = value;
+                this.OnPropertyChanged(EventArgsCache.InfoEcritureFinal);
+            }
+        }
+
+        // Evenement de changement
+        public event PropertyChangedEventHandler PropertyChanged
+        {
+            add
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+            remove
+            {
+                PropertyChangedEventHandler origValue = this.propertyChanged;
+                PropertyChangedEventHandler newValue;
+                do
+                {
+                    newValue = origValue;
+                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
+                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                }
+                while (!object.ReferenceEquals(origValue, newValue));
+            }
+        }
+
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
+        {
+            PropertyChangedEventHandler snapshot = this.propertyChanged;
+            if ((object)snapshot != null)
+            {
+                snapshot(this, eventArgs);
+            }
+        }
+    }
+}

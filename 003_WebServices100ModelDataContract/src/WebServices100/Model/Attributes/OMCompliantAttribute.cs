@@ -1,0 +1,14 @@
+using System;
+
+namespace WebServices100.Model.Attributes
+{
+    /// <summary>
+    /// Marker attribute with no members; only its presence on a target carries meaning.
+    /// </summary>
+    public class OMCompliantAttribute : Attribute
+    {
+        public OMCompliantAttribute()
+        {
+        }
+    }
+}
