@@ -1,0 +1,5 @@
+#!/usr/bin/env bash
+# Starts the example program, the caller of the three libraries.
+set -euo pipefail
+cd "$(dirname "$0")"
+dotnet run --project example/Example.csproj
