@@ -1,9 +1,12 @@
 using System;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading.Tasks;
 using Keygen.WebClient;
+using Pro.Sage.Data;
 using RestSharp;
 
 namespace Example
@@ -13,11 +16,61 @@ namespace Example
 		public string Get(string path) => Execute(GetRequest(path, Method.GET));
 	}
 
+	internal class Client : SageObjectFile
+	{
+		public Client()
+		{
+			Fields.Add("CT_Num", new SageField("CT_Num", SageDbType.VarChar));
+			Fields.Add("CT_Intitule", new SageField("CT_Intitule", SageDbType.VarChar));
+			Fields.Add("CT_Encours", new SageField("CT_Encours", SageDbType.Numeric));
+			Key.Add("CT_Num");
+		}
+
+		private Client(Client client) : base(client)
+		{
+		}
+
+		public object this[string name]
+		{
+			get => Fields[name].Value;
+			set { Fields[name].Value = value; UpdateField(name); }
+		}
+
+		public override object Clone() => new Client(this);
+
+		public override string GetTableName() => "F_COMPTET";
+	}
+
 	internal static class Program
 	{
 		private static void Main()
 		{
 			WebClientPart();
+			DataAccessPart();
+		}
+
+		private static void DataAccessPart()
+		{
+			var file = Path.Combine(Environment.GetEnvironmentVariable("ODBCSYSINI"), "example.sqlite");
+			File.Delete(file);
+			using (var conn = new SageConnection(SageConnectionType.ODBC, string.Format(SageConnection.OdbcConnectionStringFormat, "ProSageExample", "", "")))
+			{
+				conn.Open();
+				using (var cmd = conn.CreateCommand())
+				{
+					cmd.CommandText = "CREATE TABLE F_COMPTET (CT_Num VARCHAR(17) PRIMARY KEY, CT_Intitule VARCHAR(69), CT_Encours NUMERIC(12,2))";
+					cmd.ExecuteNonQuery();
+				}
+				foreach (var (num, intitule) in new[] { ("CARAT", "Carat SA"), ("DURAND", "Durand et fils") })
+				{
+					var client = new Client { ["CT_Num"] = num, ["CT_Intitule"] = intitule, ["CT_Encours"] = 0m };
+					client.Insert(conn);
+					client["CT_Encours"] = 1500.5m;
+					client.Update(conn);
+				}
+				var found = SageObjectFileCollection<Client>.GetByWhere(conn, "WHERE T.CT_Num = @Num", new[] { new SageParameter("@Num", SageDbType.VarChar, "DURAND") }).Single();
+				Console.WriteLine($"002 {file}: {found["CT_Num"]} {found["CT_Intitule"]} encours {found["CT_Encours"]}, {SageObjectFileCollection<Client>.GetCountAll(conn)} clients");
+			}
 		}
 
 		private static void WebClientPart()

@@ -521,7 +521,7 @@ namespace Pro.Sage.Data
 
                             // This is the ODBC date escape. The "yyyy-MM-dd" format keeps only the
                             // day, so any time of day is dropped.
-                            paramValue = "'{d " + dateTimeValue.ToString("yyyy-MM-dd") + "}'";
+                            paramValue = "{d '" + dateTimeValue.ToString("yyyy-MM-dd") + "'}";
                             break;
                         case SageDbType.SmallDateTime:
                             DateTime smallDateTimeValue = Convert.ToDateTime(sageParameter.Value);
@@ -540,7 +540,7 @@ namespace Pro.Sage.Data
                                 smallDateTimeLimit = smallDateTimeValue;
                             }
 
-                            paramValue = "'{d " + smallDateTimeLimit.ToString("yyyy-MM-dd") + "}'";
+                            paramValue = "{d '" + smallDateTimeLimit.ToString("yyyy-MM-dd") + "'}";
                             break;
                         case SageDbType.Int:
                             paramValue = Convert.ToInt32(sageParameter.Value).ToString();
