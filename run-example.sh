@@ -2,6 +2,5 @@
 # Starts the example program, the caller of the three libraries.
 set -euo pipefail
 cd "$(dirname "$0")"
-. ./odbc-env.sh
-printf '[ProSageExample]\nDriver=SQLite3\nDatabase=%s\n' "$ODBCSYSINI/example.sqlite" > "$ODBCINI"
+. stubs/odbc/setup.sh
 dotnet run --project example/Example.csproj

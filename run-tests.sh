@@ -2,7 +2,7 @@
 # Installs what the tests need, builds the solution and runs every test.
 set -euo pipefail
 cd "$(dirname "$0")"
-. ./odbc-env.sh
+. stubs/odbc/setup.sh
 rm -f "$ODBCSYSINI/tests.sqlite"
 printf '[ProSageTests]\nDriver=SQLite3\nDatabase=%s\n' "$ODBCSYSINI/tests.sqlite" > "$ODBCINI"
 dotnet test Libraries.sln

@@ -7,6 +7,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Keygen.WebClient;
 using Pro.Sage.Data;
+using Pro.Sage.Data.Odbc;
 using RestSharp;
 
 namespace Example
@@ -51,8 +52,10 @@ namespace Example
 
 		private static void DataAccessPart()
 		{
-			var file = Path.Combine(Environment.GetEnvironmentVariable("ODBCSYSINI"), "example.sqlite");
+			var file = Path.Combine(Path.GetTempPath(), "example.mae");
 			File.Delete(file);
+			var manager = new SageOdbcDataSourceManager();
+			manager.AddSageUserDsn(SageOdbcDataSourceManager.SageGestionCommerciale100DriverName, "ProSageExample", file);
 			using (var conn = new SageConnection(SageConnectionType.ODBC, string.Format(SageConnection.OdbcConnectionStringFormat, "ProSageExample", "", "")))
 			{
 				conn.Open();
@@ -69,8 +72,9 @@ namespace Example
 					client.Update(conn);
 				}
 				var found = SageObjectFileCollection<Client>.GetByWhere(conn, "WHERE T.CT_Num = @Num", new[] { new SageParameter("@Num", SageDbType.VarChar, "DURAND") }).Single();
-				Console.WriteLine($"002 {file}: {found["CT_Num"]} {found["CT_Intitule"]} encours {found["CT_Encours"]}, {SageObjectFileCollection<Client>.GetCountAll(conn)} clients");
+				Console.WriteLine($"002 DSN ProSageExample ({file}): {found["CT_Num"]} {found["CT_Intitule"]} encours {found["CT_Encours"]}, {SageObjectFileCollection<Client>.GetCountAll(conn)} clients");
 			}
+			manager.RemoveSageUserDsn(SageOdbcDataSourceManager.SageGestionCommerciale100DriverName, "ProSageExample");
 		}
 
 		private static void WebClientPart()
