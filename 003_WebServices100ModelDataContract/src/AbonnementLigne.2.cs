@@ -1,5 +1,6 @@
 using System;
 using System.Runtime.Serialization;
+using PropertyNameEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {

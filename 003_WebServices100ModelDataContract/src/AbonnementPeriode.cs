@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Diagnostics;
+using PropertyChangedEventArgsExt = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract {
 	//### AbonnementPeriode ###
 	///<Summary>Abonnement avec gestion de la périodicité</Summary>

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.Threading;
 using System.ComponentModel;
 using System;
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 #pragma warning disable 1591
 

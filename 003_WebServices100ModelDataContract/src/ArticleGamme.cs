@@ -34,7 +34,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 _idGamme1 = value;
-                OnPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdGamme1);
+                NotifyPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -49,7 +49,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 _idGamme2 = value;
-                OnPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdGamme2);
+                NotifyPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 	}

@@ -32,7 +32,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 _idConditionnement = value;
-                OnPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdConditionnement);
+                NotifyPropertyChanged(Model.DataContract.PropertyChangedEventArgsCache.IdConditionnement);
             }
         }
 	}

@@ -93,7 +93,7 @@ namespace WebServices100.Model.DataContract
                 // Skips the notification when the number is unchanged.
                 if (fabNumero == value) return;
                 fabNumero = value;
-                NotifyPropertyChanged(Banque.Property.Id);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
         /// <summary>
@@ -110,7 +110,7 @@ namespace WebServices100.Model.DataContract
                 // change and notifies. Null and empty string are treated as distinct values.
                 if (string.Equals(fabAbrege, value)) return;
                 fabAbrege = value;
-                NotifyPropertyChanged(Banque.Property.Abrege);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Abrege);
             }
         }
         [DataMember(Order = 2)]
@@ -121,7 +121,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabCodeBic, value)) return;
                 fabCodeBic = value;
-                NotifyPropertyChanged(Banque.Property.CodeBic);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeBic);
             }
         }
         [DataMember(Order = 3)]
@@ -132,7 +132,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabIntitule, value)) return;
                 fabIntitule = value;
-                NotifyPropertyChanged(Banque.Property.Intitule);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
         [DataMember(Order = 4)]
@@ -143,7 +143,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabInterlocuteur, value)) return;
                 fabInterlocuteur = value;
-                NotifyPropertyChanged(Banque.Property.Interlocuteur);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Interlocuteur);
             }
         }
         [DataMember(Order = 5)]
@@ -154,7 +154,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabAdresse, value)) return;
                 fabAdresse = value;
-                NotifyPropertyChanged(Banque.Property.Adresse);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Adresse);
             }
         }
         [DataMember(Order = 6)]
@@ -165,7 +165,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabComplementAdresse, value)) return;
                 fabComplementAdresse = value;
-                NotifyPropertyChanged(Banque.Property.ComplementAdresse);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.ComplementAdresse);
             }
         }
         [DataMember(Order = 7)]
@@ -176,7 +176,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabCodePostal, value)) return;
                 fabCodePostal = value;
-                NotifyPropertyChanged(Banque.Property.CodePostal);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodePostal);
             }
         }
         [DataMember(Order = 8)]
@@ -187,7 +187,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabVille, value)) return;
                 fabVille = value;
-                NotifyPropertyChanged(Banque.Property.Ville);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Ville);
             }
         }
         [DataMember(Order = 9)]
@@ -198,7 +198,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabRegion, value)) return;
                 fabRegion = value;
-                NotifyPropertyChanged(Banque.Property.Region);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Region);
             }
         }
         [DataMember(Order = 10)]
@@ -209,7 +209,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabNomPays, value)) return;
                 fabNomPays = value;
-                NotifyPropertyChanged(Banque.Property.NomPays);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.NomPays);
             }
         }
         [DataMember(Order = 11)]
@@ -220,7 +220,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabTelephone, value)) return;
                 fabTelephone = value;
-                NotifyPropertyChanged(Banque.Property.Telephone);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Telephone);
             }
         }
         [DataMember(Order = 12)]
@@ -231,7 +231,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabTelecopie, value)) return;
                 fabTelecopie = value;
-                NotifyPropertyChanged(Banque.Property.Telecopie);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Telecopie);
             }
         }
         [DataMember(Order = 13)]
@@ -242,7 +242,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabEmail, value)) return;
                 fabEmail = value;
-                NotifyPropertyChanged(Banque.Property.Email);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Email);
             }
         }
         [DataMember(Order = 14)]
@@ -253,7 +253,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fabSiteInternet, value)) return;
                 fabSiteInternet = value;
-                NotifyPropertyChanged(Banque.Property.SiteInternet);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.SiteInternet);
             }
         }
         [DataMember(Order = 15)]
@@ -264,7 +264,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(fcrCreateur, value)) return;
                 fcrCreateur = value;
-                NotifyPropertyChanged(Banque.Property.Createur);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
         [DataMember(Order = 16)]
@@ -277,7 +277,7 @@ namespace WebServices100.Model.DataContract
                 // with the same ticks are equal, so switching between them raises no notification.
                 if (DateTime.Equals(fcrDateModification, value)) return;
                 fcrDateModification = value;
-                NotifyPropertyChanged(Banque.Property.DateModification);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
         [DataMember(Order = 17)]
@@ -290,7 +290,7 @@ namespace WebServices100.Model.DataContract
                 // DateTime.MinValue and serializes as that value rather than being omitted.
                 if (DateTime.Equals(fdtDateCreation, value)) return;
                 fdtDateCreation = value;
-                NotifyPropertyChanged(Banque.Property.DateCreation);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
         [DataMember(Order = 18)]
@@ -303,7 +303,7 @@ namespace WebServices100.Model.DataContract
                 // notifies.
                 if (string.Equals(fnoUtilisateurCreateur, value)) return;
                 fnoUtilisateurCreateur = value;
-                NotifyPropertyChanged(Banque.Property.UtilisateurCreateur);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 

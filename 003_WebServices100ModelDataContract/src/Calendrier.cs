@@ -57,7 +57,7 @@ namespace WebServices100.Model.DataContract
                 if (this._Id != value)
                 {
                     this._Id = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Id));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -74,7 +74,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Intitule, value, StringComparison.Ordinal))
                 {
                     this._Intitule = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Intitule));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
         }
@@ -88,7 +88,7 @@ namespace WebServices100.Model.DataContract
                 if (this._PremierJourSemaine != value)
                 {
                     this._PremierJourSemaine = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.PremierJourSemaine));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PremierJourSemaine);
                 }
             }
         }
@@ -102,7 +102,7 @@ namespace WebServices100.Model.DataContract
                 if (this._PremiereSemaineAnnee != value)
                 {
                     this._PremiereSemaineAnnee = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.PremiereSemaineAnnee));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PremiereSemaineAnnee);
                 }
             }
         }
@@ -119,7 +119,7 @@ namespace WebServices100.Model.DataContract
                 if (!Object.Equals(this._JoursOuvres, value))
                 {
                     this._JoursOuvres = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.JoursOuvres));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.JoursOuvres);
                 }
             }
         }
@@ -133,7 +133,7 @@ namespace WebServices100.Model.DataContract
                 if (!Object.Equals(this._JoursCommande, value))
                 {
                     this._JoursCommande = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.JoursCommande));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.JoursCommande);
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace WebServices100.Model.DataContract
                 if (!Object.Equals(this._JoursLivraison, value))
                 {
                     this._JoursLivraison = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.JoursLivraison));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.JoursLivraison);
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Createur, value, StringComparison.Ordinal))
                 {
                     this._Createur = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Createur));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
         }
@@ -177,7 +177,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(this._DateModification, value))
                 {
                     this._DateModification = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateModification));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
         }
@@ -191,7 +191,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(this._DateCreation, value))
                 {
                     this._DateCreation = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateCreation));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }
@@ -205,7 +205,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._UtilisateurCreateur, value, StringComparison.Ordinal))
                 {
                     this._UtilisateurCreateur = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.UtilisateurCreateur));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }

@@ -53,7 +53,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.id = value;
-                this.OnPropertyChanged(WebServices100.Model.b.ID);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ID);
             }
         }
         
@@ -74,7 +74,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.percent = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Percent);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Percent);
             }
         }
         
@@ -95,7 +95,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.taxScheme = value;
-                this.OnPropertyChanged(WebServices100.Model.b.TaxScheme);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxScheme);
             }
         }
         

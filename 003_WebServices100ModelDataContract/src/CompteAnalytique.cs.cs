@@ -1,3 +1,4 @@
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 #pragma warning disable 1591
 
 namespace WebServices100.Model.DataContract

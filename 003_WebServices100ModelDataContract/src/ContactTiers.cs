@@ -75,7 +75,7 @@ namespace WebServices100.Model.DataContract
                 if (this._Id != value)
                 {
                     this._Id = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Id));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -91,7 +91,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._NumeroTiers, value, StringComparison.Ordinal))
                 {
                     this._NumeroTiers = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.NumeroTiers));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
                 }
             }
         }
@@ -107,7 +107,7 @@ namespace WebServices100.Model.DataContract
                 if (this._IdTypeContact != value)
                 {
                     this._IdTypeContact = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.IdTypeContact));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdTypeContact);
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace WebServices100.Model.DataContract
                 if (this._IdServiceContact != value)
                 {
                     this._IdServiceContact = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.IdServiceContact));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdServiceContact);
                 }
             }
         }
@@ -137,7 +137,7 @@ namespace WebServices100.Model.DataContract
                 if (this._Civilite != value)
                 {
                     this._Civilite = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Civilite));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Civilite);
                 }
             }
         }
@@ -151,7 +151,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Nom, value, StringComparison.Ordinal))
                 {
                     this._Nom = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Nom));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Nom);
                 }
             }
         }
@@ -165,7 +165,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Prenom, value, StringComparison.Ordinal))
                 {
                     this._Prenom = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Prenom));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Prenom);
                 }
             }
         }
@@ -179,7 +179,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Fonction, value, StringComparison.Ordinal))
                 {
                     this._Fonction = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Fonction));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Fonction);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Telephone, value, StringComparison.Ordinal))
                 {
                     this._Telephone = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Telephone));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Telephone);
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Gsm, value, StringComparison.Ordinal))
                 {
                     this._Gsm = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Gsm));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Gsm);
                 }
             }
         }
@@ -221,7 +221,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Fax, value, StringComparison.Ordinal))
                 {
                     this._Fax = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Fax));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Fax);
                 }
             }
         }
@@ -235,7 +235,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Email, value, StringComparison.Ordinal))
                 {
                     this._Email = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Email));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Email);
                 }
             }
         }
@@ -249,7 +249,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._LinkedIn, value, StringComparison.Ordinal))
                 {
                     this._LinkedIn = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.LinkedIn));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.LinkedIn);
                 }
             }
         }
@@ -263,7 +263,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Facebook, value, StringComparison.Ordinal))
                 {
                     this._Facebook = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Facebook));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Facebook);
                 }
             }
         }
@@ -277,7 +277,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Skype, value, StringComparison.Ordinal))
                 {
                     this._Skype = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Skype));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Skype);
                 }
             }
         }
@@ -291,7 +291,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._Createur, value, StringComparison.Ordinal))
                 {
                     this._Createur = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.Createur));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
         }
@@ -307,7 +307,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(this._DateModification, value))
                 {
                     this._DateModification = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateModification));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
         }
@@ -321,7 +321,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(this._DateCreation, value))
                 {
                     this._DateCreation = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.DateCreation));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }
@@ -335,7 +335,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(this._UtilisateurCreateur, value, StringComparison.Ordinal))
                 {
                     this._UtilisateurCreateur = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.UtilisateurCreateur));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }
@@ -351,7 +351,7 @@ namespace WebServices100.Model.DataContract
                 if (this._CbMarq != value)
                 {
                     this._CbMarq = value;
-                    this.OnPropertyChanged(new PropertyChangedEventArgs(PropertyNameConstants.CbMarq));
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CbMarq);
                 }
             }
         }

@@ -1,3 +1,4 @@
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract {
     /// <summary>
     /// The namespace is part of the contract name on the wire; if it differs from the one the

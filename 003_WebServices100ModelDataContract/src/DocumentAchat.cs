@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using WebServices100.Model;
 using WebServices100.Model.DataContract;
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract;
 
@@ -46,7 +47,7 @@ public class DocumentAchat : Document
 			if (paiementTvaDebit != value)
 			{
 				paiementTvaDebit = value;
-				aep(b.PaiementTvaDebit);
+				NotifyPropertyChanged(b.PaiementTvaDebit);
 			}
 		}
 	}
@@ -65,7 +66,7 @@ public class DocumentAchat : Document
 			if (!guidFichierPdf.Equals(value))
 			{
 				guidFichierPdf = value;
-				aep(b.GuidFichierPdf);
+				NotifyPropertyChanged(b.GuidFichierPdf);
 			}
 		}
 	}
@@ -82,7 +83,7 @@ public class DocumentAchat : Document
 			if (dateDebutAbonnement != value)
 			{
 				dateDebutAbonnement = value;
-				aep(b.DateDebutAbonnement);
+				NotifyPropertyChanged(b.DateDebutAbonnement);
 			}
 		}
 	}
@@ -99,7 +100,7 @@ public class DocumentAchat : Document
 			if (dateFinAbonnement != value)
 			{
 				dateFinAbonnement = value;
-				aep(b.DateFinAbonnement);
+				NotifyPropertyChanged(b.DateFinAbonnement);
 			}
 		}
 	}
@@ -116,7 +117,7 @@ public class DocumentAchat : Document
 			if (dateDebutPeriodeAbonnement != value)
 			{
 				dateDebutPeriodeAbonnement = value;
-				aep(b.DateDebutPeriodeAbonnement);
+				NotifyPropertyChanged(b.DateDebutPeriodeAbonnement);
 			}
 		}
 	}
@@ -133,7 +134,7 @@ public class DocumentAchat : Document
 			if (dateFinPeriodeAbonnement != value)
 			{
 				dateFinPeriodeAbonnement = value;
-				aep(b.DateFinPeriodeAbonnement);
+				NotifyPropertyChanged(b.DateFinPeriodeAbonnement);
 			}
 		}
 	}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using WebServices100.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using DocumentInvoicePeppolEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract

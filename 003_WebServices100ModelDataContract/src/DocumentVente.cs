@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using WebServices100.Model;
 using WebServices100.Model.DataContract;
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract;
 
@@ -43,7 +44,7 @@ public class DocumentVente : Document
 			if (!guidFichierPdf.Equals(value))
 			{
 				guidFichierPdf = value;
-				aep(b.GuidFichierPdf);
+				NotifyPropertyChanged(b.GuidFichierPdf);
 			}
 		}
 	}
@@ -60,7 +61,7 @@ public class DocumentVente : Document
 			if (dateDebutAbonnement != value)
 			{
 				dateDebutAbonnement = value;
-				aep(b.DateDebutAbonnement);
+				NotifyPropertyChanged(b.DateDebutAbonnement);
 			}
 		}
 	}
@@ -77,7 +78,7 @@ public class DocumentVente : Document
 			if (dateFinAbonnement != value)
 			{
 				dateFinAbonnement = value;
-				aep(b.DateFinAbonnement);
+				NotifyPropertyChanged(b.DateFinAbonnement);
 			}
 		}
 	}
@@ -94,7 +95,7 @@ public class DocumentVente : Document
 			if (dateDebutPeriodeAbonnement != value)
 			{
 				dateDebutPeriodeAbonnement = value;
-				aep(b.DateDebutPeriodeAbonnement);
+				NotifyPropertyChanged(b.DateDebutPeriodeAbonnement);
 			}
 		}
 	}
@@ -111,7 +112,7 @@ public class DocumentVente : Document
 			if (dateFinPeriodeAbonnement != value)
 			{
 				dateFinPeriodeAbonnement = value;
-				aep(b.DateFinPeriodeAbonnement);
+				NotifyPropertyChanged(b.DateFinPeriodeAbonnement);
 			}
 		}
 	}

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using WebServices100.Model.Attributes;
+using Champ = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -670,7 +671,7 @@ namespace WebServices100.Model.DataContract
                 // instance with equal content still counts as a change.
                 if (_cessionCreance != value)
                 {
-                    _cessionCreance = value as CessionCreanceEcriture;
+                    _cessionCreance = value;
                     RaisePropertyChanged(Champ.CessionCreance);
                 }
             }
@@ -784,7 +785,7 @@ namespace WebServices100.Model.DataContract
                 // to replacing provenance with an equal but distinct object.
                 if (_extProvenance != value)
                 {
-                    _extProvenance = value as ExternalProvenence;
+                    _extProvenance = value;
                     RaisePropertyChanged(Champ.ExtProvenance);
                 }
             }

@@ -5,6 +5,7 @@ using System.ComponentModel;
 
 
 using System.Threading;
+using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {

@@ -1,3 +1,4 @@
+using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
 	/// <summary>

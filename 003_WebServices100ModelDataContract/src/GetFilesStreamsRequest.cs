@@ -10,7 +10,7 @@ namespace WebServices100.Model.DataContract
     /// Request for a page of file streams. Every setter raises PropertyChanged only when the new
     /// value differs from the stored one.
     /// </summary>
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public class GetFilesStreamsRequest : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -10,7 +10,7 @@ namespace WebServices100.Model.DataContract
     /// A free field of an entity, looked up by Name in ListInfoLibre. Setters raise PropertyChanged
     /// only on an actual change.
     /// </summary>
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public sealed class InfoLibre : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -6,7 +6,7 @@ using System.Collections.Generic;
 
 namespace WebServices100.Model.DataContract
 {
-    [DataContract(Namespace = ServiceConstants.CUSTOM_NAMESPACE_URI)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public partial class Item : System.ComponentModel.INotifyPropertyChanged
     {
         #region TextSupplementaire
@@ -31,7 +31,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._textSupplementaire = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.TextSupplementaire);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.TextSupplementaire);
             }
         }
 
@@ -55,7 +55,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._intituleArticle = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.IntituleArticle);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.IntituleArticle);
             }
         }
 
@@ -79,7 +79,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceClient = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.ReferenceClient);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceClient);
             }
         }
 
@@ -103,7 +103,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceArticle = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.ReferenceArticle);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceArticle);
             }
         }
 
@@ -127,7 +127,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeIsoDeviseArticle = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.CodeIsoDeviseArticle);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeIsoDeviseArticle);
             }
         }
 
@@ -151,7 +151,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeISOPaysOrigine = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.CodeISOPaysOrigine);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeISOPaysOrigine);
             }
         }
 
@@ -175,7 +175,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceGamme = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.ReferenceGamme);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceGamme);
             }
         }
 
@@ -203,7 +203,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._tauxTaxe = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.TauxTaxe);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.TauxTaxe);
             }
         }
 
@@ -230,7 +230,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._ediTaxCode = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.EDITaxCode);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.EDITaxCode);
             }
         }
 
@@ -256,7 +256,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._classifiedTaxCategory = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.ClassifiedTaxCategory);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.ClassifiedTaxCategory);
             }
         }
 
@@ -285,7 +285,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._additionalProperties = value;
-                this.OnPropertyChange(Model.DataContract.Item.Lignes.AdditionalProperties);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.AdditionalProperties);
             }
         }
 

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
 {
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public partial class JoursCochable : INotifyPropertyChanged
     {
         /// <summary>

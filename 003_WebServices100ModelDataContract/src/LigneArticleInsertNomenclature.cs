@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace WebServices100.Model.DataContract
 {
-    [DataContract(Namespace = ServiceConstants.CUSTOM_NAMESPACE_URI)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public partial class LigneArticleInsertNomenclature : LigneArticle
     {
         #region Constructeurs et Destructeurs
@@ -43,7 +43,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._dateNomenclature = value;
-                this.OnPropertyChange(Model.DataContract.LigneArticleInsertNomenclature.Lignes.Nomenclature);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Nomenclature);
             }
         }
 

@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
 {
-    [DataContract(Namespace = ServiceConstants.CUSTOM_NAMESPACE_URI)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public partial class LigneDocumentInvoicePeppol : System.ComponentModel.INotifyPropertyChanged
     {
         #region Id
@@ -31,7 +31,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._id = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.Id);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -58,7 +58,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._quantite = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.Quantite);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -83,7 +83,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeEDIArticle = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.CodeEDIArticle);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeEDIArticle);
             }
         }
 
@@ -107,7 +107,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._montantHT = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.MontantHT);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.MontantHT);
             }
         }
 
@@ -134,7 +134,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeISODevise = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.CodeISODevise);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeISODevise);
             }
         }
 
@@ -162,7 +162,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._dateDebut = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.DateDebut);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.DateDebut);
             }
         }
         #endregion
@@ -188,7 +188,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._dateFin = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.DateFin);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.DateFin);
             }
         }
 
@@ -215,7 +215,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._idLigneDocument = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.IdLigneDocument);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.IdLigneDocument);
             }
         }
 
@@ -239,7 +239,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._numeroDocumentBL = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.NumeroDocumentBL);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.NumeroDocumentBL);
             }
         }
 
@@ -266,7 +266,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._allowanceCharge = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.AllowanceCharge);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.AllowanceCharge);
             }
         }
 
@@ -290,7 +290,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._item = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.Item);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.Item);
             }
         }
 
@@ -314,7 +314,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._price = value;
-                this.OnPropertyChange(Model.DataContract.LigneDocumentInvoicePeppol.Lignes.Price);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.Price);
             }
         }
 

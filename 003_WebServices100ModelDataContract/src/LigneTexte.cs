@@ -3,7 +3,7 @@ using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
 {
-	[DataContract(Namespace=ServiceConstants.CUSTOM_NAMESPACE_URI)]
+	[DataContract(Namespace=ServiceContractsInfos.NameSpace)]
     public partial class LigneTexte : LigneDocument
     {
 		/// <summary>
@@ -30,7 +30,7 @@ namespace WebServices100.Model.DataContract
         #region Reference
 
         [System.Runtime.Serialization.DataMember(Order = 65)]
-        public override string ReferenceExterne
+        public new string ReferenceExterne
         {
             get { return base.ReferenceExterne; }
             set
@@ -40,10 +40,10 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.ReferenceExterne, value, System.StringComparison.Ordinal))
                     return;
 
-                // Storage stays in the base class; this override only adds the DataMember order
+                // Storage stays in the base class; this member only adds the DataMember order
                 // and the notification.
                 base.ReferenceExterne = value;
-                this.OnPropertyChange(Model.DataContract.LigneTexte.Lignes.ReferenceExterne);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceExterne);
             }
         }
 

@@ -4,7 +4,7 @@ using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
 {
-	[DataContract(Namespace=ServiceConstants.CUSTOM_NAMESPACE_URI)]
+	[DataContract(Namespace=ServiceContractsInfos.NameSpace)]
     public partial class LigneTotal : LigneDocument
     {
 		// Constructeurs et destructeurs
@@ -44,7 +44,7 @@ namespace WebServices100.Model.DataContract
 
                 // The field is written before the notification so handlers read the new value.
                 this._quantite = value;
-                this.OnPropertyChange(Model.DataContract.LigneTotal.Lignes.Quantite);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -72,7 +72,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._poidsBrut = value;
-                this.OnPropertyChange(Model.DataContract.LigneTotal.Lignes.PoidsBrut);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
             }
         }
 
@@ -96,7 +96,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._poidsNet = value;
-                this.OnPropertyChange(Model.DataContract.LigneTotal.Lignes.PoidsNet);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
             }
         }
 
@@ -124,7 +124,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._montantHT = value;
-                this.OnPropertyChange(Model.DataContract.LigneTotal.Lignes.MontantHT);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
             }
         }
 
@@ -152,7 +152,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._montantTTC = value;
-                this.OnPropertyChange(Model.DataContract.LigneTotal.Lignes.MontantTTC);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantTTC);
             }
         }
 

@@ -1,6 +1,7 @@
 using System.Runtime.Serialization;
 using System.ComponentModel;
 using System;using System.Collections.Generic;using System.Diagnostics;using System.Linq;using System.Threading;
+using PropertyChangedArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {

@@ -88,7 +88,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.refArticle = value;
-                this.OnPropertyChanged(WebServices100.Model.b.RefArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
         
@@ -107,7 +107,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.numLotSerie = value;
-                this.OnPropertyChanged(WebServices100.Model.b.NumLotSerie);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumLotSerie);
             }
         }
         
@@ -126,7 +126,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.complement = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Complement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Complement);
             }
         }
         
@@ -147,7 +147,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.datePeremption = value;
-                this.OnPropertyChanged(WebServices100.Model.b.DatePeremption);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DatePeremption);
             }
         }
         
@@ -168,7 +168,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.dateFabrication = value;
-                this.OnPropertyChanged(WebServices100.Model.b.DateFabrication);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateFabrication);
             }
         }
         
@@ -189,7 +189,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.quantite = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Quantite);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
         
@@ -210,7 +210,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.quantiteRestante = value;
-                this.OnPropertyChanged(WebServices100.Model.b.QuantiteRestante);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteRestante);
             }
         }
         
@@ -230,7 +230,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.quantiteReserve = value;
-                this.OnPropertyChanged(WebServices100.Model.b.QuantiteReserve);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteReserve);
             }
         }
         
@@ -250,7 +250,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.estEpuise = value;
-                this.OnPropertyChanged(WebServices100.Model.b.EstEpuise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstEpuise);
             }
         }
         
@@ -269,7 +269,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.idDepot = value;
-                this.OnPropertyChanged(WebServices100.Model.b.IdDepot);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
         
@@ -290,7 +290,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.typeMouvement = value;
-                this.OnPropertyChanged(WebServices100.Model.b.TypeMouvement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeMouvement);
             }
         }
         
@@ -309,7 +309,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.createur = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Createur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
         
@@ -329,7 +329,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.dateModification = value;
-                this.OnPropertyChanged(WebServices100.Model.b.DateModification);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
         
@@ -349,7 +349,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.dateCreation = value;
-                this.OnPropertyChanged(WebServices100.Model.b.DateCreation);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
         
@@ -368,7 +368,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.utilisateurCreateur = value;
-                this.OnPropertyChanged(WebServices100.Model.b.UtilisateurCreateur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
         

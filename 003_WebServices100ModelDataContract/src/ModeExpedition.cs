@@ -75,7 +75,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.id = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
         
@@ -95,7 +95,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.intitule = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Intitule);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
         
@@ -115,7 +115,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.code = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Code);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Code);
             }
         }
         
@@ -135,7 +135,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.referenceArticleFrais = value;
-                this.OnPropertyChanged(WebServices100.Model.b.ReferenceArticleFrais);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticleFrais);
             }
         }
         
@@ -155,7 +155,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.typeFrais = value;
-                this.OnPropertyChanged(WebServices100.Model.b.TypeFrais);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeFrais);
             }
         }
         
@@ -175,7 +175,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.valeurFrais = value;
-                this.OnPropertyChanged(WebServices100.Model.b.ValeurFrais);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ValeurFrais);
             }
         }
         
@@ -195,7 +195,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.estTypeLigneFrais = value;
-                this.OnPropertyChanged(WebServices100.Model.b.EstTypeLigneFrais);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstTypeLigneFrais);
             }
         }
         
@@ -216,7 +216,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.typeFranco = value;
-                this.OnPropertyChanged(WebServices100.Model.b.TypeFranco);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeFranco);
             }
         }
         
@@ -237,7 +237,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.valeurFranco = value;
-                this.OnPropertyChanged(WebServices100.Model.b.ValeurFranco);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ValeurFranco);
             }
         }
         
@@ -258,7 +258,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.estTypeLigneFranco = value;
-                this.OnPropertyChanged(WebServices100.Model.b.EstTypeLigneFranco);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstTypeLigneFranco);
             }
         }
         
@@ -279,7 +279,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.typeCalcul = value;
-                this.OnPropertyChanged(WebServices100.Model.b.TypeCalcul);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeCalcul);
             }
         }
         

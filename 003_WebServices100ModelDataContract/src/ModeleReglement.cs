@@ -10,7 +10,7 @@ namespace WebServices100.Model.DataContract
     /// Payment-term template. Each setter raises PropertyChanged only when the value actually
     /// changes.
     /// </summary>
-    [DataContract(Namespace= Member.Namespace)]
+    [DataContract(Namespace= ServiceContractsInfos.NameSpace)]
     public class ModeleReglement : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -48,7 +48,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.id = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
         
@@ -69,7 +69,7 @@ namespace WebServices100.Model.DataContract
                 }
                 
                 this.intitule = value;
-                this.OnPropertyChanged(WebServices100.Model.b.Intitule);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
         

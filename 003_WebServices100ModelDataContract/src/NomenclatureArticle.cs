@@ -1,3 +1,4 @@
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;

@@ -8,7 +8,7 @@ namespace WebServices100.Model.DataContract
     /// <summary>
     /// One sort criterion: a field name and a direction taken from OrderType.
     /// </summary>
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public sealed class Order : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

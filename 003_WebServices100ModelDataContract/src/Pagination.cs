@@ -9,7 +9,7 @@ namespace WebServices100.Model.DataContract
     /// <summary>
     /// Paging and sort settings, holding the same three values as GetFilesStreamsRequest.
     /// </summary>
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public class Pagination : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Threading;
+using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 	namespace WebServices100.Model.DataContract
 	{

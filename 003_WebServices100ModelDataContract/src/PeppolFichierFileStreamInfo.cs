@@ -1,3 +1,4 @@
+using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;

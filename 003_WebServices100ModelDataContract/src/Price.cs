@@ -5,7 +5,7 @@ using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
 {
-    [DataContract(Namespace = ServiceConstants.CUSTOM_NAMESPACE_URI)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public partial class Price : System.ComponentModel.INotifyPropertyChanged
     {
         #region PrixUnitaireHT
@@ -30,7 +30,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._prixUnitaireHT = value;
-                this.OnPropertyChange(Model.DataContract.Price.Lignes.PrixUnitaireHT);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.PrixUnitaireHT);
             }
         }
 
@@ -57,7 +57,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeIsoDevisePrixUnitaire = value;
-                this.OnPropertyChange(Model.DataContract.Price.Lignes.CodeIsoDevisePrixUnitaire);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeIsoDevisePrixUnitaire);
             }
         }
 
@@ -86,7 +86,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._quantiteConditionnement = value;
-                this.OnPropertyChange(Model.DataContract.Price.Lignes.QuantiteConditionnement);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.QuantiteConditionnement);
             }
         }
 
@@ -110,7 +110,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeEDIUnite = value;
-                this.OnPropertyChange(Model.DataContract.Price.Lignes.CodeEDIUnite);
+                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeEDIUnite);
             }
         }
 

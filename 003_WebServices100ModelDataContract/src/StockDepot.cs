@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
+using ModelHelper = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {

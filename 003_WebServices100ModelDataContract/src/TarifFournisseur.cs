@@ -1,4 +1,5 @@
 using System.Runtime.Serialization;
+using MapProprietes = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {

@@ -6,7 +6,7 @@ namespace WebServices100.Model.DataContract
     /// <summary>
     /// Plain auto-properties with no change notification, unlike the other contracts here.
     /// </summary>
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public class ParametrageCompteGeneralTiers
     {
         [DataMember(Order = 0)]
@@ -16,7 +16,7 @@ namespace WebServices100.Model.DataContract
         public TypeParametrageComptePrincipal TypeParametrage { get; set; }
     }
     
-    [DataContract(Namespace = Member.Namespace)]
+    [DataContract(Namespace = ServiceContractsInfos.NameSpace)]
     public class ParametresTiers
     {
         [DataMember(Order = 0)]

@@ -39,7 +39,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (champ == value) return;
                 champ = value;
-                NotifyPropertyChanged(UpdateEnteteData.Property.Champ);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Champ);
             }
         }
         
@@ -57,7 +57,7 @@ namespace WebServices100.Model.DataContract
                 // For example, 5 replaced by 5 raises nothing, but int 5 replaced by long 5 does.
                 if (Equals(this.value, value)) return;
                 this.value = value;
-                NotifyPropertyChanged(UpdateEnteteData.Property.Value);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Value);
             }
         }
 

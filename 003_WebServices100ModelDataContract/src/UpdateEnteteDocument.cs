@@ -47,7 +47,7 @@ namespace WebServices100.Model.DataContract
                 // different, so changing one to the other raises a notification.
                 if (string.Equals(numeroDocument, value)) return;
                 numeroDocument = value;
-                NotifyPropertyChanged(UpdateEnteteDocument.Property.NumeroDocument);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
             }
         }
         
@@ -60,7 +60,7 @@ namespace WebServices100.Model.DataContract
                 // Assigning the current value again is ignored and raises no notification.
                 if (typeDocument == value) return;
                 typeDocument = value;
-                NotifyPropertyChanged(UpdateEnteteDocument.Property.TypeDocument);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
             }
         }
         
@@ -74,7 +74,7 @@ namespace WebServices100.Model.DataContract
                 // nothing. Assigning a new list with the same items still notifies.
                 if (Equals(proprietesDocument, value)) return;
                 proprietesDocument = value;
-                NotifyPropertyChanged(UpdateEnteteDocument.Property.ProprietesDocument);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.ProprietesDocument);
             }
         }
         
@@ -88,7 +88,7 @@ namespace WebServices100.Model.DataContract
                 // are not reported from here.
                 if (Equals(infosLibresList, value)) return;
                 infosLibresList = value;
-                NotifyPropertyChanged(UpdateEnteteDocument.Property.InfosLibresList);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.InfosLibresList);
             }
         }
 
