@@ -3,12 +3,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading.Tasks;
 using Keygen.WebClient;
 using Pro.Sage.Data;
 using Pro.Sage.Data.Odbc;
 using RestSharp;
+using WebServices100.Model.DataContract;
 
 namespace Example
 {
@@ -48,6 +50,27 @@ namespace Example
 		{
 			WebClientPart();
 			DataAccessPart();
+			DataContractPart();
+		}
+
+		private static void DataContractPart()
+		{
+			var document = new DocumentVente(TypeDocument.FactureVente) { NumeroDocument = "FA00012", Date = new DateTime(2026, 12, 14), NumeroTiers = "CARAT" };
+			var ligne = new LigneArticle(TypeDocument.FactureVente) { NumeroDocument = document.NumeroDocument, RefArticle = "BAAR01", Quantite = 2m, PrixUnitaire = 45.5m };
+			var settings = new System.Xml.XmlWriterSettings { Indent = true, OmitXmlDeclaration = true, Encoding = new UTF8Encoding(false) };
+			using (var stream = new MemoryStream())
+			{
+				using (var writer = System.Xml.XmlWriter.Create(stream, settings))
+					new DataContractSerializer(typeof(Document)).WriteObject(writer, document);
+				Console.WriteLine("003 Document:\n" + Encoding.UTF8.GetString(stream.ToArray()));
+				stream.Position = 0;
+				var read = (DocumentVente)new DataContractSerializer(typeof(Document)).ReadObject(stream);
+				Console.WriteLine($"003 read back: {read.GetType().Name} {read.TypeDocument} {read.NumeroDocument} {read.Date:yyyy-MM-dd} {read.NumeroTiers}");
+			}
+			var xml = new StringBuilder();
+			using (var writer = System.Xml.XmlWriter.Create(xml, settings))
+				new DataContractSerializer(typeof(LigneDocument)).WriteObject(writer, ligne);
+			Console.WriteLine("003 LigneDocument:\n" + xml);
 		}
 
 		private static void DataAccessPart()

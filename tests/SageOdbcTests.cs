@@ -17,8 +17,8 @@ namespace Tests
 		public SageOdbcTests()
 		{
 			_conn.Open();
-			Run("DROP TABLE IF EXISTS " + Article.Table);
-			Run(Article.CreateSql);
+			Run("DROP TABLE IF EXISTS " + ArticleRecord.Table);
+			Run(ArticleRecord.CreateSql);
 			Run("DROP TABLE IF EXISTS " + Devise.Table);
 			Run(Devise.CreateSql);
 		}
@@ -35,11 +35,11 @@ namespace Tests
 			}
 		}
 
-		private static Article NewArticle(string reference, int stock)
+		private static ArticleRecord NewArticle(string reference, int stock)
 		{
-			var article = new Article();
+			var article = new ArticleRecord();
 			article["AR_Ref"] = reference;
-			article["AR_Design Long"] = "Article " + reference;
+			article["AR_Design Long"] = "ArticleRecord " + reference;
 			article["AR_Stock"] = stock;
 			article["AR_Rang"] = (short)1;
 			article["AR_Prix"] = 9.99m;
@@ -59,7 +59,7 @@ namespace Tests
 			CultureInfo.CurrentCulture = decimalComma;
 			try
 			{
-				Assert.Equal(1, Run("INSERT INTO " + Article.Table + " (AR_Ref, [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif) VALUES (@Ref, @Design, @Type, @Stock, @Rang, @Prix, @Cree, @Modif)",
+				Assert.Equal(1, Run("INSERT INTO " + ArticleRecord.Table + " (AR_Ref, [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif) VALUES (@Ref, @Design, @Type, @Stock, @Rang, @Prix, @Cree, @Modif)",
 					Param("@Ref", SageDbType.VarChar, "A1"), Param("@Design", SageDbType.VarChar, "L'écran 15$"), Param("@Type", SageDbType.Char, null),
 					Param("@Stock", SageDbType.Int, -5), Param("@Rang", SageDbType.SmallInt, 7), Param("@Prix", SageDbType.Numeric, 1234.5m),
 					Param("@Cree", SageDbType.DateTime, new DateTime(2024, 2, 3, 10, 30, 0)), Param("@Modif", SageDbType.SmallDateTime, new DateTime(2024, 2, 4))));
@@ -71,7 +71,7 @@ namespace Tests
 
 			using (var cmd = _conn.CreateCommand())
 			{
-				cmd.CommandText = "SELECT [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif FROM " + Article.Table + " WHERE AR_Cree = @Cree";
+				cmd.CommandText = "SELECT [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif FROM " + ArticleRecord.Table + " WHERE AR_Cree = @Cree";
 				cmd.Parameters.Add(cmd.CreateParameter("@Cree", SageDbType.DateTime, new DateTime(2024, 2, 3)));
 				using (var reader = cmd.ExecuteReader())
 				{
@@ -93,7 +93,7 @@ namespace Tests
 			article.Insert(_conn);
 			Assert.False(article.HasUpdates);
 
-			var sameRow = (Article)article.Clone();
+			var sameRow = (ArticleRecord)article.Clone();
 			sameRow["AR_Design Long"] = "Vis longue";
 			sameRow.Update(_conn);
 			article["AR_Stock"] = 12;
@@ -101,11 +101,11 @@ namespace Tests
 			article.SetFreeFieldValue("AR_Libre", "rayon 4");
 			article.Update(_conn);
 
-			var row = SageObjectFileCollection<Article>.GetAll(_conn, new[] { new SageField("AR_Libre", SageDbType.VarChar) }).Single();
+			var row = SageObjectFileCollection<ArticleRecord>.GetAll(_conn, new[] { new SageField("AR_Libre", SageDbType.VarChar) }).Single();
 			Assert.Equal(("Vis longue", 12, "rayon 4"), ((string)row["AR_Design Long"], (int)row["AR_Stock"], (string)row.GetFreeFieldValue("AR_Libre")));
 
 			article.Delete(_conn);
-			Assert.Equal(0, SageObjectFileCollection<Article>.GetCountAll(_conn));
+			Assert.Equal(0, SageObjectFileCollection<ArticleRecord>.GetCountAll(_conn));
 		}
 
 		[Fact]
@@ -123,7 +123,7 @@ namespace Tests
 				tran.Rollback();
 			}
 
-			Assert.Equal("A1", SageObjectFileCollection<Article>.GetAll(_conn).Single()["AR_Ref"]);
+			Assert.Equal("A1", SageObjectFileCollection<ArticleRecord>.GetAll(_conn).Single()["AR_Ref"]);
 		}
 
 		[Fact]
@@ -131,18 +131,18 @@ namespace Tests
 		{
 			foreach (var (reference, stock) in new[] { ("A1", 3), ("A2", 8), ("A3", 20) })
 				NewArticle(reference, stock).Insert(_conn);
-			Run("UPDATE " + Article.Table + " SET AR_Libre = @Libre WHERE AR_Ref = @Ref", Param("@Libre", SageDbType.VarChar, "promo"), Param("@Ref", SageDbType.VarChar, "A3"));
+			Run("UPDATE " + ArticleRecord.Table + " SET AR_Libre = @Libre WHERE AR_Ref = @Ref", Param("@Libre", SageDbType.VarChar, "promo"), Param("@Ref", SageDbType.VarChar, "A3"));
 			var minimum = new[] { Param("@Min", SageDbType.Int, 5) };
 
-			Assert.Equal(3, SageObjectFileCollection<Article>.GetAll(_conn).Count);
-			Assert.Equal(new[] { "A3", "A2", "A1" }, SageObjectFileCollection<Article>.GetByWhere(_conn, "ORDER BY T.AR_Ref DESC").Select(a => a["AR_Ref"]));
-			var stocked = SageObjectFileCollection<Article>.GetByWhere(_conn, "WHERE T.AR_Stock > @Min ORDER BY T.AR_Ref", minimum, new[] { new SageField("AR_Libre", SageDbType.VarChar) });
+			Assert.Equal(3, SageObjectFileCollection<ArticleRecord>.GetAll(_conn).Count);
+			Assert.Equal(new[] { "A3", "A2", "A1" }, SageObjectFileCollection<ArticleRecord>.GetByWhere(_conn, "ORDER BY T.AR_Ref DESC").Select(a => a["AR_Ref"]));
+			var stocked = SageObjectFileCollection<ArticleRecord>.GetByWhere(_conn, "WHERE T.AR_Stock > @Min ORDER BY T.AR_Ref", minimum, new[] { new SageField("AR_Libre", SageDbType.VarChar) });
 			Assert.Equal(new object[] { null, "promo" }, stocked.Select(a => a.GetFreeFieldValue("AR_Libre")));
 			var first = stocked[0];
 			Assert.Equal(("A2", 8, (short)1, 9.99m), (first["AR_Ref"], first["AR_Stock"], first["AR_Rang"], first["AR_Prix"]));
 			Assert.Equal((new DateTime(2024, 2, 3), new DateTime(2024, 2, 4)), (first["AR_Cree"], first["AR_Modif"]));
-			Assert.Equal(3, SageObjectFileCollection<Article>.GetCountAll(_conn));
-			Assert.Equal(2, SageObjectFileCollection<Article>.GetCountByWhere(_conn, "WHERE T.AR_Stock > @Min", minimum));
+			Assert.Equal(3, SageObjectFileCollection<ArticleRecord>.GetCountAll(_conn));
+			Assert.Equal(2, SageObjectFileCollection<ArticleRecord>.GetCountByWhere(_conn, "WHERE T.AR_Stock > @Min", minimum));
 		}
 
 		[Fact]

@@ -49,11 +49,11 @@ namespace Tests
 			using (var recorder = new CommandRecorder())
 			using (var conn = Connect("dbo"))
 			{
-				var article = new Article();
+				var article = new ArticleRecord();
 				article["AR_Ref"] = "A1";
 				Assert.Throws<InvalidOperationException>(() => article.Insert(conn));
 				Assert.Throws<InvalidOperationException>(() => article.Update(conn));
-				Assert.Throws<InvalidOperationException>(() => SageObjectFileCollection<Article>.GetCountAll(conn));
+				Assert.Throws<InvalidOperationException>(() => SageObjectFileCollection<ArticleRecord>.GetCountAll(conn));
 
 				Assert.Equal(new[]
 				{

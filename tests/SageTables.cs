@@ -6,12 +6,12 @@ namespace Tests
 	/// <summary>
 	/// A caller's table class: one field of each SageDbType, one name with a space, keyed by AR_Ref.
 	/// </summary>
-	public class Article : SageObjectFile
+	public class ArticleRecord : SageObjectFile
 	{
 		public const string Table = "F_ARTICLE_TEST";
 		public const string CreateSql = "CREATE TABLE " + Table + " (AR_Ref VARCHAR(18) PRIMARY KEY, [AR_Design Long] VARCHAR(69), AR_Type CHAR(1), AR_Stock INT, AR_Rang SMALLINT, AR_Prix NUMERIC(12,2), AR_Cree DATETIME, AR_Modif SMALLDATETIME, AR_Libre VARCHAR(35))";
 
-		public Article()
+		public ArticleRecord()
 		{
 			foreach (var field in new[]
 			{
@@ -26,7 +26,7 @@ namespace Tests
 			Key.Add("AR_Ref");
 		}
 
-		private Article(Article article) : base(article)
+		private ArticleRecord(ArticleRecord article) : base(article)
 		{
 		}
 
@@ -36,7 +36,7 @@ namespace Tests
 			set { Fields[name].Value = value; UpdateField(name); }
 		}
 
-		public override object Clone() => new Article(this);
+		public override object Clone() => new ArticleRecord(this);
 
 		public override string GetTableName() => Table;
 	}
