@@ -19,9 +19,9 @@ namespace Example
 		public string Get(string path) => Execute(GetRequest(path, Method.GET));
 	}
 
-	internal class Client : SageObjectFile
+	internal class TiersRecord : SageObjectFile
 	{
-		public Client()
+		public TiersRecord()
 		{
 			Fields.Add("CT_Num", new SageField("CT_Num", SageDbType.VarChar));
 			Fields.Add("CT_Intitule", new SageField("CT_Intitule", SageDbType.VarChar));
@@ -29,7 +29,7 @@ namespace Example
 			Key.Add("CT_Num");
 		}
 
-		private Client(Client client) : base(client)
+		private TiersRecord(TiersRecord client) : base(client)
 		{
 		}
 
@@ -39,7 +39,7 @@ namespace Example
 			set { Fields[name].Value = value; UpdateField(name); }
 		}
 
-		public override object Clone() => new Client(this);
+		public override object Clone() => new TiersRecord(this);
 
 		public override string GetTableName() => "F_COMPTET";
 	}
@@ -89,13 +89,13 @@ namespace Example
 				}
 				foreach (var (num, intitule) in new[] { ("CARAT", "Carat SA"), ("DURAND", "Durand et fils") })
 				{
-					var client = new Client { ["CT_Num"] = num, ["CT_Intitule"] = intitule, ["CT_Encours"] = 0m };
+					var client = new TiersRecord { ["CT_Num"] = num, ["CT_Intitule"] = intitule, ["CT_Encours"] = 0m };
 					client.Insert(conn);
 					client["CT_Encours"] = 1500.5m;
 					client.Update(conn);
 				}
-				var found = SageObjectFileCollection<Client>.GetByWhere(conn, "WHERE T.CT_Num = @Num", new[] { new SageParameter("@Num", SageDbType.VarChar, "DURAND") }).Single();
-				Console.WriteLine($"002 DSN ProSageExample ({file}): {found["CT_Num"]} {found["CT_Intitule"]} encours {found["CT_Encours"]}, {SageObjectFileCollection<Client>.GetCountAll(conn)} clients");
+				var found = SageObjectFileCollection<TiersRecord>.GetByWhere(conn, "WHERE T.CT_Num = @Num", new[] { new SageParameter("@Num", SageDbType.VarChar, "DURAND") }).Single();
+				Console.WriteLine($"002 DSN ProSageExample ({file}): {found["CT_Num"]} {found["CT_Intitule"]} encours {found["CT_Encours"]}, {SageObjectFileCollection<TiersRecord>.GetCountAll(conn)} clients");
 			}
 			manager.RemoveSageUserDsn(SageOdbcDataSourceManager.SageGestionCommerciale100DriverName, "ProSageExample");
 		}
