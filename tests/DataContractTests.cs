@@ -128,6 +128,11 @@ namespace Tests
 			AssertNotifiesOnce(calendrier, "Intitule", () => calendrier.Intitule = "Semaine de 5 jours");
 			var jours = new JoursCochable();
 			AssertNotifiesOnce(jours, "Samedi", () => jours.Samedi = true);
+			var taxe = new Taxe();
+			AssertNotifiesOnce(taxe, "Taux", () => taxe.Taux = 20m);
+			var abo = new AboReglement();
+			AssertNotifiesOnce(abo, "NumeroAbonnement", () => abo.NumeroAbonnement = 12);
+			AssertNotifiesOnce(abo, "NbJour", () => abo.NbJour = 30);
 		}
 
 		[Fact]

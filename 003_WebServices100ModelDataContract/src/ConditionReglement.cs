@@ -1,6 +1,4 @@
-using System;
 using System.ComponentModel;
-using System.Diagnostics;
 using System.Runtime.Serialization;
 
 namespace WebServices100.Model.DataContract
@@ -12,147 +10,36 @@ namespace WebServices100.Model.DataContract
 	[DataContract(Namespace = ServiceContractsInfos.NameSpace)]
 	public class ConditionReglement : INotifyPropertyChanged
 	{
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short idReglement;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private TypeConditionReglement typeConditionReglement;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short nbJour;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee1;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee2;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee3;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee4;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee5;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private short jourTombee6;
-
-		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-		private TypeRepartitionReglement typeRepartition;
-
 		[DataMember(Order = 0)]
-		public short IdReglement
-		{
-			get { return idReglement; }
-			set
-			{
-				if (idReglement == value) return;
-				idReglement = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdReglement);
-			}
-		}
+		public short IdReglement { get; set; }
 
 		[DataMember(Order = 1)]
-		public TypeConditionReglement TypeConditionReglement
-		{
-			get { return typeConditionReglement; }
-			set
-			{
-				if (typeConditionReglement == value) return;
-				typeConditionReglement = value; OnPropertyChanged(PropertyChangedEventArgsCache.TypeConditionReglement);
-			}
-		}
+		public TypeConditionReglement TypeConditionReglement { get; set; }
 
 		[DataMember(Order = 2)]
-		public short NbJour
-		{
-			get { return nbJour; }
-			set
-			{
-				if (nbJour == value) return;
-				nbJour = value; OnPropertyChanged(PropertyChangedEventArgsCache.NbJour);
-			}
-		}
+		public short NbJour { get; set; }
 
 		[DataMember(Order = 3)]
-		public short JourTombee1
-		{
-			get { return jourTombee1; }
-			set
-			{
-				if (jourTombee1 == value) return;
-				jourTombee1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee1);
-			}
-		}
+		public short JourTombee1 { get; set; }
 
 		[DataMember(Order = 4)]
-		public short JourTombee2
-		{
-			get { return jourTombee2; }
-			set
-			{
-				if (jourTombee2 == value) return;
-				jourTombee2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee2);
-			}
-		}
+		public short JourTombee2 { get; set; }
 
 		[DataMember(Order = 5)]
-		public short JourTombee3
-		{
-			get { return jourTombee3; }
-			set
-			{
-				if (jourTombee3 == value) return;
-				jourTombee3 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee3);
-			}
-		}
+		public short JourTombee3 { get; set; }
 
 		[DataMember(Order = 6)]
-		public short JourTombee4
-		{
-			get { return jourTombee4; }
-			set
-			{
-				if (jourTombee4 == value) return;
-				jourTombee4 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee4);
-			}
-		}
+		public short JourTombee4 { get; set; }
 
 		[DataMember(Order = 7)]
-		public short JourTombee5
-		{
-			get { return jourTombee5; }
-			set
-			{
-				if (jourTombee5 == value) return;
-				jourTombee5 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee5);
-			}
-		}
+		public short JourTombee5 { get; set; }
 
 		[DataMember(Order = 8)]
-		public short JourTombee6
-		{
-			get { return jourTombee6; }
-			set
-			{
-				if (jourTombee6 == value) return;
-				jourTombee6 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee6);
-			}
-		}
+		public short JourTombee6 { get; set; }
 
 		[DataMember(Order = 9)]
-		public TypeRepartitionReglement TypeRepartition
-		{
-			get { return typeRepartition; }
-			set
-			{
-				if (typeRepartition == value) return;
-				typeRepartition = value; OnPropertyChanged(PropertyChangedEventArgsCache.TypeRepartition);
-			}
-		}
+		public TypeRepartitionReglement TypeRepartition { get; set; }
 
-		[field: NonSerialized]
 		public event PropertyChangedEventHandler PropertyChanged;
 
 		protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) => PropertyChanged?.Invoke(this, eventArgs);

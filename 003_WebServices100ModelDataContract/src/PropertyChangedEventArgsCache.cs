@@ -591,7 +591,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs TypeCodeEDI = new PropertyChangedEventArgs("TypeCodeEDI");
         public static readonly PropertyChangedEventArgs TypeColisage = new PropertyChangedEventArgs("TypeColisage");
         public static readonly PropertyChangedEventArgs TypeCompte = new PropertyChangedEventArgs("TypeCompte");
-        public static readonly PropertyChangedEventArgs TypeConditionReglement = new PropertyChangedEventArgs("TypeConditionReglement");
         public static readonly PropertyChangedEventArgs TypeDocument = new PropertyChangedEventArgs("TypeDocument");
         public static readonly PropertyChangedEventArgs TypeDocumentOrigine = new PropertyChangedEventArgs("TypeDocumentOrigine");
         public static readonly PropertyChangedEventArgs TypeEmplacement = new PropertyChangedEventArgs("TypeEmplacement");
