@@ -14,7 +14,7 @@ using WebServices100.Model.DataContract;
 
 namespace Example
 {
-	internal class LicenceService : RestWebService
+	internal class ArticleService : RestWebService
 	{
 		public string Get(string path) => Execute(GetRequest(path, Method.GET));
 	}
@@ -115,16 +115,16 @@ namespace Example
 					while (listener.IsListening)
 					{
 						var context = listener.GetContext();
-						var ok = context.Request.Url.AbsolutePath == "/licence";
-						var body = Encoding.UTF8.GetBytes(ok ? "{\"key\":\"K-1\",\"valid\":true}" : "{\"Message\":\"Jeton refusé\"}");
+						var ok = context.Request.Url.AbsolutePath == "/articles/BAAR01";
+						var body = Encoding.UTF8.GetBytes(ok ? "{\"reference\":\"BAAR01\",\"designation\":\"Bague argent\",\"prix\":12.5}" : "{\"Message\":\"Jeton refusé\"}");
 						context.Response.StatusCode = ok ? 200 : 401;
 						context.Response.OutputStream.Write(body, 0, body.Length);
 						context.Response.Close();
 					}
 				});
 
-				var service = new LicenceService { WebAddress = address };
-				Console.WriteLine("001 GET /licence -> " + service.Get("/licence"));
+				var service = new ArticleService { WebAddress = address };
+				Console.WriteLine("001 GET /articles/BAAR01 -> " + service.Get("/articles/BAAR01"));
 				try
 				{
 					service.Get("/secret");

@@ -9,16 +9,16 @@ namespace Tests
 {
 	public class RestWebServiceTests
 	{
-		private class Licence
+		private class Article
 		{
-			public string Key { get; set; }
-			public string Owner { get; set; }
-			public DateTime Expiry { get; set; }
+			public string Reference { get; set; }
+			public string Designation { get; set; }
+			public DateTime DateModification { get; set; }
 		}
 
-		private class LicenceService : RestWebService
+		private class ArticleService : RestWebService
 		{
-			public LicenceService(string address) { WebAddress = address; }
+			public ArticleService(string address) { WebAddress = address; }
 			public string Text(string path) => Execute(GetRequest(path, Method.GET));
 			public byte[] Raw(string path) => ExecuteRaw(GetRequest(path, Method.GET));
 			public T Typed<T>(string path) where T : new() => Execute<T>(GetRequest(path, Method.GET));
@@ -34,8 +34,8 @@ namespace Tests
 
 		private static readonly Dictionary<string, (int, string)> Routes = new Dictionary<string, (int, string)>
 		{
-			["/licence"] = (200, "{\"Key\":\"K-1\",\"Owner\":\"Dupont\",\"Expiry\":\"2030-01-31T00:00:00Z\"}"),
-			["/wrapped"] = (200, "{\"data\":{\"Key\":\"K-2\"}}"),
+			["/articles/BAAR01"] = (200, "{\"Reference\":\"BAAR01\",\"Designation\":\"Bague argent\",\"DateModification\":\"2030-01-31T00:00:00Z\"}"),
+			["/wrapped"] = (200, "{\"data\":{\"Reference\":\"BAAR02\"}}"),
 			["/401"] = (401, "{\"Message\":\"jeton expiré\"}"),
 			["/403"] = (403, ""),
 			["/502"] = (502, "{\"message\":\"passerelle\"}"),
@@ -53,10 +53,10 @@ namespace Tests
 		{
 			using (var server = new LocalHttpServer(Respond))
 			{
-				var expiry = new DateTime(2030, 1, 31, 12, 0, 0, DateTimeKind.Utc).ToLocalTime();
-				new LicenceService(server.Address).Post("/licence", new Licence { Key = "K-1", Expiry = expiry });
+				var modification = new DateTime(2030, 1, 31, 12, 0, 0, DateTimeKind.Utc).ToLocalTime();
+				new ArticleService(server.Address).Post("/articles", new Article { Reference = "BAAR01", DateModification = modification });
 
-				Assert.Equal("{\"Key\":\"K-1\",\"Expiry\":\"2030-01-31T12:00:00Z\"}", server.LastBody);
+				Assert.Equal("{\"Reference\":\"BAAR01\",\"DateModification\":\"2030-01-31T12:00:00Z\"}", server.LastBody);
 			}
 		}
 
@@ -65,16 +65,16 @@ namespace Tests
 		{
 			using (var server = new LocalHttpServer(Respond))
 			{
-				var service = new LicenceService(server.Address);
+				var service = new ArticleService(server.Address);
 
-				Assert.Equal(Routes["/licence"].Item2, service.Text("/licence"));
-				Assert.Equal(System.Text.Encoding.UTF8.GetBytes(Routes["/licence"].Item2), service.Raw("/licence"));
-				var licence = service.Typed<Licence>("/licence");
-				Assert.Equal(("K-1", "Dupont"), (licence.Key, licence.Owner));
-				Assert.Equal("Dupont", (string)service.Json("/licence")["Owner"]);
+				Assert.Equal(Routes["/articles/BAAR01"].Item2, service.Text("/articles/BAAR01"));
+				Assert.Equal(System.Text.Encoding.UTF8.GetBytes(Routes["/articles/BAAR01"].Item2), service.Raw("/articles/BAAR01"));
+				var article = service.Typed<Article>("/articles/BAAR01");
+				Assert.Equal(("BAAR01", "Bague argent"), (article.Reference, article.Designation));
+				Assert.Equal("Bague argent", (string)service.Json("/articles/BAAR01")["Designation"]);
 				Assert.Null(service.Json("/absent"));
-				Assert.Equal("K-2", service.Field<Licence>("/wrapped", "data").Key);
-				Assert.Null(service.Field<Licence>("/absent", "data"));
+				Assert.Equal("BAAR02", service.Field<Article>("/wrapped", "data").Reference);
+				Assert.Null(service.Field<Article>("/absent", "data"));
 			}
 		}
 
@@ -91,7 +91,7 @@ namespace Tests
 		{
 			using (var server = new LocalHttpServer(Respond))
 			{
-				var error = Record.Exception(() => new LicenceService(server.Address).Text(path));
+				var error = Record.Exception(() => new ArticleService(server.Address).Text(path));
 
 				Assert.IsType(expected, error);
 				Assert.Equal(message, error.Message);
