@@ -26,10 +26,6 @@ namespace Pro.Data.Odbc
                 name == InstallerLibrary && !OperatingSystem.IsWindows() ? NativeLibrary.Load("libodbcinst.so.2") : IntPtr.Zero);
         }
 
-        public OdbcDataSourceManager()
-        {
-        }
-
         [DllImport(InstallerLibrary, CharSet = CharSet.Ansi)]
         private static extern bool SQLConfigDataSource(IntPtr hwndParent, int fRequest, string lpszDriver, string lpszAttributes);
 
