@@ -133,6 +133,10 @@ namespace Tests
 			var abo = new AboReglement();
 			AssertNotifiesOnce(abo, "NumeroAbonnement", () => abo.NumeroAbonnement = 12);
 			AssertNotifiesOnce(abo, "NbJour", () => abo.NbJour = 30);
+			var client = new Client();
+			AssertNotifiesOnce(client, "IdModeExpedition", () => client.IdModeExpedition = 3);
+			var ligne = new AbonnementLigneArticle();
+			AssertNotifiesOnce(ligne, "RefArticle", () => ligne.RefArticle = "BAAR01");
 		}
 
 		[Fact]

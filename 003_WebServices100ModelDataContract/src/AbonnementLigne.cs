@@ -249,7 +249,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_refArticle, value, StringComparison.Ordinal)) return;
                 _refArticle = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RefArticle)));
             }
         }
 
@@ -260,7 +259,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_idGamme1 == value) return;
                 _idGamme1 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdGamme1)));
             }
         }
 
@@ -271,7 +269,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_idGamme2 == value) return;
                 _idGamme2 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdGamme2)));
             }
         }
 
@@ -285,7 +282,6 @@ namespace WebServices100.Model.DataContract
                 // first value set wins until the numeric value itself changes.
                 if (decimal.Equals(_quantite, value)) return;
                 _quantite = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Quantite)));
             }
         }
 
@@ -296,7 +292,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_poidsNet, value)) return;
                 _poidsNet = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PoidsNet)));
             }
         }
 
@@ -307,7 +302,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_poidsBrut, value)) return;
                 _poidsBrut = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PoidsBrut)));
             }
         }
 
@@ -323,7 +317,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_remiseType1 == value) return;
                 _remiseType1 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseType1)));
             }
         }
 
@@ -334,7 +327,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_remiseValeur1, value)) return;
                 _remiseValeur1 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseValeur1)));
             }
         }
 
@@ -345,7 +337,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_remiseType2 == value) return;
                 _remiseType2 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseType2)));
             }
         }
 
@@ -356,7 +347,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_remiseValeur2, value)) return;
                 _remiseValeur2 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseValeur2)));
             }
         }
 
@@ -367,7 +357,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_remiseType3 == value) return;
                 _remiseType3 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseType3)));
             }
         }
 
@@ -378,14 +367,13 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_remiseValeur3, value)) return;
                 _remiseValeur3 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RemiseValeur3)));
             }
         }
 
         /// <summary>
         /// The setters do not keep PrixUnitaire, PrixUnitaireTTC, MontantHT and MontantTTC
-        /// consistent with each other or with Quantite. Changing one raises only its own event and
-        /// recomputes nothing.
+        /// consistent with each other or with Quantite. Changing one raises no event and recomputes
+        /// nothing.
         /// </summary>
         protected internal decimal PrixUnitaire
         {
@@ -394,7 +382,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_prixUnitaire, value)) return;
                 _prixUnitaire = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PrixUnitaire)));
             }
         }
 
@@ -405,7 +392,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_prixUnitaireTTC, value)) return;
                 _prixUnitaireTTC = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PrixUnitaireTTC)));
             }
         }
 
@@ -416,7 +402,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_sectionAnalytique, value, StringComparison.Ordinal)) return;
                 _sectionAnalytique = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(SectionAnalytique)));
             }
         }
 
@@ -427,7 +412,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_refFournisseur, value, StringComparison.Ordinal)) return;
                 _refFournisseur = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RefFournisseur)));
             }
         }
 
@@ -438,7 +422,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_conditionnement, value, StringComparison.Ordinal)) return;
                 _conditionnement = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Conditionnement)));
             }
         }
 
@@ -449,7 +432,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_quantiteConditionnement, value)) return;
                 _quantiteConditionnement = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(QuantiteConditionnement)));
             }
         }
 
@@ -464,7 +446,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_ligneTTC == value) return;
                 _ligneTTC = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(LigneTTC)));
             }
         }
 
@@ -475,7 +456,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_idDepot == value) return;
                 _idDepot = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdDepot)));
             }
         }
 
@@ -486,7 +466,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_idCollaborateur == value) return;
                 _idCollaborateur = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(IdCollaborateur)));
             }
         }
 
@@ -497,7 +476,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_prixRevientUnitaire, value)) return;
                 _prixRevientUnitaire = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PrixRevientUnitaire)));
             }
         }
 
@@ -508,7 +486,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_prixUnitaireDevise, value)) return;
                 _prixUnitaireDevise = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(PrixUnitaireDevise)));
             }
         }
 
@@ -519,7 +496,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_montantHT, value)) return;
                 _montantHT = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(MontantHT)));
             }
         }
 
@@ -530,7 +506,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_montantTTC, value)) return;
                 _montantTTC = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(MontantTTC)));
             }
         }
 
@@ -541,7 +516,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (decimal.Equals(_cmup, value)) return;
                 _cmup = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(CMUP)));
             }
         }
 
@@ -552,7 +526,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_refArticleCompose, value, StringComparison.Ordinal)) return;
                 _refArticleCompose = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(RefArticleCompose)));
             }
         }
 
@@ -563,7 +536,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_estValorise == value) return;
                 _estValorise = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(EstValorise)));
             }
         }
 
@@ -574,7 +546,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_estNomenclature == value) return;
                 _estNomenclature = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(EstNomenclature)));
             }
         }
 
@@ -585,7 +556,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_codeTaxe1, value, StringComparison.Ordinal)) return;
                 _codeTaxe1 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(CodeTaxe1)));
             }
         }
 
@@ -596,7 +566,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_codeTaxe2, value, StringComparison.Ordinal)) return;
                 _codeTaxe2 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(CodeTaxe2)));
             }
         }
 
@@ -607,7 +576,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_codeTaxe3, value, StringComparison.Ordinal)) return;
                 _codeTaxe3 = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(CodeTaxe3)));
             }
         }
 
@@ -618,7 +586,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_periodicite == value) return;
                 _periodicite = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Periodicite)));
             }
         }
 
@@ -633,7 +600,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (DateTime.Equals(_dateDebutFacturation, value)) return;
                 _dateDebutFacturation = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateDebutFacturation)));
             }
         }
 
@@ -644,7 +610,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (DateTime.Equals(_dateFinFacturation, value)) return;
                 _dateFinFacturation = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(DateFinFacturation)));
             }
         }
 
@@ -655,7 +620,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_prorata == value) return;
                 _prorata = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(Prorata)));
             }
         }
 
@@ -666,7 +630,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_gestionAnnee == value) return;
                 _gestionAnnee = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(GestionAnnee)));
             }
         }
 
@@ -681,7 +644,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (_nbPeriodes == value) return;
                 _nbPeriodes = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(NbPeriodes)));
             }
         }
 
@@ -692,7 +654,6 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_referenceExterne, value, StringComparison.Ordinal)) return;
                 _referenceExterne = value;
-                OnPropertyChanged(new PropertyChangedEventArgs(nameof(ReferenceExterne)));
             }
         }
 

@@ -426,7 +426,6 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_referenceExterne, value, StringComparison.Ordinal))
                 {
                     _referenceExterne = value;
-                    OnPropertyChanged(Vocabulary.ReferenceExterne);
                 }
             }
         }

@@ -40,10 +40,8 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs Analytique = new PropertyChangedEventArgs("Analytique");
         public static readonly PropertyChangedEventArgs Annee = new PropertyChangedEventArgs("Annee");
         public static readonly PropertyChangedEventArgs Article = new PropertyChangedEventArgs("Article");
-        public static readonly PropertyChangedEventArgs AssuranceCredit = new PropertyChangedEventArgs("AssuranceCredit");
         public static readonly PropertyChangedEventArgs AutomatiserEcritureMultiEcheances = new PropertyChangedEventArgs("AutomatiserEcritureMultiEcheances");
         public static readonly PropertyChangedEventArgs AutorisationLettrageAutomatique = new PropertyChangedEventArgs("AutorisationLettrageAutomatique");
-        public static readonly PropertyChangedEventArgs AutorisationLivraisonPartielle = new PropertyChangedEventArgs("AutorisationLivraisonPartielle");
         public static readonly PropertyChangedEventArgs AutorisationModificationNomenclatureEnSaisie = new PropertyChangedEventArgs("AutorisationModificationNomenclatureEnSaisie");
         public static readonly PropertyChangedEventArgs BIC = new PropertyChangedEventArgs("BIC");
         public static readonly PropertyChangedEventArgs BLParFacture = new PropertyChangedEventArgs("BLParFacture");
@@ -163,7 +161,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs DateSaisie = new PropertyChangedEventArgs("DateSaisie");
         public static readonly PropertyChangedEventArgs Debut = new PropertyChangedEventArgs("Debut");
         public static readonly PropertyChangedEventArgs DelaiApprovisionementEnJours = new PropertyChangedEventArgs("DelaiApprovisionementEnJours");
-        public static readonly PropertyChangedEventArgs DelaiApprovisionnement = new PropertyChangedEventArgs("DelaiApprovisionnement");
         public static readonly PropertyChangedEventArgs DelaiFabrication = new PropertyChangedEventArgs("DelaiFabrication");
         public static readonly PropertyChangedEventArgs DelaiLivraison = new PropertyChangedEventArgs("DelaiLivraison");
         public static readonly PropertyChangedEventArgs DelaiPeremption = new PropertyChangedEventArgs("DelaiPeremption");
@@ -218,7 +215,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs EstPrincipal = new PropertyChangedEventArgs("EstPrincipal");
         public static readonly PropertyChangedEventArgs EstPrincipale = new PropertyChangedEventArgs("EstPrincipale");
         public static readonly PropertyChangedEventArgs EstPrixNet = new PropertyChangedEventArgs("EstPrixNet");
-        public static readonly PropertyChangedEventArgs EstProspect = new PropertyChangedEventArgs("EstProspect");
         public static readonly PropertyChangedEventArgs EstQuantiteVariable = new PropertyChangedEventArgs("EstQuantiteVariable");
         public static readonly PropertyChangedEventArgs EstReliquat = new PropertyChangedEventArgs("EstReliquat");
         public static readonly PropertyChangedEventArgs EstResponsableFinancier = new PropertyChangedEventArgs("EstResponsableFinancier");
@@ -246,13 +242,7 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs FacturationForfait = new PropertyChangedEventArgs("FacturationForfait");
         public static readonly PropertyChangedEventArgs FacturationPoids = new PropertyChangedEventArgs("FacturationPoids");
         public static readonly PropertyChangedEventArgs Facture = new PropertyChangedEventArgs("Facture");
-        public static readonly PropertyChangedEventArgs FactureElectoniqueAssujettissementTVA = new PropertyChangedEventArgs("FactureElectoniqueAssujettissementTVA");
-        public static readonly PropertyChangedEventArgs FactureElectroniqueAutreIdentifiantType = new PropertyChangedEventArgs("FactureElectroniqueAutreIdentifiantType");
-        public static readonly PropertyChangedEventArgs FactureElectroniqueAutreIdentifiantValeur = new PropertyChangedEventArgs("FactureElectroniqueAutreIdentifiantValeur");
-        public static readonly PropertyChangedEventArgs FactureElectroniqueControleEmission = new PropertyChangedEventArgs("FactureElectroniqueControleEmission");
-        public static readonly PropertyChangedEventArgs FactureElectroniqueTypeEntite = new PropertyChangedEventArgs("FactureElectroniqueTypeEntite");
         public static readonly PropertyChangedEventArgs FacturePDF = new PropertyChangedEventArgs("FacturePDF");
-        public static readonly PropertyChangedEventArgs FactureParBonLivraison = new PropertyChangedEventArgs("FactureParBonLivraison");
         public static readonly PropertyChangedEventArgs Fax = new PropertyChangedEventArgs("Fax");
         public static readonly PropertyChangedEventArgs FichierFileStreamInfo = new PropertyChangedEventArgs("FichierFileStreamInfo");
         public static readonly PropertyChangedEventArgs Fictif = new PropertyChangedEventArgs("Fictif");
@@ -287,7 +277,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs IdAdresseLivraison = new PropertyChangedEventArgs("IdAdresseLivraison");
         public static readonly PropertyChangedEventArgs IdArticle = new PropertyChangedEventArgs("IdArticle");
         public static readonly PropertyChangedEventArgs IdBanque = new PropertyChangedEventArgs("IdBanque");
-        public static readonly PropertyChangedEventArgs IdCalendrier = new PropertyChangedEventArgs("IdCalendrier");
         public static readonly PropertyChangedEventArgs IdCatalogue1 = new PropertyChangedEventArgs("IdCatalogue1");
         public static readonly PropertyChangedEventArgs IdCatalogue2 = new PropertyChangedEventArgs("IdCatalogue2");
         public static readonly PropertyChangedEventArgs IdCatalogue3 = new PropertyChangedEventArgs("IdCatalogue3");
@@ -314,10 +303,8 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs IdModeExpedition = new PropertyChangedEventArgs("IdModeExpedition");
         public static readonly PropertyChangedEventArgs IdModeReglement = new PropertyChangedEventArgs("IdModeReglement");
         public static readonly PropertyChangedEventArgs IdModeleReglement = new PropertyChangedEventArgs("IdModeleReglement");
-        public static readonly PropertyChangedEventArgs IdPeriodicite = new PropertyChangedEventArgs("IdPeriodicite");
         public static readonly PropertyChangedEventArgs IdPlanAnalytique = new PropertyChangedEventArgs("IdPlanAnalytique");
         public static readonly PropertyChangedEventArgs IdReglement = new PropertyChangedEventArgs("IdReglement");
-        public static readonly PropertyChangedEventArgs IdRepresentant = new PropertyChangedEventArgs("IdRepresentant");
         public static readonly PropertyChangedEventArgs IdRisque = new PropertyChangedEventArgs("IdRisque");
         public static readonly PropertyChangedEventArgs IdServiceContact = new PropertyChangedEventArgs("IdServiceContact");
         public static readonly PropertyChangedEventArgs IdSessionSAC = new PropertyChangedEventArgs("IdSessionSAC");
@@ -392,7 +379,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs NbJour = new PropertyChangedEventArgs("NbJour");
         public static readonly PropertyChangedEventArgs NbLignesSaut = new PropertyChangedEventArgs("NbLignesSaut");
         public static readonly PropertyChangedEventArgs NbPeriodes = new PropertyChangedEventArgs("NbPeriodes");
-        public static readonly PropertyChangedEventArgs NePasAppliquerPenaliteRetard = new PropertyChangedEventArgs("NePasAppliquerPenaliteRetard");
         public static readonly PropertyChangedEventArgs NetAPayer = new PropertyChangedEventArgs("NetAPayer");
         public static readonly PropertyChangedEventArgs NiveauAnalyse = new PropertyChangedEventArgs("NiveauAnalyse");
         public static readonly PropertyChangedEventArgs Nom = new PropertyChangedEventArgs("Nom");
@@ -452,7 +438,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs Prenom = new PropertyChangedEventArgs("Prenom");
         public static readonly PropertyChangedEventArgs Prevision = new PropertyChangedEventArgs("Prevision");
         public static readonly PropertyChangedEventArgs Price = new PropertyChangedEventArgs("Price");
-        public static readonly PropertyChangedEventArgs PrioriteLivraison = new PropertyChangedEventArgs("PrioriteLivraison");
         public static readonly PropertyChangedEventArgs Prix = new PropertyChangedEventArgs("Prix");
         public static readonly PropertyChangedEventArgs PrixAchat = new PropertyChangedEventArgs("PrixAchat");
         public static readonly PropertyChangedEventArgs PrixAchatDevise = new PropertyChangedEventArgs("PrixAchatDevise");
@@ -554,9 +539,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs Taux2 = new PropertyChangedEventArgs("Taux2");
         public static readonly PropertyChangedEventArgs Taux3 = new PropertyChangedEventArgs("Taux3");
         public static readonly PropertyChangedEventArgs TauxEscompte = new PropertyChangedEventArgs("TauxEscompte");
-        public static readonly PropertyChangedEventArgs TauxRFA = new PropertyChangedEventArgs("TauxRFA");
-        public static readonly PropertyChangedEventArgs TauxReleve = new PropertyChangedEventArgs("TauxReleve");
-        public static readonly PropertyChangedEventArgs TauxRemise = new PropertyChangedEventArgs("TauxRemise");
         public static readonly PropertyChangedEventArgs TauxTaxe = new PropertyChangedEventArgs("TauxTaxe");
         public static readonly PropertyChangedEventArgs TaxAmount = new PropertyChangedEventArgs("TaxAmount");
         public static readonly PropertyChangedEventArgs TaxCategory = new PropertyChangedEventArgs("TaxCategory");
@@ -588,7 +570,6 @@ namespace WebServices100.Model.DataContract
         public static readonly PropertyChangedEventArgs Type3 = new PropertyChangedEventArgs("Type3");
         public static readonly PropertyChangedEventArgs TypeArticle = new PropertyChangedEventArgs("TypeArticle");
         public static readonly PropertyChangedEventArgs TypeCalcul = new PropertyChangedEventArgs("TypeCalcul");
-        public static readonly PropertyChangedEventArgs TypeCodeEDI = new PropertyChangedEventArgs("TypeCodeEDI");
         public static readonly PropertyChangedEventArgs TypeColisage = new PropertyChangedEventArgs("TypeColisage");
         public static readonly PropertyChangedEventArgs TypeCompte = new PropertyChangedEventArgs("TypeCompte");
         public static readonly PropertyChangedEventArgs TypeDocument = new PropertyChangedEventArgs("TypeDocument");

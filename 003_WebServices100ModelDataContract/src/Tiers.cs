@@ -1449,7 +1449,6 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._assuranceCredit, value))
 				{
 					this._assuranceCredit = value;
-					this.OnPropertyChanged(PropertyChange.AssuranceCredit);
 				}
 				return;
 			}
@@ -1466,7 +1465,6 @@ namespace WebServices100.Model.DataContract
 				if (this._prioriteLivraison != value)
 				{
 					this._prioriteLivraison = value;
-					this.OnPropertyChanged(PropertyChange.PrioriteLivraison);
 				}
 				return;
 			}
@@ -1483,7 +1481,6 @@ namespace WebServices100.Model.DataContract
 				if (this._delaiTransport != value)
 				{
 					this._delaiTransport = value;
-					this.OnPropertyChanged(PropertyChange.DelaiTransport);
 				}
 				return;
 			}
@@ -1500,7 +1497,6 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._tauxRemise, value))
 				{
 					this._tauxRemise = value;
-					this.OnPropertyChanged(PropertyChange.TauxRemise);
 				}
 				return;
 			}
@@ -1517,7 +1513,6 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._tauxEscompte, value))
 				{
 					this._tauxEscompte = value;
-					this.OnPropertyChanged(PropertyChange.TauxEscompte);
 				}
 				return;
 			}
@@ -1534,7 +1529,6 @@ namespace WebServices100.Model.DataContract
 				if (this._factureParBonLivraison != value)
 				{
 					this._factureParBonLivraison = value;
-					this.OnPropertyChanged(PropertyChange.FactureParBonLivraison);
 				}
 				return;
 			}
@@ -1551,7 +1545,6 @@ namespace WebServices100.Model.DataContract
 				if (this._idModeExpedition != value)
 				{
 					this._idModeExpedition = value;
-					this.OnPropertyChanged(PropertyChange.IdModeExpedition);
 				}
 				return;
 			}
@@ -1568,7 +1561,6 @@ namespace WebServices100.Model.DataContract
 				if (this._nePasAppliquerPenaliteRetard != value)
 				{
 					this._nePasAppliquerPenaliteRetard = value;
-					this.OnPropertyChanged(PropertyChange.NePasAppliquerPenaliteRetard);
 				}
 				return;
 			}
@@ -1585,7 +1577,6 @@ namespace WebServices100.Model.DataContract
 				if (this._idRepresentant != value)
 				{
 					this._idRepresentant = value;
-					this.OnPropertyChanged(PropertyChange.IdRepresentant);
 				}
 				return;
 			}
@@ -1602,7 +1593,6 @@ namespace WebServices100.Model.DataContract
 				if (this._idPeriodicite != value)
 				{
 					this._idPeriodicite = value;
-					this.OnPropertyChanged(PropertyChange.IdPeriodicite);
 				}
 				return;
 			}
@@ -1619,7 +1609,6 @@ namespace WebServices100.Model.DataContract
 				if (this._autorisationLivraisonPartielle != value)
 				{
 					this._autorisationLivraisonPartielle = value;
-					this.OnPropertyChanged(PropertyChange.AutorisationLivraisonPartielle);
 				}
 				return;
 			}
@@ -1636,7 +1625,6 @@ namespace WebServices100.Model.DataContract
 				if (this._delaiApprovisionnement != value)
 				{
 					this._delaiApprovisionnement = value;
-					this.OnPropertyChanged(PropertyChange.DelaiApprovisionnement);
 				}
 				return;
 			}
@@ -1653,7 +1641,6 @@ namespace WebServices100.Model.DataContract
 				if (this._idConditionLivraison != value)
 				{
 					this._idConditionLivraison = value;
-					this.OnPropertyChanged(PropertyChange.IdConditionLivraison);
 				}
 				return;
 			}
@@ -1670,7 +1657,6 @@ namespace WebServices100.Model.DataContract
 				if (this._estprospect != value)
 				{
 					this._estprospect = value;
-					this.OnPropertyChanged(PropertyChange.EstProspect);
 				}
 				return;
 			}
@@ -1692,7 +1678,6 @@ namespace WebServices100.Model.DataContract
 				if (!object.Equals(this._joursCommande, value))
 				{
 					this._joursCommande = value;
-					this.OnPropertyChanged(PropertyChange.JoursCommande);
 				}
 				return;
 			}
@@ -1709,7 +1694,6 @@ namespace WebServices100.Model.DataContract
 				if (!object.Equals(this._joursLivraison, value))
 				{
 					this._joursLivraison = value;
-					this.OnPropertyChanged(PropertyChange.JoursLivraison);
 				}
 				return;
 			}
@@ -1726,7 +1710,6 @@ namespace WebServices100.Model.DataContract
 				if (this._idCalendrier != value)
 				{
 					this._idCalendrier = value;
-					this.OnPropertyChanged(PropertyChange.IdCalendrier);
 				}
 				return;
 			}
@@ -1743,7 +1726,6 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._tauxReleve, value))
 				{
 					this._tauxReleve = value;
-					this.OnPropertyChanged(PropertyChange.TauxReleve);
 				}
 				return;
 			}
@@ -1760,7 +1742,6 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._tauxRFA, value))
 				{
 					this._tauxRFA = value;
-					this.OnPropertyChanged(PropertyChange.TauxRFA);
 				}
 				return;
 			}
@@ -1777,15 +1758,14 @@ namespace WebServices100.Model.DataContract
 				if (this._typeCodeEDI != value)
 				{
 					this._typeCodeEDI = value;
-					this.OnPropertyChanged(PropertyChange.TypeCodeEDI);
 				}
 				return;
 			}
 		}
 
 		/// <summary>
-		/// The property name is spelled differently from its backing field. The PropertyChange
-		/// member it raises uses the property's spelling.
+		/// The property name is spelled differently from its backing field. Like the other members
+		/// of this region, it raises no PropertyChanged: the wrappers that re-declare it do.
 		/// </summary>
 		protected internal FactureElectroniqueAssujettissement FactureElectoniqueAssujettissementTVA
 		{
@@ -1798,7 +1778,6 @@ namespace WebServices100.Model.DataContract
 				if (this._factureElectroniqueAssujettissementTVA != value)
 				{
 					this._factureElectroniqueAssujettissementTVA = value;
-					this.OnPropertyChanged(PropertyChange.FactureElectoniqueAssujettissementTVA);
 				}
 				return;
 			}
@@ -1815,7 +1794,6 @@ namespace WebServices100.Model.DataContract
 				if (this._factureElectroniqueAutreIdentifiantType != value)
 				{
 					this._factureElectroniqueAutreIdentifiantType = value;
-					this.OnPropertyChanged(PropertyChange.FactureElectroniqueAutreIdentifiantType);
 				}
 				return;
 			}
@@ -1832,7 +1810,6 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._factureElectroniqueAutreIdentifiantValeur, value))
 				{
 					this._factureElectroniqueAutreIdentifiantValeur = value;
-					this.OnPropertyChanged(PropertyChange.FactureElectroniqueAutreIdentifiantValeur);
 				}
 				return;
 			}
@@ -1849,7 +1826,6 @@ namespace WebServices100.Model.DataContract
 				if (this._factureElectroniqueTypeEntite != value)
 				{
 					this._factureElectroniqueTypeEntite = value;
-					this.OnPropertyChanged(PropertyChange.FactureElectroniqueTypeEntite);
 				}
 				return;
 			}
@@ -1866,7 +1842,6 @@ namespace WebServices100.Model.DataContract
 				if (this._factureElectroniqueControleEmission != value)
 				{
 					this._factureElectroniqueControleEmission = value;
-					this.OnPropertyChanged(PropertyChange.FactureElectroniqueControleEmission);
 				}
 				return;
 			}
