@@ -71,7 +71,7 @@ namespace Tests
 
 			using (var cmd = _conn.CreateCommand())
 			{
-				cmd.CommandText = "SELECT [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif FROM " + ArticleRecord.Table + " WHERE AR_Cree = @Cree";
+				cmd.CommandText = "SELECT [AR_Design Long], AR_Type, AR_Stock, AR_Rang, AR_Prix, AR_Cree, AR_Modif FROM " + ArticleRecord.Table + " WHERE AR_Cree = @Cree AND AR_Cree < AR_Modif";
 				cmd.Parameters.Add(cmd.CreateParameter("@Cree", SageDbType.DateTime, new DateTime(2024, 2, 3)));
 				using (var reader = cmd.ExecuteReader())
 				{
@@ -81,6 +81,9 @@ namespace Tests
 					Assert.Equal((-5, 7, 1234.5m), (Convert.ToInt32(reader[2]), Convert.ToInt32(reader[3]), Convert.ToDecimal(reader[4])));
 					Assert.Equal((new DateTime(2024, 2, 3), new DateTime(2024, 2, 4)), (Convert.ToDateTime(reader[5]), Convert.ToDateTime(reader[6])));
 				}
+				cmd.Parameters[0] = cmd.CreateParameter("@Cree", SageDbType.DateTime, new DateTime(2024, 2, 5));
+				using (var reader = cmd.ExecuteReader())
+					Assert.False(reader.Read());
 			}
 			_conn.Close();
 			Assert.Equal(System.Data.ConnectionState.Closed, _conn.State);

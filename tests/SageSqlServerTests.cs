@@ -82,6 +82,7 @@ namespace Tests
 				});
 
 				Assert.Throws<InvalidOperationException>(() => cmd.ExecuteNonQuery());
+				Assert.Throws<InvalidOperationException>(() => cmd.ExecuteNonQuery());
 
 				var added = cmd.Command.Parameters.Cast<DbParameter>().Select(p => (p.ParameterName, p.DbType, p.Value));
 				Assert.Equal(new (string, DbType, object)[]

@@ -251,6 +251,7 @@ namespace Pro.Sage.Data
         private SageConnection _sageConn;
         private SageTransaction _sageTran;
         private List<SageParameter> _sageParameters;
+        private string _commandText;
         private bool _disposed;
 
         #endregion
@@ -300,7 +301,7 @@ namespace Pro.Sage.Data
 
         public DbCommand Command { get => _dbComm; }
         public CommandType CommandType { get => _dbComm.CommandType; set => _dbComm.CommandType = value; }
-        public string CommandText { get => _dbComm.CommandText; set => _dbComm.CommandText = value; }
+        public string CommandText { get => _dbComm.CommandText; set => _dbComm.CommandText = _commandText = value; }
         public int CommandTimeout { get => _dbComm.CommandTimeout; set => _dbComm.CommandTimeout = value; }
         public List<SageParameter> Parameters { get => _sageParameters; }
 
@@ -367,7 +368,8 @@ namespace Pro.Sage.Data
 
         /// <summary>
         /// This runs before every execute. ODBC has its values written into the command text, while
-        /// SQL Server gets real parameters.
+        /// SQL Server gets real parameters. Each run starts again from the text and the list as they
+        /// are then, so a command can run again with new values.
         /// </summary>
         private void AddOrReplaceParameters()
         {
@@ -386,6 +388,8 @@ namespace Pro.Sage.Data
 
         private void AddParameters()
         {
+            _dbComm.Parameters.Clear();
+
             foreach (SageParameter sageParameter in _sageParameters)
             {
                 DbParameter dbParameter = _dbComm.CreateParameter();
@@ -482,6 +486,8 @@ namespace Pro.Sage.Data
 
         private void ReplaceParameters()
         {
+            _dbComm.CommandText = _commandText ?? _dbComm.CommandText;
+
             foreach (SageParameter sageParameter in _sageParameters)
             {
                 string paramValue = string.Empty;
@@ -561,8 +567,8 @@ namespace Pro.Sage.Data
 
                 // The name is used as a regex pattern and needs a trailing word boundary, so "@Id"
                 // does not match inside "@IdLine". The value has "$" doubled because Regex.Replace
-                // reads "$" in the replacement as a group reference. CommandText is overwritten in
-                // place, so once a command has run, its placeholders are gone.
+                // reads "$" in the replacement as a group reference. After a run, CommandText reads
+                // the text with the values written in.
                 _dbComm.CommandText = Regex.Replace(_dbComm.CommandText, sageParameter.ParameterName + @"\b", paramValue.Replace("$", "$$"));
             }
         }
