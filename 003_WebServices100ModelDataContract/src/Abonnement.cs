@@ -965,7 +965,7 @@ namespace WebServices100.Model.DataContract
                 do { handler2 = handler;
                     PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while (handler != handler2);
+                } while ((object)handler != (object)handler2);
             }
             // Same compare-and-swap loop as add. Delegate.Remove returns the list unchanged when
             // the handler is absent, so removing a handler that was never added is harmless;
@@ -974,7 +974,7 @@ namespace WebServices100.Model.DataContract
                 do { handler2 = handler;
                     PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
                     handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while (handler != handler2);
+                } while ((object)handler != (object)handler2);
             }
         }
 

@@ -966,7 +966,7 @@ namespace WebServices100.Model.DataContract
                     // subscriptions could each overwrite the other.
                     h = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, v, a);
                 }
-                while ((h != a));
+                while (((object)h != (object)a));
             }
             remove
             {
@@ -983,7 +983,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler v = ((PropertyChangedEventHandler)(global::System.Delegate.Remove(a, value)));
                     h = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, v, a);
                 }
-                while ((h != a));
+                while (((object)h != (object)a));
             }
         }
     }

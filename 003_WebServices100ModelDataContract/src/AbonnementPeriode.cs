@@ -142,7 +142,7 @@ namespace WebServices100.Model.DataContract {
 		/// Without any subscriber the call does nothing. Each property passes its own ready-made
 		/// event args from PropertyChangedEventArgsExt rather than building a new instance here.
 		/// </summary>
-		protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) {if (this.PropertyChanged != null) this.PropertyChanged(this, eventArgs);}
+		protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs) {PropertyChangedEventHandler handler = this.PropertyChanged; if (handler != null) handler(this, eventArgs);}
 		#endregion
 	}
 }

@@ -76,7 +76,7 @@ namespace WebServices100.Model.DataContract
                     // Otherwise the loop repeats with the current list.
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
@@ -89,7 +89,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 

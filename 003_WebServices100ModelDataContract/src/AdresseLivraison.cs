@@ -93,7 +93,7 @@ namespace WebServices100.Model.DataContract
                     // subscriber is lost without taking a lock.
                     propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, eventHandler2);
                 }
-                while (propertyChangedEventHandler != eventHandler2);
+                while ((object)propertyChangedEventHandler != (object)eventHandler2);
             }
             remove
             {
@@ -108,7 +108,7 @@ namespace WebServices100.Model.DataContract
                     // pass.
                     propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, eventHandler2);
                 }
-                while (propertyChangedEventHandler != eventHandler2);
+                while ((object)propertyChangedEventHandler != (object)eventHandler2);
             }
         }
 

@@ -371,7 +371,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(previous, value);
                     PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
                 }
-                while (PropertyChangedEvent != previous);
+                while ((object)PropertyChangedEvent != (object)previous);
             }
             remove
             {
@@ -385,7 +385,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Remove(previous, value);
                     PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
                 }
-                while (PropertyChangedEvent != previous);
+                while ((object)PropertyChangedEvent != (object)previous);
             }
         }
 

@@ -233,7 +233,7 @@ namespace WebServices100.Model.DataContract {
                     // lost.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler;
@@ -247,7 +247,7 @@ namespace WebServices100.Model.DataContract {
                     // removed, which is why raising the event checks for null.
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
 
@@ -562,7 +562,7 @@ namespace WebServices100.Model.DataContract {
                     newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler;
@@ -574,7 +574,7 @@ namespace WebServices100.Model.DataContract {
                     newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
 
@@ -678,7 +678,7 @@ namespace WebServices100.Model.DataContract {
                         newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                         handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                     }
-                    while ((handler != handler2));
+                    while (((object)handler != (object)handler2));
                 }
                 remove {
                     System.ComponentModel.PropertyChangedEventHandler handler;
@@ -690,7 +690,7 @@ namespace WebServices100.Model.DataContract {
                         newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                         handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                     }
-                    while ((handler != handler2));
+                    while (((object)handler != (object)handler2));
                 }
             }
 
@@ -755,7 +755,7 @@ namespace WebServices100.Model.DataContract {
                     newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
             remove {
                 System.ComponentModel.PropertyChangedEventHandler handler;
@@ -767,7 +767,7 @@ namespace WebServices100.Model.DataContract {
                     newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
                     handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
                 }
-                while ((handler != handler2));
+                while (((object)handler != (object)handler2));
             }
         }
 

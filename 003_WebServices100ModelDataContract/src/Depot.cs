@@ -490,7 +490,7 @@ namespace WebServices100.Model.DataContract
                     propertyChangedEventHandler = propertyChangedHandler;
                     propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChangedHandler, (PropertyChangedEventHandler) Delegate.Combine(propertyChangedEventHandler, value), propertyChangedEventHandler);
                 }
-                while (propertyChangedHandler != propertyChangedEventHandler);
+                while ((object)propertyChangedHandler != (object)propertyChangedEventHandler);
             }
             remove
             {
@@ -504,7 +504,7 @@ namespace WebServices100.Model.DataContract
                     propertyChangedEventHandler = propertyChangedHandler;
                     propertyChangedHandler = System.Threading.Interlocked.CompareExchange(ref _propertyChangedHandler, (PropertyChangedEventHandler)Delegate.Remove(propertyChangedEventHandler, value), propertyChangedEventHandler);
                 }
-                while (propertyChangedHandler != propertyChangedEventHandler);
+                while ((object)propertyChangedHandler != (object)propertyChangedEventHandler);
             }
         }
 

@@ -1055,7 +1055,7 @@ namespace WebServices100.Model.DataContract
                     // was read; otherwise the loop retries with the value it found, so two
                     // concurrent subscribers never overwrite each other.
                     handler = Interlocked.CompareExchange(ref PropertyChangedEvent, Value, knownHandlers);
-                } while (handler != knownHandlers);
+                } while ((object)handler != (object)knownHandlers);
 
             }
 
@@ -1072,7 +1072,7 @@ namespace WebServices100.Model.DataContract
                     // the loop then ends on the first pass.
                     PropertyChangedEventHandler Value = (PropertyChangedEventHandler)Delegate.Remove(knownHandlers, value);
                     handler = Interlocked.CompareExchange(ref PropertyChangedEvent, Value, knownHandlers);
-                } while (handler != knownHandlers);
+                } while ((object)handler != (object)knownHandlers);
 
             }
         }
@@ -1084,11 +1084,11 @@ namespace WebServices100.Model.DataContract
         /// </summary>
         protected void NotifyPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
-            // The field is read twice, so a handler removed on another thread between the null
-            // test and the call can leave nothing to invoke; copying it to a local first would
-            // keep a single read.
-            if (PropertyChangedEvent != null)
-                PropertyChangedEvent(this, eventArgs);
+            // The field is read once into a local, so a handler removed on another thread
+            // between the null test and the call cannot leave nothing to invoke.
+            PropertyChangedEventHandler handler = PropertyChangedEvent;
+            if (handler != null)
+                handler(this, eventArgs);
         }
         #endregion
     }

@@ -58,7 +58,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Combine(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
@@ -71,7 +71,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 

@@ -135,7 +135,7 @@ namespace WebServices100.Model.DataContract
                     // A failed exchange returns the newer delegate, and the loop retries from it.
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
@@ -148,7 +148,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 

@@ -54,7 +54,7 @@ namespace WebServices100.Model.DataContract
                     // from.
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
@@ -67,7 +67,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 

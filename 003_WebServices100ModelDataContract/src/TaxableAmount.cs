@@ -122,7 +122,7 @@ namespace WebServices100.Model.DataContract
                     // subscriber is lost.
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
@@ -137,7 +137,7 @@ namespace WebServices100.Model.DataContract
                     PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     currentHandler = Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
                 }
-                while (currentHandler != originalHandler);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 
