@@ -11,8 +11,8 @@ namespace Keygen.WebClient
 		private const string ErrorMessage = "Connexion invalide au service Web.";
 
 		/// <summary>
-		/// When no message is given (null, and presumably empty too, going by the name
-		/// ReplaceEmpty), the fixed French text is used, so the message never ends up blank.
+		/// When no message is given (null or empty), the fixed French text is used, so the message
+		/// never ends up blank.
 		/// </summary>
 		public WebConnectionException(string message = null) : base(message.ReplaceEmpty(ErrorMessage))
 		{
