@@ -432,20 +432,17 @@ namespace Pro.Sage.Data
                     {
                         case SageDbType.DateTime:
                             DateTime dateTimeValue = Convert.ToDateTime(sageParameter.Value);
-                            SqlDateTime sqlDateTimeLimit;
 
                             // DateTime.MinValue, which is what an unset DateTime holds, lies below
                             // SqlDateTime.MinValue, and SQL Server rejects it. Out-of-range values
                             // are clamped to the nearest bound instead of failing.
                             if (DateTime.Compare(dateTimeValue, SqlDateTime.MinValue.Value) < 0)
                             {
-                                sqlDateTimeLimit = SqlDateTime.MinValue;
-                                dateTimeValue = sqlDateTimeLimit.Value;
+                                dateTimeValue = SqlDateTime.MinValue.Value;
                             }
                             else if (DateTime.Compare(dateTimeValue, SqlDateTime.MaxValue.Value) > 0)
                             {
-                                sqlDateTimeLimit = SqlDateTime.MaxValue;
-                                dateTimeValue = sqlDateTimeLimit.Value;
+                                dateTimeValue = SqlDateTime.MaxValue.Value;
                             }
 
                             dbParameter.Value = dateTimeValue;
@@ -510,19 +507,16 @@ namespace Pro.Sage.Data
                             break;
                         case SageDbType.DateTime:
                             DateTime dateTimeValue = Convert.ToDateTime(sageParameter.Value);
-                            SqlDateTime sqlDateTimeLimit;
 
                             // This uses the same clamping as the SQL Server path, so both
                             // connection types store the same day for a given input.
                             if (DateTime.Compare(dateTimeValue, SqlDateTime.MinValue.Value) < 0)
                             {
-                                sqlDateTimeLimit = SqlDateTime.MinValue;
-                                dateTimeValue = sqlDateTimeLimit.Value;
+                                dateTimeValue = SqlDateTime.MinValue.Value;
                             }
                             else if (DateTime.Compare(dateTimeValue, SqlDateTime.MaxValue.Value) > 0)
                             {
-                                sqlDateTimeLimit = SqlDateTime.MaxValue;
-                                dateTimeValue = sqlDateTimeLimit.Value;
+                                dateTimeValue = SqlDateTime.MaxValue.Value;
                             }
 
                             // This is the ODBC date escape. The "yyyy-MM-dd" format keeps only the
