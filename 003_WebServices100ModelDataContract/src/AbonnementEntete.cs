@@ -1,4 +1,3 @@
-using Proprietes = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -161,7 +160,7 @@ namespace WebServices100.Model.DataContract
                     // The event arguments come from Proprietes instead of being built here, so
                     // each setter passes a shared argument object rather than allocating a new one
                     // per change.
-                    this.OnPropertyChanged(Proprietes.IdAbonnement);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdAbonnement);
                 }
             }
         }
@@ -185,7 +184,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.reference, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.reference = value;
-                    this.OnPropertyChanged(Proprietes.Reference);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Reference);
                 }
             }
         }
@@ -205,7 +204,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idCollaborateur != value))
                 {
                     this.idCollaborateur = value;
-                    this.OnPropertyChanged(Proprietes.IdCollaborateur);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCollaborateur);
                 }
             }
         }
@@ -225,7 +224,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.periodicite != value))
                 {
                     this.periodicite = value;
-                    this.OnPropertyChanged(Proprietes.Periodicite);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Periodicite);
                 }
             }
         }
@@ -245,7 +244,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idDevise != value))
                 {
                     this.idDevise = value;
-                    this.OnPropertyChanged(Proprietes.IdDevise);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
                 }
             }
         }
@@ -268,7 +267,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.coursDevise != value))
                 {
                     this.coursDevise = value;
-                    this.OnPropertyChanged(Proprietes.CoursDevise);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CoursDevise);
                 }
             }
         }
@@ -288,7 +287,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idDepot != value))
                 {
                     this.idDepot = value;
-                    this.OnPropertyChanged(Proprietes.IdDepot);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
                 }
             }
         }
@@ -308,7 +307,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idAdresseLivraison != value))
                 {
                     this.idAdresseLivraison = value;
-                    this.OnPropertyChanged(Proprietes.IdAdresseLivraison);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdAdresseLivraison);
                 }
             }
         }
@@ -330,7 +329,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.numeroTiersPayeur, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.numeroTiersPayeur = value;
-                    this.OnPropertyChanged(Proprietes.NumeroTiersPayeur);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiersPayeur);
                 }
             }
         }
@@ -350,7 +349,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idModeExpedition != value))
                 {
                     this.idModeExpedition = value;
-                    this.OnPropertyChanged(Proprietes.IdModeExpedition);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdModeExpedition);
                 }
             }
         }
@@ -370,7 +369,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.nbFactures != value))
                 {
                     this.nbFactures = value;
-                    this.OnPropertyChanged(Proprietes.NbFactures);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NbFactures);
                 }
             }
         }
@@ -392,7 +391,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.tauxEscompte != value))
                 {
                     this.tauxEscompte = value;
-                    this.OnPropertyChanged(Proprietes.TauxEscompte);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TauxEscompte);
                 }
             }
         }
@@ -415,7 +414,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.sectionAnalytique, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.sectionAnalytique = value;
-                    this.OnPropertyChanged(Proprietes.SectionAnalytique);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.SectionAnalytique);
                 }
             }
         }
@@ -435,7 +434,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.donnee1, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.donnee1 = value;
-                    this.OnPropertyChanged(Proprietes.Donnee1);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Donnee1);
                 }
             }
         }
@@ -455,7 +454,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.donnee2, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.donnee2 = value;
-                    this.OnPropertyChanged(Proprietes.Donnee2);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Donnee2);
                 }
             }
         }
@@ -475,7 +474,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.donnee3, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.donnee3 = value;
-                    this.OnPropertyChanged(Proprietes.Donnee3);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Donnee3);
                 }
             }
         }
@@ -495,7 +494,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.donnee4, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.donnee4 = value;
-                    this.OnPropertyChanged(Proprietes.Donnee4);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Donnee4);
                 }
             }
         }
@@ -515,7 +514,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idConditionLivraison != value))
                 {
                     this.idConditionLivraison = value;
-                    this.OnPropertyChanged(Proprietes.IdConditionLivraison);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdConditionLivraison);
                 }
             }
         }
@@ -535,7 +534,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idCategorieTarifaire != value))
                 {
                     this.idCategorieTarifaire = value;
-                    this.OnPropertyChanged(Proprietes.IdCategorieTarifaire);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
                 }
             }
         }
@@ -555,7 +554,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idCategorieComptable != value))
                 {
                     this.idCategorieComptable = value;
-                    this.OnPropertyChanged(Proprietes.IdCategorieComptable);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieComptable);
                 }
             }
         }
@@ -577,7 +576,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.langue != value))
                 {
                     this.langue = value;
-                    this.OnPropertyChanged(Proprietes.Langue);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Langue);
                 }
             }
         }
@@ -598,7 +597,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.estGenere != value))
                 {
                     this.estGenere = value;
-                    this.OnPropertyChanged(Proprietes.EstGenere);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.EstGenere);
                 }
             }
         }
@@ -618,7 +617,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.contact, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.contact = value;
-                    this.OnPropertyChanged(Proprietes.Contact);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Contact);
                 }
             }
         }
@@ -638,7 +637,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.createur, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.createur = value;
-                    this.OnPropertyChanged(Proprietes.Createur);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
         }
@@ -661,7 +660,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.dateModification != value))
                 {
                     this.dateModification = value;
-                    this.OnPropertyChanged(Proprietes.DateModification);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
         }
@@ -681,7 +680,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.idCentraleAchat, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.idCentraleAchat = value;
-                    this.OnPropertyChanged(Proprietes.IdCentraleAchat);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCentraleAchat);
                 }
             }
         }
@@ -701,7 +700,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.compteGeneral, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.compteGeneral = value;
-                    this.OnPropertyChanged(Proprietes.CompteGeneral);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CompteGeneral);
                 }
             }
         }
@@ -726,7 +725,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.infosLibres, value) != true))
                 {
                     this.infosLibres = value;
-                    this.OnPropertyChanged(Proprietes.InfosLibres);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
                 }
             }
         }
@@ -748,7 +747,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.dateCreation != value))
                 {
                     this.dateCreation = value;
-                    this.OnPropertyChanged(Proprietes.DateCreation);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }
@@ -770,7 +769,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.utilisateurCreateur, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.utilisateurCreateur = value;
-                    this.OnPropertyChanged(Proprietes.UtilisateurCreateur);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }
@@ -792,7 +791,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.baseCalculEcheances != value))
                 {
                     this.baseCalculEcheances = value;
-                    this.OnPropertyChanged(Proprietes.BaseCalculEcheances);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.BaseCalculEcheances);
                 }
             }
         }
@@ -814,7 +813,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.blParFacture != value))
                 {
                     this.blParFacture = value;
-                    this.OnPropertyChanged(Proprietes.BLParFacture);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.BLParFacture);
                 }
             }
         }
@@ -834,7 +833,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.colisage != value))
                 {
                     this.colisage = value;
-                    this.OnPropertyChanged(Proprietes.Colisage);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Colisage);
                 }
             }
         }
@@ -854,7 +853,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.regime != value))
                 {
                     this.regime = value;
-                    this.OnPropertyChanged(Proprietes.Regime);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Regime);
                 }
             }
         }
@@ -874,7 +873,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.transaction != value))
                 {
                     this.transaction = value;
-                    this.OnPropertyChanged(Proprietes.Transaction);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Transaction);
                 }
             }
         }
@@ -894,7 +893,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.typeColisage != value))
                 {
                     this.typeColisage = value;
-                    this.OnPropertyChanged(Proprietes.TypeColisage);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeColisage);
                 }
             }
         }
@@ -916,7 +915,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.numeroIFRS, value, global::System.StringComparison.Ordinal) != true))
                 {
                     this.numeroIFRS = value;
-                    this.OnPropertyChanged(Proprietes.NumeroIFRS);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroIFRS);
                 }
             }
         }

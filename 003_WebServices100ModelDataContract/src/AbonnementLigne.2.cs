@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using PropertyNameEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -28,7 +27,7 @@ namespace WebServices100.Model.DataContract
 				if (base.RefArticle == value) return;
 				// The notification is raised only after the base value is stored, so handlers that
 				// read the property see the new value.
-				base.RefArticle = value; OnPropertyChanged(PropertyNameEventArgs.RefArticle);
+				base.RefArticle = value; OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
 			}
 		}
 
@@ -39,7 +38,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.IdGamme1 == value) return;
-				base.IdGamme1 = value; OnPropertyChanged(PropertyNameEventArgs.IdGamme1);
+				base.IdGamme1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
 			}
 		}
 
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.IdGamme2 == value) return;
-				base.IdGamme2 = value; OnPropertyChanged(PropertyNameEventArgs.IdGamme2);
+				base.IdGamme2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
 			}
 		}
 
@@ -65,7 +64,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.Quantite == value) return;
-				base.Quantite = value; OnPropertyChanged(PropertyNameEventArgs.Quantite);
+				base.Quantite = value; OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
 			}
 		}
 
@@ -76,7 +75,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PoidsNet == value) return;
-				base.PoidsNet = value; OnPropertyChanged(PropertyNameEventArgs.PoidsNet);
+				base.PoidsNet = value; OnPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
 			}
 		}
 
@@ -87,7 +86,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PoidsBrut == value) return;
-				base.PoidsBrut = value; OnPropertyChanged(PropertyNameEventArgs.PoidsBrut);
+				base.PoidsBrut = value; OnPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
 			}
 		}
 
@@ -98,7 +97,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseType1 == value) return;
-				base.RemiseType1 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseType1);
+				base.RemiseType1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType1);
 			}
 		}
 
@@ -109,7 +108,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseValeur1 == value) return;
-				base.RemiseValeur1 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseValeur1);
+				base.RemiseValeur1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur1);
 			}
 		}
 
@@ -120,7 +119,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseType2 == value) return;
-				base.RemiseType2 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseType2);
+				base.RemiseType2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType2);
 			}
 		}
 
@@ -131,7 +130,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseValeur2 == value) return;
-				base.RemiseValeur2 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseValeur2);
+				base.RemiseValeur2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur2);
 			}
 		}
 
@@ -142,7 +141,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseType3 == value) return;
-				base.RemiseType3 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseType3);
+				base.RemiseType3 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType3);
 			}
 		}
 
@@ -153,7 +152,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RemiseValeur3 == value) return;
-				base.RemiseValeur3 = value; OnPropertyChanged(PropertyNameEventArgs.RemiseValeur3);
+				base.RemiseValeur3 = value; OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur3);
 			}
 		}
 
@@ -164,7 +163,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PrixUnitaire == value) return;
-				base.PrixUnitaire = value; OnPropertyChanged(PropertyNameEventArgs.PrixUnitaire);
+				base.PrixUnitaire = value; OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaire);
 			}
 		}
 
@@ -175,7 +174,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PrixUnitaireTTC == value) return;
-				base.PrixUnitaireTTC = value; OnPropertyChanged(PropertyNameEventArgs.PrixUnitaireTTC);
+				base.PrixUnitaireTTC = value; OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireTTC);
 			}
 		}
 
@@ -186,7 +185,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.SectionAnalytique == value) return;
-				base.SectionAnalytique = value; OnPropertyChanged(PropertyNameEventArgs.SectionAnalytique);
+				base.SectionAnalytique = value; OnPropertyChanged(PropertyChangedEventArgsCache.SectionAnalytique);
 			}
 		}
 
@@ -197,7 +196,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RefFournisseur == value) return;
-				base.RefFournisseur = value; OnPropertyChanged(PropertyNameEventArgs.RefFournisseur);
+				base.RefFournisseur = value; OnPropertyChanged(PropertyChangedEventArgsCache.RefFournisseur);
 			}
 		}
 
@@ -208,7 +207,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.Conditionnement == value) return;
-				base.Conditionnement = value; OnPropertyChanged(PropertyNameEventArgs.Conditionnement);
+				base.Conditionnement = value; OnPropertyChanged(PropertyChangedEventArgsCache.Conditionnement);
 			}
 		}
 
@@ -219,7 +218,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.QuantiteConditionnement == value) return;
-				base.QuantiteConditionnement = value; OnPropertyChanged(PropertyNameEventArgs.QuantiteConditionnement);
+				base.QuantiteConditionnement = value; OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteConditionnement);
 			}
 		}
 
@@ -230,7 +229,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.LigneTTC == value) return;
-				base.LigneTTC = value; OnPropertyChanged(PropertyNameEventArgs.LigneTTC);
+				base.LigneTTC = value; OnPropertyChanged(PropertyChangedEventArgsCache.LigneTTC);
 			}
 		}
 
@@ -241,7 +240,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.IdDepot == value) return;
-				base.IdDepot = value; OnPropertyChanged(PropertyNameEventArgs.IdDepot);
+				base.IdDepot = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
 			}
 		}
 
@@ -252,7 +251,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.IdCollaborateur == value) return;
-				base.IdCollaborateur = value; OnPropertyChanged(PropertyNameEventArgs.IdCollaborateur);
+				base.IdCollaborateur = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdCollaborateur);
 			}
 		}
 
@@ -263,7 +262,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PrixRevientUnitaire == value) return;
-				base.PrixRevientUnitaire = value; OnPropertyChanged(PropertyNameEventArgs.PrixRevientUnitaire);
+				base.PrixRevientUnitaire = value; OnPropertyChanged(PropertyChangedEventArgsCache.PrixRevientUnitaire);
 			}
 		}
 
@@ -274,7 +273,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PrixUnitaireDevise == value) return;
-				base.PrixUnitaireDevise = value; OnPropertyChanged(PropertyNameEventArgs.PrixUnitaireDevise);
+				base.PrixUnitaireDevise = value; OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireDevise);
 			}
 		}
 
@@ -285,7 +284,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.MontantHT == value) return;
-				base.MontantHT = value; OnPropertyChanged(PropertyNameEventArgs.MontantHT);
+				base.MontantHT = value; OnPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
 			}
 		}
 
@@ -296,7 +295,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.MontantTTC == value) return;
-				base.MontantTTC = value; OnPropertyChanged(PropertyNameEventArgs.MontantTTC);
+				base.MontantTTC = value; OnPropertyChanged(PropertyChangedEventArgsCache.MontantTTC);
 			}
 		}
 
@@ -307,7 +306,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.CMUP == value) return;
-				base.CMUP = value; OnPropertyChanged(PropertyNameEventArgs.CMUP);
+				base.CMUP = value; OnPropertyChanged(PropertyChangedEventArgsCache.CMUP);
 			}
 		}
 
@@ -318,7 +317,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.RefArticleCompose == value) return;
-				base.RefArticleCompose = value; OnPropertyChanged(PropertyNameEventArgs.RefArticleCompose);
+				base.RefArticleCompose = value; OnPropertyChanged(PropertyChangedEventArgsCache.RefArticleCompose);
 			}
 		}
 
@@ -329,7 +328,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.EstValorise == value) return;
-				base.EstValorise = value; OnPropertyChanged(PropertyNameEventArgs.EstValorise);
+				base.EstValorise = value; OnPropertyChanged(PropertyChangedEventArgsCache.EstValorise);
 			}
 		}
 
@@ -340,7 +339,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.EstNomenclature == value) return;
-				base.EstNomenclature = value; OnPropertyChanged(PropertyNameEventArgs.EstNomenclature);
+				base.EstNomenclature = value; OnPropertyChanged(PropertyChangedEventArgsCache.EstNomenclature);
 			}
 		}
 
@@ -351,7 +350,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.CodeTaxe1 == value) return;
-				base.CodeTaxe1 = value; OnPropertyChanged(PropertyNameEventArgs.CodeTaxe1);
+				base.CodeTaxe1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe1);
 			}
 		}
 
@@ -362,7 +361,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.CodeTaxe2 == value) return;
-				base.CodeTaxe2 = value; OnPropertyChanged(PropertyNameEventArgs.CodeTaxe2);
+				base.CodeTaxe2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe2);
 			}
 		}
 
@@ -373,7 +372,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.CodeTaxe3 == value) return;
-				base.CodeTaxe3 = value; OnPropertyChanged(PropertyNameEventArgs.CodeTaxe3);
+				base.CodeTaxe3 = value; OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe3);
 			}
 		}
 
@@ -384,7 +383,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.Periodicite == value) return;
-				base.Periodicite = value; OnPropertyChanged(PropertyNameEventArgs.Periodicite);
+				base.Periodicite = value; OnPropertyChanged(PropertyChangedEventArgsCache.Periodicite);
 			}
 		}
 
@@ -399,7 +398,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.DateDebutFacturation == value) return;
-				base.DateDebutFacturation = value; OnPropertyChanged(PropertyNameEventArgs.DateDebutFacturation);
+				base.DateDebutFacturation = value; OnPropertyChanged(PropertyChangedEventArgsCache.DateDebutFacturation);
 			}
 		}
 
@@ -410,7 +409,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.DateFinFacturation == value) return;
-				base.DateFinFacturation = value; OnPropertyChanged(PropertyNameEventArgs.DateFinFacturation);
+				base.DateFinFacturation = value; OnPropertyChanged(PropertyChangedEventArgsCache.DateFinFacturation);
 			}
 		}
 
@@ -426,7 +425,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.Prorata == value) return;
-				base.Prorata = value; OnPropertyChanged(PropertyNameEventArgs.Prorata);
+				base.Prorata = value; OnPropertyChanged(PropertyChangedEventArgsCache.Prorata);
 			}
 		}
 
@@ -437,7 +436,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.GestionAnnee == value) return;
-				base.GestionAnnee = value; OnPropertyChanged(PropertyNameEventArgs.GestionAnnee);
+				base.GestionAnnee = value; OnPropertyChanged(PropertyChangedEventArgsCache.GestionAnnee);
 			}
 		}
 
@@ -451,7 +450,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.NbPeriodes == value) return;
-				base.NbPeriodes = value; OnPropertyChanged(PropertyNameEventArgs.NbPeriodes);
+				base.NbPeriodes = value; OnPropertyChanged(PropertyChangedEventArgsCache.NbPeriodes);
 			}
 		}
 
@@ -462,7 +461,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.ReferenceExterne == value) return;
-				base.ReferenceExterne = value; OnPropertyChanged(PropertyNameEventArgs.ReferenceExterne);
+				base.ReferenceExterne = value; OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceExterne);
 			}
 		}
 	}
@@ -485,7 +484,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.ReferenceExterne == value) return;
-				base.ReferenceExterne = value; OnPropertyChanged(PropertyNameEventArgs.ReferenceExterne);
+				base.ReferenceExterne = value; OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceExterne);
 			}
 		}
 	}
@@ -505,7 +504,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.Quantite == value) return;
-				base.Quantite = value; OnPropertyChanged(PropertyNameEventArgs.Quantite);
+				base.Quantite = value; OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
 			}
 		}
 
@@ -520,7 +519,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PoidsBrut == value) return;
-				base.PoidsBrut = value; OnPropertyChanged(PropertyNameEventArgs.PoidsBrut);
+				base.PoidsBrut = value; OnPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
 			}
 		}
 
@@ -531,7 +530,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.PoidsNet == value) return;
-				base.PoidsNet = value; OnPropertyChanged(PropertyNameEventArgs.PoidsNet);
+				base.PoidsNet = value; OnPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
 			}
 		}
 
@@ -542,7 +541,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.MontantHT == value) return;
-				base.MontantHT = value; OnPropertyChanged(PropertyNameEventArgs.MontantHT);
+				base.MontantHT = value; OnPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
 			}
 		}
 
@@ -553,7 +552,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (base.MontantTTC == value) return;
-				base.MontantTTC = value; OnPropertyChanged(PropertyNameEventArgs.MontantTTC);
+				base.MontantTTC = value; OnPropertyChanged(PropertyChangedEventArgsCache.MontantTTC);
 			}
 		}
 	}

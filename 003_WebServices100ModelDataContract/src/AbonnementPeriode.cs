@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Diagnostics;
-using PropertyChangedEventArgsExt = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract {
 	//### AbonnementPeriode ###
 	///<Summary>Abonnement avec gestion de la périodicité</Summary>
@@ -33,7 +32,7 @@ namespace WebServices100.Model.DataContract {
 				// again notifies no one.
 				if (_IdAbonnement != value) {
 					this._IdAbonnement = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.IdAbonnement);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdAbonnement);
 				}
 			}
 		}
@@ -45,7 +44,7 @@ namespace WebServices100.Model.DataContract {
 				// as equal: no event is raised and the stored Kind stays as it was.
 				if (DateTime.Equals(_DateDebut, value) == false) {
 					this._DateDebut = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateDebut);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateDebut);
 				}
 			}
 		}
@@ -55,7 +54,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (DateTime.Equals(_DateFin, value) == false) {
 					this._DateFin = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateFin);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateFin);
 				}
 			}
 		}
@@ -65,7 +64,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (DateTime.Equals(_DateGeneration, value) == false) {
 					this._DateGeneration = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateGeneration);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateGeneration);
 				}
 			}
 		}
@@ -75,7 +74,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (DateTime.Equals(_DateLivraison, value) == false) {
 					this._DateLivraison = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateLivraison);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateLivraison);
 				}
 			}
 		}
@@ -85,7 +84,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (_AbonnementEtatPeriodicite != value) {
 					this._AbonnementEtatPeriodicite = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.AbonnementEtatPeriodicite);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.AbonnementEtatPeriodicite);
 				}
 			}
 		}
@@ -97,7 +96,7 @@ namespace WebServices100.Model.DataContract {
 				// the event. Two nulls count as equal, but null and an empty string do not.
 				if (string.Equals(_Createur, value, StringComparison.Ordinal) == false) {
 					this._Createur = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.Createur);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
 				}
 			}
 		}
@@ -107,7 +106,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (DateTime.Equals(_DateModification, value) == false) {
 					this._DateModification = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateModification);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 				}
 			}
 		}
@@ -117,7 +116,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (DateTime.Equals(_DateCreation, value) == false) {
 					this._DateCreation = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.DateCreation);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 				}
 			}
 		}
@@ -127,7 +126,7 @@ namespace WebServices100.Model.DataContract {
 			set {
 				if (string.Equals(_UtilisateurCreateur, value, StringComparison.Ordinal) == false) {
 					this._UtilisateurCreateur = value;
-					this.OnPropertyChanged(PropertyChangedEventArgsExt.UtilisateurCreateur);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 				}
 			}
 		}

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using PropertyNameEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -61,7 +60,7 @@ namespace WebServices100.Model.DataContract
 				// Lifted equality on int?: null versus a number counts as a change and raises the
 				// event. Null versus null does not.
 				if (idAbonnement == value) return;
-				idAbonnement = value; OnPropertyChanged(PropertyNameEventArgs.IdAbonnement);
+				idAbonnement = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdAbonnement);
 			}
 		}
 
@@ -72,7 +71,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (idReglement == value) return;
-				idReglement = value; OnPropertyChanged(PropertyNameEventArgs.IdReglement);
+				idReglement = value; OnPropertyChanged(PropertyChangedEventArgsCache.IdReglement);
 			}
 		}
 
@@ -83,7 +82,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (conditionReglement == value) return;
-				conditionReglement = value; OnPropertyChanged(PropertyNameEventArgs.ConditionReglement);
+				conditionReglement = value; OnPropertyChanged(PropertyChangedEventArgsCache.ConditionReglement);
 			}
 		}
 
@@ -94,7 +93,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (nbJour == value) return;
-				nbJour = value; OnPropertyChanged(PropertyNameEventArgs.NbJour);
+				nbJour = value; OnPropertyChanged(PropertyChangedEventArgsCache.NbJour);
 			}
 		}
 
@@ -105,7 +104,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee1 == value) return;
-				jourTombee1 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee1);
+				jourTombee1 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee1);
 			}
 		}
 
@@ -116,7 +115,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee2 == value) return;
-				jourTombee2 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee2);
+				jourTombee2 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee2);
 			}
 		}
 
@@ -127,7 +126,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee3 == value) return;
-				jourTombee3 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee3);
+				jourTombee3 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee3);
 			}
 		}
 
@@ -138,7 +137,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee4 == value) return;
-				jourTombee4 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee4);
+				jourTombee4 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee4);
 			}
 		}
 
@@ -149,7 +148,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee5 == value) return;
-				jourTombee5 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee5);
+				jourTombee5 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee5);
 			}
 		}
 
@@ -160,7 +159,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (jourTombee6 == value) return;
-				jourTombee6 = value; OnPropertyChanged(PropertyNameEventArgs.JourTombee6);
+				jourTombee6 = value; OnPropertyChanged(PropertyChangedEventArgsCache.JourTombee6);
 			}
 		}
 
@@ -171,7 +170,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (typeRepartition == value) return;
-				typeRepartition = value; OnPropertyChanged(PropertyNameEventArgs.TypeRepartition);
+				typeRepartition = value; OnPropertyChanged(PropertyChangedEventArgsCache.TypeRepartition);
 			}
 		}
 
@@ -182,7 +181,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (createur == value) return;
-				createur = value; OnPropertyChanged(PropertyNameEventArgs.Createur);
+				createur = value; OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			}
 		}
 
@@ -193,7 +192,7 @@ namespace WebServices100.Model.DataContract
 			set
 			{
 				if (dateModification == value) return;
-				dateModification = value; OnPropertyChanged(PropertyNameEventArgs.DateModification);
+				dateModification = value; OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			}
 		}
 

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -36,7 +35,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._name, value, StringComparison.Ordinal))
                 {
                     this._name = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Name);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Name);
                 }
             }
         }
@@ -53,7 +52,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._value, value, StringComparison.Ordinal))
                 {
                     this._value = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Value);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Value);
                 }
             }
         }

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Threading;
 using System.ComponentModel;
 using System;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 #pragma warning disable 1591
 
@@ -141,7 +140,7 @@ namespace WebServices100.Model.DataContract
                 // The field is assigned before the event is raised, so handlers that read the
                 // property see the new value.
                 this.id = value;
-                this.OnPropertyChanged(b.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -156,7 +155,7 @@ namespace WebServices100.Model.DataContract
                 // notifies.
                 if (StringComparer.Ordinal.Equals(this.numeroTiers, value)) return;
                 this.numeroTiers = value;
-                this.OnPropertyChanged(b.NumeroTiers);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
             }
         }
 
@@ -170,7 +169,7 @@ namespace WebServices100.Model.DataContract
                 // like any other change.
                 if (this.idModeExpedition == value) return;
                 this.idModeExpedition = value;
-                this.OnPropertyChanged(b.IdModeExpedition);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdModeExpedition);
             }
         }
 
@@ -182,7 +181,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (this.idConditionLivraison == value) return;
                 this.idConditionLivraison = value;
-                this.OnPropertyChanged(b.IdConditionLivraison);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdConditionLivraison);
             }
         }
 
@@ -194,7 +193,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.intitule, value)) return;
                 this.intitule = value;
-                this.OnPropertyChanged(b.Intitule);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
 
@@ -206,7 +205,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.contact, value)) return;
                 this.contact = value;
-                this.OnPropertyChanged(b.Contact);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Contact);
             }
         }
 
@@ -218,7 +217,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.adresse, value)) return;
                 this.adresse = value;
-                this.OnPropertyChanged(b.Adresse);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Adresse);
             }
         }
 
@@ -230,7 +229,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.complement, value)) return;
                 this.complement = value;
-                this.OnPropertyChanged(b.Complement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Complement);
             }
         }
 
@@ -242,7 +241,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.codePostal, value)) return;
                 this.codePostal = value;
-                this.OnPropertyChanged(b.CodePostal);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodePostal);
             }
         }
 
@@ -254,7 +253,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.ville, value)) return;
                 this.ville = value;
-                this.OnPropertyChanged(b.Ville);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Ville);
             }
         }
 
@@ -266,7 +265,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.region, value)) return;
                 this.region = value;
-                this.OnPropertyChanged(b.Region);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Region);
             }
         }
 
@@ -278,7 +277,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.pays, value)) return;
                 this.pays = value;
-                this.OnPropertyChanged(b.Pays);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Pays);
             }
         }
 
@@ -290,7 +289,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.telephone, value)) return;
                 this.telephone = value;
-                this.OnPropertyChanged(b.Telephone);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Telephone);
             }
         }
 
@@ -302,7 +301,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.fax, value)) return;
                 this.fax = value;
-                this.OnPropertyChanged(b.Fax);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Fax);
             }
         }
 
@@ -314,7 +313,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.email, value)) return;
                 this.email = value;
-                this.OnPropertyChanged(b.Email);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Email);
             }
         }
 
@@ -328,7 +327,7 @@ namespace WebServices100.Model.DataContract
                 // address per customer is marked main.
                 if (this.estPrincipale == value) return;
                 this.estPrincipale = value;
-                this.OnPropertyChanged(b.EstPrincipale);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstPrincipale);
             }
         }
 
@@ -340,7 +339,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.createur, value)) return;
                 this.createur = value;
-                this.OnPropertyChanged(b.Createur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -354,7 +353,7 @@ namespace WebServices100.Model.DataContract
                 // time with the same ticks count as equal, and no notification is raised.
                 if (System.DateTime.Equals(this.dateModification, value)) return;
                 this.dateModification = value;
-                this.OnPropertyChanged(b.DateModification);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -366,7 +365,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (System.DateTime.Equals(this.dateCreation, value)) return;
                 this.dateCreation = value;
-                this.OnPropertyChanged(b.DateCreation);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -378,7 +377,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.utilisateurCreateur, value)) return;
                 this.utilisateurCreateur = value;
-                this.OnPropertyChanged(b.UtilisateurCreateur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 
@@ -390,7 +389,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (StringComparer.Ordinal.Equals(this.commentaire, value)) return;
                 this.commentaire = value;
-                this.OnPropertyChanged(b.Commentaire);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Commentaire);
             }
         }
 
@@ -404,7 +403,7 @@ namespace WebServices100.Model.DataContract
                 // applied here.
                 if (this.delaiTransport == value) return;
                 this.delaiTransport = value;
-                this.OnPropertyChanged(b.DelaiTransport);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DelaiTransport);
             }
         }
 
@@ -416,7 +415,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (this.cbMarq == value) return;
                 this.cbMarq = value;
-                this.OnPropertyChanged(b.CbMarq);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CbMarq);
             }
         }
 
@@ -430,7 +429,7 @@ namespace WebServices100.Model.DataContract
                 // main-address flag can both be true on the same instance.
                 if (this.estAdresseFacturation == value) return;
                 this.estAdresseFacturation = value;
-                this.OnPropertyChanged(b.EstAdresseFacturation);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstAdresseFacturation);
             }
         }
     }

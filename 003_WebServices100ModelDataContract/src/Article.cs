@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Collections.Generic;
-using UtilsPropertyChanged = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -232,7 +231,7 @@ namespace WebServices100.Model.DataContract
                 reference = value;
                 // The args handed over must carry this property's name, or bound views will not
                 // refresh. The same rule holds for every setter below.
-                NotifyPropertyChanged(UtilsPropertyChanged.Reference);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Reference);
             }
         }
 
@@ -245,7 +244,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(intitule, value))
                     return;
                 intitule = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Intitule);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
 
@@ -258,7 +257,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeFamille, value))
                     return;
                 codeFamille = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.CodeFamille);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeFamille);
             }
         }
 
@@ -276,7 +275,7 @@ namespace WebServices100.Model.DataContract
                 if (typeArticle == value)
                     return;
                 typeArticle = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.TypeArticle);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeArticle);
             }
         }
 
@@ -289,7 +288,7 @@ namespace WebServices100.Model.DataContract
                 if (typeNomenclature == value)
                     return;
                 typeNomenclature = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.TypeNomenclature);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeNomenclature);
             }
         }
 
@@ -302,7 +301,7 @@ namespace WebServices100.Model.DataContract
                 if (typeSuiviStock == value)
                     return;
                 typeSuiviStock = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.TypeSuiviStock);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeSuiviStock);
             }
         }
 
@@ -315,7 +314,7 @@ namespace WebServices100.Model.DataContract
                 if (typeEscompte == value)
                     return;
                 typeEscompte = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.TypeEscompte);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeEscompte);
             }
         }
 
@@ -328,7 +327,7 @@ namespace WebServices100.Model.DataContract
                 if (unitePoids == value)
                     return;
                 unitePoids = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.UnitePoids);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.UnitePoids);
             }
         }
 
@@ -344,7 +343,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(poidsNet, value))
                     return;
                 poidsNet = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.PoidsNet);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
             }
         }
 
@@ -357,7 +356,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(poidsBrut, value))
                     return;
                 poidsBrut = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.PoidsBrut);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
             }
         }
 
@@ -374,7 +373,7 @@ namespace WebServices100.Model.DataContract
                 if (idUniteVente == value)
                     return;
                 idUniteVente = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.IdUniteVente);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.IdUniteVente);
             }
         }
 
@@ -390,7 +389,7 @@ namespace WebServices100.Model.DataContract
                 if (delaiLivraison == value)
                     return;
                 delaiLivraison = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DelaiLivraison);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DelaiLivraison);
             }
         }
 
@@ -403,7 +402,7 @@ namespace WebServices100.Model.DataContract
                 if (garantie == value)
                     return;
                 garantie = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Garantie);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Garantie);
             }
         }
 
@@ -421,7 +420,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixAchat, value))
                     return;
                 prixAchat = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.PrixAchat);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.PrixAchat);
             }
         }
 
@@ -434,7 +433,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixUnitaireNet, value))
                     return;
                 prixUnitaireNet = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.PrixUnitaireNet);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireNet);
             }
         }
 
@@ -447,7 +446,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixVente, value))
                     return;
                 prixVente = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.PrixVente);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.PrixVente);
             }
         }
 
@@ -460,7 +459,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(coefficient, value))
                     return;
                 coefficient = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Coefficient);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Coefficient);
             }
         }
 
@@ -473,7 +472,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(statistique1, value))
                     return;
                 statistique1 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Statistique1);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Statistique1);
             }
         }
 
@@ -486,7 +485,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(statistique2, value))
                     return;
                 statistique2 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Statistique2);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Statistique2);
             }
         }
 
@@ -499,7 +498,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(statistique3, value))
                     return;
                 statistique3 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Statistique3);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Statistique3);
             }
         }
 
@@ -512,7 +511,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(statistique4, value))
                     return;
                 statistique4 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Statistique4);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Statistique4);
             }
         }
 
@@ -525,7 +524,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(statistique5, value))
                     return;
                 statistique5 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Statistique5);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Statistique5);
             }
         }
 
@@ -538,7 +537,7 @@ namespace WebServices100.Model.DataContract
                 if (estEnSommeil == value)
                     return;
                 estEnSommeil = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.EstEnSommeil);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.EstEnSommeil);
             }
         }
 
@@ -551,7 +550,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(langue1, value))
                     return;
                 langue1 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Langue1);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Langue1);
             }
         }
 
@@ -564,7 +563,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(langue2, value))
                     return;
                 langue2 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Langue2);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Langue2);
             }
         }
 
@@ -577,7 +576,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeEDI, value))
                     return;
                 codeEDI = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.CodeEDI);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeEDI);
             }
         }
 
@@ -590,7 +589,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeBarres, value))
                     return;
                 codeBarres = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.CodeBarres);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeBarres);
             }
         }
 
@@ -603,7 +602,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(photo, value))
                     return;
                 photo = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Photo);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Photo);
             }
         }
 
@@ -620,7 +619,7 @@ namespace WebServices100.Model.DataContract
                 if (idCatalogue1 == value)
                     return;
                 idCatalogue1 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.IdCatalogue1);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCatalogue1);
             }
         }
 
@@ -633,7 +632,7 @@ namespace WebServices100.Model.DataContract
                 if (idCatalogue2 == value)
                     return;
                 idCatalogue2 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.IdCatalogue2);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCatalogue2);
             }
         }
 
@@ -646,7 +645,7 @@ namespace WebServices100.Model.DataContract
                 if (idCatalogue3 == value)
                     return;
                 idCatalogue3 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.IdCatalogue3);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCatalogue3);
             }
         }
 
@@ -659,7 +658,7 @@ namespace WebServices100.Model.DataContract
                 if (idCatalogue4 == value)
                     return;
                 idCatalogue4 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.IdCatalogue4);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCatalogue4);
             }
         }
 
@@ -672,7 +671,7 @@ namespace WebServices100.Model.DataContract
                 if (horsStatistique == value)
                     return;
                 horsStatistique = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.HorsStatistique);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.HorsStatistique);
             }
         }
 
@@ -685,7 +684,7 @@ namespace WebServices100.Model.DataContract
                 if (venteAuDebit == value)
                     return;
                 venteAuDebit = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.VenteAuDebit);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.VenteAuDebit);
             }
         }
 
@@ -698,7 +697,7 @@ namespace WebServices100.Model.DataContract
                 if (nonImpression == value)
                     return;
                 nonImpression = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.NonImpression);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.NonImpression);
             }
         }
 
@@ -711,7 +710,7 @@ namespace WebServices100.Model.DataContract
                 if (contremarque == value)
                     return;
                 contremarque = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Contremarque);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Contremarque);
             }
         }
 
@@ -724,7 +723,7 @@ namespace WebServices100.Model.DataContract
                 if (facturationPoids == value)
                     return;
                 facturationPoids = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.FacturationPoids);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.FacturationPoids);
             }
         }
 
@@ -737,7 +736,7 @@ namespace WebServices100.Model.DataContract
                 if (facturationForfait == value)
                     return;
                 facturationForfait = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.FacturationForfait);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.FacturationForfait);
             }
         }
 
@@ -750,7 +749,7 @@ namespace WebServices100.Model.DataContract
                 if (transfere == value)
                     return;
                 transfere = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Transfere);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Transfere);
             }
         }
 
@@ -766,7 +765,7 @@ namespace WebServices100.Model.DataContract
                 if (estEnPrixTTTC == value)
                     return;
                 estEnPrixTTTC = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.EstEnPrixTTTC);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.EstEnPrixTTTC);
             }
         }
 
@@ -779,7 +778,7 @@ namespace WebServices100.Model.DataContract
                 if (publie == value)
                     return;
                 publie = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Publie);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Publie);
             }
         }
 
@@ -792,7 +791,7 @@ namespace WebServices100.Model.DataContract
                 if (autorisationModificationNomenclatureEnSaisie == value)
                     return;
                 autorisationModificationNomenclatureEnSaisie = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.AutorisationModificationNomenclatureEnSaisie);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.AutorisationModificationNomenclatureEnSaisie);
             }
         }
 
@@ -812,7 +811,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(infosLibres, value))
                     return;
                 infosLibres = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.InfosLibres);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
             }
         }
 
@@ -825,7 +824,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(createur, value))
                     return;
                 createur = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Createur);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -841,7 +840,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(dateModification, value))
                     return;
                 dateModification = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DateModification);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -857,7 +856,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(fraisFixe1, value))
                     return;
                 fraisFixe1 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.FraisFixe1);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.FraisFixe1);
             }
         }
 
@@ -870,7 +869,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(fraisFixe2, value))
                     return;
                 fraisFixe2 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.FraisFixe2);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.FraisFixe2);
             }
         }
 
@@ -883,7 +882,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(fraisFixe3, value))
                     return;
                 fraisFixe3 = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.FraisFixe3);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.FraisFixe3);
             }
         }
 
@@ -896,7 +895,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(dateCreation, value))
                     return;
                 dateCreation = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DateCreation);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -909,7 +908,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(utilisateurCreateur, value))
                     return;
                 utilisateurCreateur = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.UtilisateurCreateur);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 
@@ -922,7 +921,7 @@ namespace WebServices100.Model.DataContract
                 if (interdireCommande == value)
                     return;
                 interdireCommande = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.InterdireCommande);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.InterdireCommande);
             }
         }
 
@@ -935,7 +934,7 @@ namespace WebServices100.Model.DataContract
                 if (exclureReapprovisionnement == value)
                     return;
                 exclureReapprovisionnement = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.ExclureReapprovisionnement);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.ExclureReapprovisionnement);
             }
         }
 
@@ -948,7 +947,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(substitut, value))
                     return;
                 substitut = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Substitut);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Substitut);
             }
         }
 
@@ -961,7 +960,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeFiscal, value))
                     return;
                 codeFiscal = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.CodeFiscal);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeFiscal);
             }
         }
 
@@ -974,7 +973,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(pays, value))
                     return;
                 pays = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Pays);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Pays);
             }
         }
 
@@ -987,7 +986,7 @@ namespace WebServices100.Model.DataContract
                 if (saisieVariable == value)
                     return;
                 saisieVariable = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.SaisieVariable);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.SaisieVariable);
             }
         }
 
@@ -1000,7 +999,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(coutStandard, value))
                     return;
                 coutStandard = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.CoutStandard);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CoutStandard);
             }
         }
 
@@ -1013,7 +1012,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteCompose, value))
                     return;
                 quantiteCompose = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.QuantiteCompose);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.QuantiteCompose);
             }
         }
 
@@ -1026,7 +1025,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteOperatoire, value))
                     return;
                 quantiteOperatoire = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.QuantiteOperatoire);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.QuantiteOperatoire);
             }
         }
 
@@ -1039,7 +1038,7 @@ namespace WebServices100.Model.DataContract
                 if (prevision == value)
                     return;
                 prevision = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Prevision);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Prevision);
             }
         }
 
@@ -1052,7 +1051,7 @@ namespace WebServices100.Model.DataContract
                 if (nature == value)
                     return;
                 nature = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Nature);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Nature);
             }
         }
 
@@ -1065,7 +1064,7 @@ namespace WebServices100.Model.DataContract
                 if (delaiFabrication == value)
                     return;
                 delaiFabrication = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DelaiFabrication);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DelaiFabrication);
             }
         }
 
@@ -1078,7 +1077,7 @@ namespace WebServices100.Model.DataContract
                 if (nombreColis == value)
                     return;
                 nombreColis = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.NombreColis);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.NombreColis);
             }
         }
 
@@ -1091,7 +1090,7 @@ namespace WebServices100.Model.DataContract
                 if (delaiPeremption == value)
                     return;
                 delaiPeremption = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DelaiPeremption);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DelaiPeremption);
             }
         }
 
@@ -1104,7 +1103,7 @@ namespace WebServices100.Model.DataContract
                 if (delaiSecurite == value)
                     return;
                 delaiSecurite = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.DelaiSecurite);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.DelaiSecurite);
             }
         }
 
@@ -1117,7 +1116,7 @@ namespace WebServices100.Model.DataContract
                 if (fictif == value)
                     return;
                 fictif = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Fictif);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Fictif);
             }
         }
 
@@ -1130,7 +1129,7 @@ namespace WebServices100.Model.DataContract
                 if (sousTraitance == value)
                     return;
                 sousTraitance = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.SousTraitance);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.SousTraitance);
             }
         }
 
@@ -1143,7 +1142,7 @@ namespace WebServices100.Model.DataContract
                 if (typeLancement == value)
                     return;
                 typeLancement = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.TypeLancement);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeLancement);
             }
         }
 
@@ -1156,7 +1155,7 @@ namespace WebServices100.Model.DataContract
                 if (cycle == value)
                     return;
                 cycle = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Cycle);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Cycle);
             }
         }
 
@@ -1169,7 +1168,7 @@ namespace WebServices100.Model.DataContract
                 if (criticite == value)
                     return;
                 criticite = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.Criticite);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.Criticite);
             }
         }
 
@@ -1189,7 +1188,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(statistiqueArticles, value))
                     return;
                 statistiqueArticles = value;
-                NotifyPropertyChanged(UtilsPropertyChanged.StatistiqueArticles);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.StatistiqueArticles);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Chps = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -137,7 +136,7 @@ namespace WebServices100.Model.DataContract
                 // back unchanged data does not refresh bound screens.
                 if (xt == value) return;
                 xt = value;
-                Notify(Chps.Id);
+                Notify(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -151,7 +150,7 @@ namespace WebServices100.Model.DataContract
                 // change and raise an event, while null to null raises none.
                 if (string.Equals(xu, value, StringComparison.Ordinal)) return;
                 xu = value;
-                Notify(Chps.Nom);
+                Notify(PropertyChangedEventArgsCache.Nom);
             }
         }
 
@@ -163,7 +162,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(xv, value, StringComparison.Ordinal)) return;
                 xv = value;
-                Notify(Chps.Prenom);
+                Notify(PropertyChangedEventArgsCache.Prenom);
             }
         }
 
@@ -175,7 +174,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(xw, value, StringComparison.Ordinal)) return;
                 xw = value;
-                Notify(Chps.Service);
+                Notify(PropertyChangedEventArgsCache.Service);
             }
         }
 
@@ -187,7 +186,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(xx, value, StringComparison.Ordinal)) return;
                 xx = value;
-                Notify(Chps.Matricule);
+                Notify(PropertyChangedEventArgsCache.Matricule);
             }
         }
 
@@ -199,7 +198,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(xy, value, StringComparison.Ordinal)) return;
                 xy = value;
-                Notify(Chps.Fonction);
+                Notify(PropertyChangedEventArgsCache.Fonction);
             }
         }
 
@@ -211,7 +210,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(xz, value, StringComparison.Ordinal)) return;
                 xz = value;
-                Notify(Chps.Adresse);
+                Notify(PropertyChangedEventArgsCache.Adresse);
             }
         }
 
@@ -223,7 +222,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(ya, value, StringComparison.Ordinal)) return;
                 ya = value;
-                Notify(Chps.Complement);
+                Notify(PropertyChangedEventArgsCache.Complement);
             }
         }
 
@@ -235,7 +234,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yb, value, StringComparison.Ordinal)) return;
                 yb = value;
-                Notify(Chps.CodePostal);
+                Notify(PropertyChangedEventArgsCache.CodePostal);
             }
         }
 
@@ -247,7 +246,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yc, value, StringComparison.Ordinal)) return;
                 yc = value;
-                Notify(Chps.Ville);
+                Notify(PropertyChangedEventArgsCache.Ville);
             }
         }
 
@@ -259,7 +258,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yd, value, StringComparison.Ordinal)) return;
                 yd = value;
-                Notify(Chps.Region);
+                Notify(PropertyChangedEventArgsCache.Region);
             }
         }
 
@@ -271,7 +270,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(ye, value, StringComparison.Ordinal)) return;
                 ye = value;
-                Notify(Chps.Pays);
+                Notify(PropertyChangedEventArgsCache.Pays);
             }
         }
 
@@ -283,7 +282,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yf, value, StringComparison.Ordinal)) return;
                 yf = value;
-                Notify(Chps.Telephone);
+                Notify(PropertyChangedEventArgsCache.Telephone);
             }
         }
 
@@ -295,7 +294,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yg, value, StringComparison.Ordinal)) return;
                 yg = value;
-                Notify(Chps.Fax);
+                Notify(PropertyChangedEventArgsCache.Fax);
             }
         }
 
@@ -307,7 +306,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yh, value, StringComparison.Ordinal)) return;
                 yh = value;
-                Notify(Chps.Gsm);
+                Notify(PropertyChangedEventArgsCache.Gsm);
             }
         }
 
@@ -319,7 +318,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yi, value, StringComparison.Ordinal)) return;
                 yi = value;
-                Notify(Chps.Email);
+                Notify(PropertyChangedEventArgsCache.Email);
             }
         }
 
@@ -331,7 +330,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yj == value) return;
                 yj = value;
-                Notify(Chps.EstVendeur);
+                Notify(PropertyChangedEventArgsCache.EstVendeur);
             }
         }
 
@@ -343,7 +342,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yk == value) return;
                 yk = value;
-                Notify(Chps.EstCaissier);
+                Notify(PropertyChangedEventArgsCache.EstCaissier);
             }
         }
 
@@ -355,7 +354,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yl == value) return;
                 yl = value;
-                Notify(Chps.EstControleur);
+                Notify(PropertyChangedEventArgsCache.EstControleur);
             }
         }
 
@@ -367,7 +366,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (ym == value) return;
                 ym = value;
-                Notify(Chps.EstAcheteur);
+                Notify(PropertyChangedEventArgsCache.EstAcheteur);
             }
         }
 
@@ -379,7 +378,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yn == value) return;
                 yn = value;
-                Notify(Chps.EstChargeRecouvrement);
+                Notify(PropertyChangedEventArgsCache.EstChargeRecouvrement);
             }
         }
 
@@ -391,7 +390,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yo == value) return;
                 yo = value;
-                Notify(Chps.EstResponsableFinancier);
+                Notify(PropertyChangedEventArgsCache.EstResponsableFinancier);
             }
         }
 
@@ -407,7 +406,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yp, value, StringComparison.Ordinal)) return;
                 yp = value;
-                Notify(Chps.Facebook);
+                Notify(PropertyChangedEventArgsCache.Facebook);
             }
         }
 
@@ -419,7 +418,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yq, value, StringComparison.Ordinal)) return;
                 yq = value;
-                Notify(Chps.Skype);
+                Notify(PropertyChangedEventArgsCache.Skype);
             }
         }
 
@@ -431,7 +430,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yr, value, StringComparison.Ordinal)) return;
                 yr = value;
-                Notify(Chps.LinkedIn);
+                Notify(PropertyChangedEventArgsCache.LinkedIn);
             }
         }
 
@@ -443,7 +442,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(ys, value, StringComparison.Ordinal)) return;
                 ys = value;
-                Notify(Chps.Createur);
+                Notify(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -457,7 +456,7 @@ namespace WebServices100.Model.DataContract
                 // is treated as unchanged and raises no event.
                 if (System.DateTime.Equals(yt, value)) return;
                 yt = value;
-                Notify(Chps.DateModification);
+                Notify(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -469,7 +468,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (System.DateTime.Equals(yu, value)) return;
                 yu = value;
-                Notify(Chps.DateCreation);
+                Notify(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -481,7 +480,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(yv, value, StringComparison.Ordinal)) return;
                 yv = value;
-                Notify(Chps.UtilisateurCreateur);
+                Notify(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 
@@ -493,7 +492,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yw == value) return;
                 yw = value;
-                Notify(Chps.EstEnSommeil);
+                Notify(PropertyChangedEventArgsCache.EstEnSommeil);
             }
         }
         
@@ -505,7 +504,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yx == value) return;
                 yx = value;
-                Notify(Chps.EstChefVente);
+                Notify(PropertyChangedEventArgsCache.EstChefVente);
             }
         }
 
@@ -521,7 +520,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (yy == value) return;
                 yy = value;
-                Notify(Chps.IdChefVente);
+                Notify(PropertyChangedEventArgsCache.IdChefVente);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Chps = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -62,7 +61,7 @@ namespace WebServices100.Model.DataContract
                 // new value and raises an event.
                 if (string.Equals(zb, value, System.StringComparison.Ordinal)) return;
                 zb = value;
-                Notify(Chps.RefArticle);
+                Notify(PropertyChangedEventArgsCache.RefArticle);
             }
         }
 
@@ -74,7 +73,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (zc == value) return;
                 zc = value;
-                Notify(Chps.IdGamme1);
+                Notify(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -86,7 +85,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(zd, value, System.StringComparison.Ordinal)) return;
                 zd = value;
-                Notify(Chps.IntituleGamme1);
+                Notify(PropertyChangedEventArgsCache.IntituleGamme1);
             }
         }
 
@@ -98,7 +97,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (ze == value) return;
                 ze = value;
-                Notify(Chps.IdGamme2);
+                Notify(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -110,7 +109,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(zf, value, System.StringComparison.Ordinal)) return;
                 zf = value;
-                Notify(Chps.IntituleGamme2);
+                Notify(PropertyChangedEventArgsCache.IntituleGamme2);
             }
         }
 
@@ -122,7 +121,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(zg, value, System.StringComparison.Ordinal)) return;
                 zg = value;
-                Notify(Chps.Reference);
+                Notify(PropertyChangedEventArgsCache.Reference);
             }
         }
 
@@ -134,7 +133,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(zh, value, System.StringComparison.Ordinal)) return;
                 zh = value;
-                Notify(Chps.CodeBarres);
+                Notify(PropertyChangedEventArgsCache.CodeBarres);
             }
         }
 
@@ -148,7 +147,7 @@ namespace WebServices100.Model.DataContract
                 // no change and raises no event, even though the displayed scale would differ.
                 if (decimal.Equals(zi, value)) return;
                 zi = value;
-                Notify(Chps.PrixAchat);
+                Notify(PropertyChangedEventArgsCache.PrixAchat);
             }
         }
 
@@ -160,7 +159,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (zj == value) return;
                 zj = value;
-                Notify(Chps.EnSommeil);
+                Notify(PropertyChangedEventArgsCache.EnSommeil);
             }
         }
 

@@ -1,4 +1,3 @@
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 #pragma warning disable 1591
 
 namespace WebServices100.Model.DataContract
@@ -137,7 +136,7 @@ namespace WebServices100.Model.DataContract
 				// between bound views.
 				if ((this.idPlanAnalytique.Equals(value) != true)) {
 					this.idPlanAnalytique = value;
-					this.RaisePropertyChanged(b.IdPlanAnalytique);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdPlanAnalytique);
 				}
 			}
 		}
@@ -152,7 +151,7 @@ namespace WebServices100.Model.DataContract
 				// raises the event. A null and an empty string are treated as different.
 				if ((string.Equals(this.section, value, System.StringComparison.Ordinal) != true)) {
 					this.section = value;
-					this.RaisePropertyChanged(b.Section);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.Section);
 				}
 			}
 		}
@@ -165,7 +164,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((string.Equals(this.intitule, value, System.StringComparison.Ordinal) != true)) {
 					this.intitule = value;
-					this.RaisePropertyChanged(b.Intitule);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.Intitule);
 				}
 			}
 		}
@@ -178,7 +177,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.typeCompte.Equals(value) != true)) {
 					this.typeCompte = value;
-					this.RaisePropertyChanged(b.TypeCompte);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.TypeCompte);
 				}
 			}
 		}
@@ -191,7 +190,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.estEnSommeil.Equals(value) != true)) {
 					this.estEnSommeil = value;
-					this.RaisePropertyChanged(b.EstEnSommeil);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.EstEnSommeil);
 				}
 			}
 		}
@@ -204,7 +203,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((string.Equals(this.abrege, value, System.StringComparison.Ordinal) != true)) {
 					this.abrege = value;
-					this.RaisePropertyChanged(b.Abrege);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.Abrege);
 				}
 			}
 		}
@@ -217,7 +216,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((string.Equals(this.raccourci, value, System.StringComparison.Ordinal) != true)) {
 					this.raccourci = value;
-					this.RaisePropertyChanged(b.Raccourci);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.Raccourci);
 				}
 			}
 		}
@@ -230,7 +229,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.nbLignesSaut.Equals(value) != true)) {
 					this.nbLignesSaut = value;
-					this.RaisePropertyChanged(b.NbLignesSaut);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.NbLignesSaut);
 				}
 			}
 		}
@@ -243,7 +242,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.genererReportANouveau.Equals(value) != true)) {
 					this.genererReportANouveau = value;
-					this.RaisePropertyChanged(b.GenererReportANouveau);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.GenererReportANouveau);
 				}
 			}
 		}
@@ -256,7 +255,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.niveauAnalyse.Equals(value) != true)) {
 					this.niveauAnalyse = value;
-					this.RaisePropertyChanged(b.NiveauAnalyse);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.NiveauAnalyse);
 				}
 			}
 		}
@@ -269,7 +268,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.idCollaborateur.Equals(value) != true)) {
 					this.idCollaborateur = value;
-					this.RaisePropertyChanged(b.IdCollaborateur);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdCollaborateur);
 				}
 			}
 		}
@@ -284,7 +283,7 @@ namespace WebServices100.Model.DataContract
 				// not raise the event.
 				if ((this.dateCreationAffaire.Equals(value) != true)) {
 					this.dateCreationAffaire = value;
-					this.RaisePropertyChanged(b.DateCreationAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreationAffaire);
 				}
 			}
 		}
@@ -297,7 +296,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.dateAcceptationAffaire.Equals(value) != true)) {
 					this.dateAcceptationAffaire = value;
-					this.RaisePropertyChanged(b.DateAcceptationAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateAcceptationAffaire);
 				}
 			}
 		}
@@ -310,7 +309,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.dateDebutAffaire.Equals(value) != true)) {
 					this.dateDebutAffaire = value;
-					this.RaisePropertyChanged(b.DateDebutAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateDebutAffaire);
 				}
 			}
 		}
@@ -323,7 +322,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.dateFinAffaire.Equals(value) != true)) {
 					this.dateFinAffaire = value;
-					this.RaisePropertyChanged(b.DateFinAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateFinAffaire);
 				}
 			}
 		}
@@ -338,7 +337,7 @@ namespace WebServices100.Model.DataContract
 				// keeps the old representation.
 				if ((this.objectifChiffreAffaireVente.Equals(value) != true)) {
 					this.objectifChiffreAffaireVente = value;
-					this.RaisePropertyChanged(b.ObjectifChiffreAffaireVente);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.ObjectifChiffreAffaireVente);
 				}
 			}
 		}
@@ -351,7 +350,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.objectifChiffreAffaireAchat.Equals(value) != true)) {
 					this.objectifChiffreAffaireAchat = value;
-					this.RaisePropertyChanged(b.ObjectifChiffreAffaireAchat);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.ObjectifChiffreAffaireAchat);
 				}
 			}
 		}
@@ -364,7 +363,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.domaineAffaire.Equals(value) != true)) {
 					this.domaineAffaire = value;
-					this.RaisePropertyChanged(b.DomaineAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DomaineAffaire);
 				}
 			}
 		}
@@ -377,7 +376,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.statutAffaire.Equals(value) != true)) {
 					this.statutAffaire = value;
-					this.RaisePropertyChanged(b.StatutAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.StatutAffaire);
 				}
 			}
 		}
@@ -390,7 +389,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.modeFacturationAffaire.Equals(value) != true)) {
 					this.modeFacturationAffaire = value;
-					this.RaisePropertyChanged(b.ModeFacturationAffaire);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.ModeFacturationAffaire);
 				}
 			}
 		}
@@ -411,7 +410,7 @@ namespace WebServices100.Model.DataContract
 				// list instance raise nothing here.
 				if ((object.Equals(this.infosLibres, value) != true)) {
 					this.infosLibres = value;
-					this.RaisePropertyChanged(b.InfosLibres);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
 				}
 			}
 		}
@@ -424,7 +423,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((string.Equals(this.createur, value, System.StringComparison.Ordinal) != true)) {
 					this.createur = value;
-					this.RaisePropertyChanged(b.Createur);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.Createur);
 				}
 			}
 		}
@@ -437,7 +436,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.dateModification.Equals(value) != true)) {
 					this.dateModification = value;
-					this.RaisePropertyChanged(b.DateModification);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
 				}
 			}
 		}
@@ -450,7 +449,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((this.dateCreation.Equals(value) != true)) {
 					this.dateCreation = value;
-					this.RaisePropertyChanged(b.DateCreation);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 				}
 			}
 		}
@@ -463,7 +462,7 @@ namespace WebServices100.Model.DataContract
 			set {
 				if ((string.Equals(this.utilisateurCreateur, value, System.StringComparison.Ordinal) != true)) {
 					this.utilisateurCreateur = value;
-					this.RaisePropertyChanged(b.UtilisateurCreateur);
+					this.RaisePropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 				}
 			}
 		}

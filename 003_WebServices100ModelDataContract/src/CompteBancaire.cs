@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.Resources;
-using BasePropertyChangedEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -111,7 +110,7 @@ namespace WebServices100.Model.DataContract
                 // property back see the new value. The DataMember attribute sits on the property,
                 // so the serializer calls this setter during deserialization. A freshly built
                 // object has no subscribers yet, so nothing is notified then.
-                OnPropertyChanged(BasePropertyChangedEventArgs.Abrege);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Abrege);
             }
         }
 
@@ -132,7 +131,7 @@ namespace WebServices100.Model.DataContract
                 // The argument comes from BasePropertyChangedEventArgs under the same name as the
                 // property. A new property needs its own entry there so handlers can tell it apart
                 // by PropertyName.
-                OnPropertyChanged(BasePropertyChangedEventArgs.EstIntraGroupe);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstIntraGroupe);
             }
         }
 
@@ -148,7 +147,7 @@ namespace WebServices100.Model.DataContract
                 if (this.estCompteDepotTresorPublic == value)
                     return;
                 this.estCompteDepotTresorPublic = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.EstCompteDepotTresorPublic);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstCompteDepotTresorPublic);
             }
         }
 
@@ -164,7 +163,7 @@ namespace WebServices100.Model.DataContract
                 if (this.estCompteBanqueFrance == value)
                     return;
                 this.estCompteBanqueFrance = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.EstCompteBanqueFrance);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstCompteBanqueFrance);
             }
         }
 
@@ -182,7 +181,7 @@ namespace WebServices100.Model.DataContract
                 if (this.devise == value)
                     return;
                 this.devise = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Devise);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Devise);
             }
         }
 
@@ -201,7 +200,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.nomPays, value, StringComparison.Ordinal))
                     return;
                 this.nomPays = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.NomPays);
+                OnPropertyChanged(PropertyChangedEventArgsCache.NomPays);
             }
         }
 
@@ -220,7 +219,7 @@ namespace WebServices100.Model.DataContract
                 if (this.structure == value)
                     return;
                 this.structure = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Structure);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Structure);
             }
         }
 
@@ -238,7 +237,7 @@ namespace WebServices100.Model.DataContract
                 if (this.calculIbanAuto == value)
                     return;
                 this.calculIbanAuto = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.CalculIbanAuto);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CalculIbanAuto);
             }
         }
 
@@ -254,7 +253,7 @@ namespace WebServices100.Model.DataContract
                 if (this.idBanque == value)
                     return;
                 this.idBanque = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.IdBanque);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdBanque);
             }
         }
 
@@ -270,7 +269,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.guichet, value, StringComparison.Ordinal))
                     return;
                 this.guichet = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Guichet);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Guichet);
             }
         }
 
@@ -286,7 +285,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.numeroCompte, value, StringComparison.Ordinal))
                     return;
                 this.numeroCompte = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.NumeroCompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.NumeroCompte);
             }
         }
 
@@ -302,7 +301,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.banque, value, StringComparison.Ordinal))
                     return;
                 this.banque = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Banque);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Banque);
             }
         }
 
@@ -318,7 +317,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.cle, value, StringComparison.Ordinal))
                     return;
                 this.cle = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Cle);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Cle);
             }
         }
 
@@ -336,7 +335,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.iban, value, StringComparison.Ordinal))
                     return;
                 this.iban = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Iban);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Iban);
             }
         }
 
@@ -352,7 +351,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.codeBic, value, StringComparison.Ordinal))
                     return;
                 this.codeBic = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.CodeBic);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeBic);
             }
         }
 
@@ -368,7 +367,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.codeJournalBanque, value, StringComparison.Ordinal))
                     return;
                 this.codeJournalBanque = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.CodeJournalBanque);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeJournalBanque);
             }
         }
 
@@ -384,7 +383,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.codeJournalEscompte, value, StringComparison.Ordinal))
                     return;
                 this.codeJournalEscompte = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.CodeJournalEscompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeJournalEscompte);
             }
         }
 
@@ -400,7 +399,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.codeJournalEncaissement, value, StringComparison.Ordinal))
                     return;
                 this.codeJournalEncaissement = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.CodeJournalEncaissement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeJournalEncaissement);
             }
         }
 
@@ -416,7 +415,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceNom, value, StringComparison.Ordinal))
                     return;
                 this.agenceNom = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceNom);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceNom);
             }
         }
 
@@ -432,7 +431,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceAdresse, value, StringComparison.Ordinal))
                     return;
                 this.agenceAdresse = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceAdresse);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceAdresse);
             }
         }
 
@@ -448,7 +447,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceComplementAdresse, value, StringComparison.Ordinal))
                     return;
                 this.agenceComplementAdresse = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceComplementAdresse);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceComplementAdresse);
             }
         }
 
@@ -464,7 +463,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceCodePostal, value, StringComparison.Ordinal))
                     return;
                 this.agenceCodePostal = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceCodePostal);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceCodePostal);
             }
         }
 
@@ -480,7 +479,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceVille, value, StringComparison.Ordinal))
                     return;
                 this.agenceVille = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceVille);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceVille);
             }
         }
 
@@ -496,7 +495,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceRegion, value, StringComparison.Ordinal))
                     return;
                 this.agenceRegion = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceRegion);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceRegion);
             }
         }
 
@@ -512,7 +511,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.agenceNomPays, value, StringComparison.Ordinal))
                     return;
                 this.agenceNomPays = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.AgenceNomPays);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AgenceNomPays);
             }
         }
 
@@ -530,7 +529,7 @@ namespace WebServices100.Model.DataContract
                 if (this.id == value)
                     return;
                 this.id = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Id);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -546,7 +545,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.createur, value, StringComparison.Ordinal))
                     return;
                 this.createur = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.Createur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -567,7 +566,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(this.dateModification, value))
                     return;
                 this.dateModification = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.DateModification);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -587,7 +586,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(this.dateCreation, value))
                     return;
                 this.dateCreation = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.DateCreation);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -603,7 +602,7 @@ namespace WebServices100.Model.DataContract
                 if (String.Equals(this.utilisateurCreateur, value, StringComparison.Ordinal))
                     return;
                 this.utilisateurCreateur = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.UtilisateurCreateur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 
@@ -621,7 +620,7 @@ namespace WebServices100.Model.DataContract
                 if (this.estEnSommeil == value)
                     return;
                 this.estEnSommeil = value;
-                OnPropertyChanged(BasePropertyChangedEventArgs.EstEnSommeil);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstEnSommeil);
             }
         }
 

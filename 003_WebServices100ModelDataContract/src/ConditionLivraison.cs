@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using UI = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -34,7 +33,7 @@ namespace WebServices100.Model.DataContract
 				// looping.
 				if(_id == value) return;
 				_id = value;
-				OnPropertyChanged(UI.Id);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Id);
 			} 
 		}
 		/// <summary>
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
 				// side, so setting null over null raises nothing.
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				OnPropertyChanged(UI.Intitule);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			} 
 		}
 		/// <summary>
@@ -64,7 +63,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_code, value)) return;
 				_code = value;
-				OnPropertyChanged(UI.Code);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Code);
 			} 
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using UI = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
 				// stored and notified like any other.
 				if(_domaineDocument == value) return;
 				_domaineDocument = value;
-				OnPropertyChanged(UI.DomaineDocument);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DomaineDocument);
 			} 
 		}
 		/// <summary>
@@ -83,7 +82,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_typeDocument == value) return;
 				_typeDocument = value;
-				OnPropertyChanged(UI.TypeDocument);
+				OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
 			} 
 		}
 		/// <summary>
@@ -97,7 +96,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_typeReglement == value) return;
 				_typeReglement = value;
-				OnPropertyChanged(UI.TypeReglement);
+				OnPropertyChanged(PropertyChangedEventArgsCache.TypeReglement);
 			} 
 		}
 		/// <summary>
@@ -111,7 +110,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_numeroDocument, value)) return;
 				_numeroDocument = value;
-				OnPropertyChanged(UI.NumeroDocument);
+				OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
 			} 
 		}
 		/// <summary>
@@ -127,7 +126,7 @@ namespace WebServices100.Model.DataContract
 				// no notification.
 				if(_datePaiement == value) return;
 				_datePaiement = value;
-				OnPropertyChanged(UI.DatePaiement);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DatePaiement);
 			} 
 		}
 		/// <summary>
@@ -141,7 +140,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_libelle, value)) return;
 				_libelle = value;
-				OnPropertyChanged(UI.Libelle);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Libelle);
 			} 
 		}
 		/// <summary>
@@ -155,7 +154,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_pourcent == value) return;
 				_pourcent = value;
-				OnPropertyChanged(UI.Pourcent);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Pourcent);
 			} 
 		}
 		/// <summary>
@@ -171,7 +170,7 @@ namespace WebServices100.Model.DataContract
 				// notification and the two may briefly disagree while a caller updates them.
 				if(_montant == value) return;
 				_montant = value;
-				OnPropertyChanged(UI.Montant);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Montant);
 			} 
 		}
 		/// <summary>
@@ -185,7 +184,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_montantDevise == value) return;
 				_montantDevise = value;
-				OnPropertyChanged(UI.MontantDevise);
+				OnPropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
 			} 
 		}
 		/// <summary>
@@ -200,7 +199,7 @@ namespace WebServices100.Model.DataContract
 				// Equilibre is a stored flag; nothing here checks it against the amounts.
 				if(_equilibre == value) return;
 				_equilibre = value;
-				OnPropertyChanged(UI.Equilibre);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Equilibre);
 			} 
 		}
 		/// <summary>
@@ -214,7 +213,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_numeroEcriture == value) return;
 				_numeroEcriture = value;
-				OnPropertyChanged(UI.NumeroEcriture);
+				OnPropertyChanged(PropertyChangedEventArgsCache.NumeroEcriture);
 			} 
 		}
 		/// <summary>
@@ -230,7 +229,7 @@ namespace WebServices100.Model.DataContract
 				// any other member.
 				if(_regle == value) return;
 				_regle = value;
-				OnPropertyChanged(UI.Regle);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Regle);
 			} 
 		}
 		/// <summary>
@@ -247,7 +246,7 @@ namespace WebServices100.Model.DataContract
 				// validate it, and 0 is accepted.
 				if(_idReglement == value) return;
 				_idReglement = value;
-				OnPropertyChanged(UI.IdReglement);
+				OnPropertyChanged(PropertyChangedEventArgsCache.IdReglement);
 			} 
 		}
 		/// <summary>
@@ -261,7 +260,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_numeroCaisse == value) return;
 				_numeroCaisse = value;
-				OnPropertyChanged(UI.NumeroCaisse);
+				OnPropertyChanged(PropertyChangedEventArgsCache.NumeroCaisse);
 			} 
 		}
 		/// <summary>
@@ -277,7 +276,7 @@ namespace WebServices100.Model.DataContract
 				// notified separately.
 				if(_typeDocumentOrigine == value) return;
 				_typeDocumentOrigine = value;
-				OnPropertyChanged(UI.TypeDocumentOrigine);
+				OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocumentOrigine);
 			} 
 		}
 		/// <summary>
@@ -293,7 +292,7 @@ namespace WebServices100.Model.DataContract
 				// unchanged.
 				if (string.Equals(_createur, value)) return;
 				_createur = value;
-				OnPropertyChanged(UI.Createur);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			} 
 		}
 		/// <summary>
@@ -308,7 +307,7 @@ namespace WebServices100.Model.DataContract
 				// A default DateTime is stored and compared like any other value.
 				if(_dateModification == value) return;
 				_dateModification = value;
-				OnPropertyChanged(UI.DateModification);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			} 
 		}
 		/// <summary>
@@ -322,7 +321,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_dateCreation == value) return;
 				_dateCreation = value;
-				OnPropertyChanged(UI.DateCreation);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 			} 
 		}
 		/// <summary>
@@ -336,7 +335,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_adressePaiement, value)) return;
 				_adressePaiement = value;
-				OnPropertyChanged(UI.AdressePaiement);
+				OnPropertyChanged(PropertyChangedEventArgsCache.AdressePaiement);
 			} 
 		}
 		/// <summary>
@@ -352,7 +351,7 @@ namespace WebServices100.Model.DataContract
 				// notification.
 				if (string.Equals(_numeroDocumentAcompte, value)) return;
 				_numeroDocumentAcompte = value;
-				OnPropertyChanged(UI.NumeroDocumentAcompte);
+				OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentAcompte);
 			} 
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using UI = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -30,7 +29,7 @@ namespace WebServices100.Model.DataContract
 				// Same guard as the other setters: an unchanged value raises no notification.
 				if(_id == value) return;
 				_id = value;
-				OnPropertyChanged(UI.Id);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Id);
 			} 
 		}
 		/// <summary>
@@ -44,7 +43,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				OnPropertyChanged(UI.Intitule);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			} 
 		}
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using UI = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -51,7 +50,7 @@ namespace WebServices100.Model.DataContract
 				// reference counts as a change and raises a notification.
 				if (string.Equals(_referenceArticle, value)) return;
 				_referenceArticle = value;
-				OnPropertyChanged(UI.ReferenceArticle);
+				OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
 			} 
 		}
 		/// <summary>
@@ -67,7 +66,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_id == value) return;
 				_id = value;
-				OnPropertyChanged(UI.Id);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Id);
 			} 
 		}
 		/// <summary>
@@ -81,7 +80,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				OnPropertyChanged(UI.Intitule);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			} 
 		}
 		/// <summary>
@@ -97,7 +96,7 @@ namespace WebServices100.Model.DataContract
 				// setting one over the other raises nothing.
 				if(_quantite == value) return;
 				_quantite = value;
-				OnPropertyChanged(UI.Quantite);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
 			} 
 		}
 		/// <summary>
@@ -111,7 +110,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_reference, value)) return;
 				_reference = value;
-				OnPropertyChanged(UI.Reference);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Reference);
 			} 
 		}
 		/// <summary>
@@ -125,7 +124,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_codeBarres, value)) return;
 				_codeBarres = value;
-				OnPropertyChanged(UI.CodeBarres);
+				OnPropertyChanged(PropertyChangedEventArgsCache.CodeBarres);
 			} 
 		}
 		/// <summary>
@@ -141,7 +140,7 @@ namespace WebServices100.Model.DataContract
 				// principal.
 				if(_estPrincipal == value) return;
 				_estPrincipal = value;
-				OnPropertyChanged(UI.EstPrincipal);
+				OnPropertyChanged(PropertyChangedEventArgsCache.EstPrincipal);
 			} 
 		}
 		/// <summary>
@@ -155,7 +154,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_codeEDI, value)) return;
 				_codeEDI = value;
-				OnPropertyChanged(UI.CodeEDI);
+				OnPropertyChanged(PropertyChangedEventArgsCache.CodeEDI);
 			} 
 		}
 		/// <summary>
@@ -171,7 +170,7 @@ namespace WebServices100.Model.DataContract
 				// name is stored as given.
 				if (string.Equals(_createur, value)) return;
 				_createur = value;
-				OnPropertyChanged(UI.Createur);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			} 
 		}
 		/// <summary>
@@ -187,7 +186,7 @@ namespace WebServices100.Model.DataContract
 				// local and UTC time are treated as unchanged.
 				if(_dateModification == value) return;
 				_dateModification = value;
-				OnPropertyChanged(UI.DateModification);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			} 
 		}
 		/// <summary>
@@ -201,7 +200,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if(_dateCreation == value) return;
 				_dateCreation = value;
-				OnPropertyChanged(UI.DateCreation);
+				OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 			} 
 		}
 		/// <summary>
@@ -215,7 +214,7 @@ namespace WebServices100.Model.DataContract
 			{ 
 				if (string.Equals(_utilisateurCreateur, value)) return;
 				_utilisateurCreateur = value;
-				OnPropertyChanged(UI.UtilisateurCreateur);
+				OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 			} 
 		}
 

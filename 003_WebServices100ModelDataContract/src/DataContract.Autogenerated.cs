@@ -1,4 +1,3 @@
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract {
     /// <summary>
     /// The namespace is part of the contract name on the wire; if it differs from the one the
@@ -63,7 +62,7 @@ namespace WebServices100.Model.DataContract {
                 referenceArticle = value;
                 // The event args come from members of b rather than being built here, so each
                 // notification reuses a shared instance and allocates nothing.
-                this.u_OnPropertyChanged(b.ReferenceArticle);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
             }
         }
 
@@ -77,7 +76,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 intituleConditionnement = value;
-                this.u_OnPropertyChanged(b.IntituleConditionnement);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IntituleConditionnement);
             }
         }
 
@@ -91,7 +90,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeDocument = value;
-                this.u_OnPropertyChanged(b.TypeDocument);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
             }
         }
 
@@ -108,7 +107,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 quantite = value;
-                this.u_OnPropertyChanged(b.Quantite);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -122,7 +121,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idDevise = value;
-                this.u_OnPropertyChanged(b.IdDevise);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
             }
         }
         
@@ -138,7 +137,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 coursDevise = value;
-                this.u_OnPropertyChanged(b.CoursDevise);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.CoursDevise);
             }
         }
 
@@ -152,7 +151,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 numeroTiers = value;
-                this.u_OnPropertyChanged(b.NumeroTiers);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
             }
         }
         
@@ -166,7 +165,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idCategorieTarifaire = value;
-                this.u_OnPropertyChanged(b.IdCategorieTarifaire);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
             }
         }
 
@@ -180,7 +179,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idGamme1 = value;
-                this.u_OnPropertyChanged(b.IdGamme1);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
         
@@ -194,7 +193,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idGamme2 = value;
-                this.u_OnPropertyChanged(b.IdGamme2);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -208,7 +207,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idDepot = value;
-                this.u_OnPropertyChanged(b.IdDepot);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
         
@@ -331,7 +330,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 id = value;
-                this.u_OnPropertyChanged(b.Id);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -345,7 +344,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeDocument = value;
-                this.u_OnPropertyChanged(b.TypeDocument);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
             }
         }
 
@@ -359,7 +358,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 numeroDocument = value;
-                this.u_OnPropertyChanged(b.NumeroDocument);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
             }
         }
 
@@ -373,7 +372,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 valeur = value;
-                this.u_OnPropertyChanged(b.Valeur);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Valeur);
             }
         }
 
@@ -387,7 +386,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeValeur = value;
-                this.u_OnPropertyChanged(b.TypeValeur);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeValeur);
             }
         }
 
@@ -401,7 +400,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 montantDevise = value;
-                this.u_OnPropertyChanged(b.MontantDevise);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
             }
         }
 
@@ -417,7 +416,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 date = value;
-                this.u_OnPropertyChanged(b.Date);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Date);
             }
         }
 
@@ -431,7 +430,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 libelle = value;
-                this.u_OnPropertyChanged(b.Libelle);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Libelle);
             }
         }
 
@@ -445,7 +444,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idModeReglement = value;
-                this.u_OnPropertyChanged(b.IdModeReglement);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdModeReglement);
             }
         }
 
@@ -459,7 +458,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 regle = value;
-                this.u_OnPropertyChanged(b.Regle);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Regle);
             }
         }
 
@@ -473,7 +472,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 createur = value;
-                this.u_OnPropertyChanged(b.Createur);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -487,7 +486,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 dateModification = value;
-                this.u_OnPropertyChanged(b.DateModification);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -501,7 +500,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 dateCreation = value;
-                this.u_OnPropertyChanged(b.DateCreation);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -515,7 +514,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 utilisateurCreateur = value;
-                this.u_OnPropertyChanged(b.UtilisateurCreateur);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
         
@@ -531,7 +530,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 referencePaiementLigne = value;
-                this.u_OnPropertyChanged(b.ReferencePaiementLigne);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ReferencePaiementLigne);
             }
         }
 
@@ -545,7 +544,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 urlPaiementLigne = value;
-                this.u_OnPropertyChanged(b.URLPaiementLigne);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.URLPaiementLigne);
             }
         }
         
@@ -618,7 +617,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     estPrixNet = value;
-                    this.u_OnPropertyChanged(b.EstPrixNet);
+                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.EstPrixNet);
                 }
             }
 
@@ -632,7 +631,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     horsRemise = value;
-                    this.u_OnPropertyChanged(b.HorsRemise);
+                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.HorsRemise);
                 }
             }
         
@@ -649,7 +648,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     remises = value;
-                    this.u_OnPropertyChanged(b.Remises);
+                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Remises);
                 }
             }
         
@@ -724,7 +723,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 valeurRemise = value;
-                this.u_OnPropertyChanged(b.ValeurRemise);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ValeurRemise);
             }
         }
 
@@ -738,7 +737,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeRemise = value;
-                this.u_OnPropertyChanged(b.TypeRemise);
+                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeRemise);
             }
         }
         

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Threading;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -107,7 +106,7 @@ namespace WebServices100.Model.DataContract
                     this.refArticle = value;
                     // The event arguments come from the static holder b rather than being created
                     // for each change, so the property name is never built again in the setter.
-                    this.OnPropertyChanged(b.RefArticle);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
                 }
             }
         }
@@ -124,7 +123,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idGamme1 != value))
                 {
                     this.idGamme1 = value;
-                    this.OnPropertyChanged(b.IdGamme1);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
                 }
             }
         }
@@ -141,7 +140,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.idGamme2 != value))
                 {
                     this.idGamme2 = value;
-                    this.OnPropertyChanged(b.IdGamme2);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
                 }
             }
         }
@@ -158,7 +157,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.designation, value, System.StringComparison.Ordinal) != true))
                 {
                     this.designation = value;
-                    this.OnPropertyChanged(b.Designation);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Designation);
                 }
             }
         }
@@ -175,7 +174,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.quantite != value))
                 {
                     this.quantite = value;
-                    this.OnPropertyChanged(b.Quantite);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
                 }
             }
         }
@@ -198,7 +197,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.prixUnitaire != value))
                 {
                     this.prixUnitaire = value;
-                    this.OnPropertyChanged(b.PrixUnitaire);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaire);
                 }
             }
         }
@@ -215,7 +214,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.prixRevientUnitaire != value))
                 {
                     this.prixRevientUnitaire = value;
-                    this.OnPropertyChanged(b.PrixRevientUnitaire);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PrixRevientUnitaire);
                 }
             }
         }
@@ -232,7 +231,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseType1 != value))
                 {
                     this.remiseType1 = value;
-                    this.OnPropertyChanged(b.RemiseType1);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType1);
                 }
             }
         }
@@ -249,7 +248,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseType2 != value))
                 {
                     this.remiseType2 = value;
-                    this.OnPropertyChanged(b.RemiseType2);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType2);
                 }
             }
         }
@@ -266,7 +265,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseType3 != value))
                 {
                     this.remiseType3 = value;
-                    this.OnPropertyChanged(b.RemiseType3);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType3);
                 }
             }
         }
@@ -283,7 +282,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseValeur1 != value))
                 {
                     this.remiseValeur1 = value;
-                    this.OnPropertyChanged(b.RemiseValeur1);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur1);
                 }
             }
         }
@@ -300,7 +299,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseValeur2 != value))
                 {
                     this.remiseValeur2 = value;
-                    this.OnPropertyChanged(b.RemiseValeur2);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur2);
                 }
             }
         }
@@ -317,7 +316,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.remiseValeur3 != value))
                 {
                     this.remiseValeur3 = value;
-                    this.OnPropertyChanged(b.RemiseValeur3);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur3);
                 }
             }
         }
@@ -334,7 +333,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.codeTaxe1, value, System.StringComparison.Ordinal) != true))
                 {
                     this.codeTaxe1 = value;
-                    this.OnPropertyChanged(b.CodeTaxe1);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe1);
                 }
             }
         }
@@ -351,7 +350,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.codeTaxe2, value, System.StringComparison.Ordinal) != true))
                 {
                     this.codeTaxe2 = value;
-                    this.OnPropertyChanged(b.CodeTaxe2);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe2);
                 }
             }
         }
@@ -368,7 +367,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.codeTaxe3, value, System.StringComparison.Ordinal) != true))
                 {
                     this.codeTaxe3 = value;
-                    this.OnPropertyChanged(b.CodeTaxe3);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe3);
                 }
             }
         }
@@ -385,7 +384,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.numLotSerie, value, System.StringComparison.Ordinal) != true))
                 {
                     this.numLotSerie = value;
-                    this.OnPropertyChanged(b.NumLotSerie);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NumLotSerie);
                 }
             }
         }
@@ -402,7 +401,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.complementLotSerie, value, System.StringComparison.Ordinal) != true))
                 {
                     this.complementLotSerie = value;
-                    this.OnPropertyChanged(b.ComplementLotSerie);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.ComplementLotSerie);
                 }
             }
         }
@@ -423,7 +422,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.datePeremption != value))
                 {
                     this.datePeremption = value;
-                    this.OnPropertyChanged(b.DatePeremption);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DatePeremption);
                 }
             }
         }
@@ -440,7 +439,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.dateFabrication != value))
                 {
                     this.dateFabrication = value;
-                    this.OnPropertyChanged(b.DateFabrication);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.DateFabrication);
                 }
             }
         }
@@ -457,7 +456,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.poidsNet != value))
                 {
                     this.poidsNet = value;
-                    this.OnPropertyChanged(b.PoidsNet);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
                 }
             }
         }
@@ -474,7 +473,7 @@ namespace WebServices100.Model.DataContract
                 if ((this.poidsBrut != value))
                 {
                     this.poidsBrut = value;
-                    this.OnPropertyChanged(b.PoidsBrut);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
                 }
             }
         }
@@ -494,7 +493,7 @@ namespace WebServices100.Model.DataContract
                 // case, changing the contents of the same list instance raises no event.
                 if ((object.Equals(this.infosLibres, value) != true)) {
                     this.infosLibres = value;
-                    this.OnPropertyChanged(b.InfosLibres);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using BusinessObject = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
 	using System;
@@ -171,7 +170,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.typeDocument != value))
 				{
 					this.typeDocument = value;
-					this.NotifyPropertyChanged(BusinessObject.TypeDocument);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
 				}
 			}
 		}
@@ -187,7 +186,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.domaine != value))
 				{
 					this.domaine = value;
-					this.NotifyPropertyChanged(BusinessObject.Domaine);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Domaine);
 				}
 			}
 		}
@@ -203,7 +202,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.numeroDocument, value, StringComparison.Ordinal) != true))
 				{
 					this.numeroDocument = value;
-					this.NotifyPropertyChanged(BusinessObject.NumeroDocument);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
 				}
 			}
 		}
@@ -219,7 +218,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.date, value) != true))
 				{
 					this.date = value;
-					this.NotifyPropertyChanged(BusinessObject.Date);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Date);
 				}
 			}
 		}
@@ -233,7 +232,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.reference, value, StringComparison.Ordinal) != true))
 				{
 					this.reference = value;
-					this.NotifyPropertyChanged(BusinessObject.Reference);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Reference);
 				}
 			}
 		}
@@ -247,7 +246,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.numeroTiers, value, StringComparison.Ordinal) != true))
 				{
 					this.numeroTiers = value;
-					this.NotifyPropertyChanged(BusinessObject.NumeroTiers);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
 				}
 			}
 		}
@@ -261,7 +260,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.numeroTiersPayeur, value, StringComparison.Ordinal) != true))
 				{
 					this.numeroTiersPayeur = value;
-					this.NotifyPropertyChanged(BusinessObject.NumeroTiersPayeur);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NumeroTiersPayeur);
 				}
 			}
 		}
@@ -275,7 +274,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.statut != value))
 				{
 					this.statut = value;
-					this.NotifyPropertyChanged(BusinessObject.Statut);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Statut);
 				}
 			}
 		}
@@ -289,7 +288,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.provenance != value))
 				{
 					this.provenance = value;
-					this.NotifyPropertyChanged(BusinessObject.Provenance);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Provenance);
 				}
 			}
 		}
@@ -303,7 +302,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.dateLivraison, value) != true))
 				{
 					this.dateLivraison = value;
-					this.NotifyPropertyChanged(BusinessObject.DateLivraison);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.DateLivraison);
 				}
 			}
 		}
@@ -317,7 +316,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.dateLivraisonRealisee, value) != true))
 				{
 					this.dateLivraisonRealisee = value;
-					this.NotifyPropertyChanged(BusinessObject.DateLivraisonRealisee);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.DateLivraisonRealisee);
 				}
 			}
 		}
@@ -331,7 +330,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.dateExpedition, value) != true))
 				{
 					this.dateExpedition = value;
-					this.NotifyPropertyChanged(BusinessObject.DateExpedition);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.DateExpedition);
 				}
 			}
 		}
@@ -345,7 +344,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.sectionAnalytique, value, StringComparison.Ordinal) != true))
 				{
 					this.sectionAnalytique = value;
-					this.NotifyPropertyChanged(BusinessObject.SectionAnalytique);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.SectionAnalytique);
 				}
 			}
 		}
@@ -359,7 +358,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.contact, value, StringComparison.Ordinal) != true))
 				{
 					this.contact = value;
-					this.NotifyPropertyChanged(BusinessObject.Contact);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Contact);
 				}
 			}
 		}
@@ -373,7 +372,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.nbFactures != value))
 				{
 					this.nbFactures = value;
-					this.NotifyPropertyChanged(BusinessObject.NbFactures);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NbFactures);
 				}
 			}
 		}
@@ -387,7 +386,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.nbColis != value))
 				{
 					this.nbColis = value;
-					this.NotifyPropertyChanged(BusinessObject.NbColis);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NbColis);
 				}
 			}
 		}
@@ -403,7 +402,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.tauxEscompte, value) != true))
 				{
 					this.tauxEscompte = value;
-					this.NotifyPropertyChanged(BusinessObject.TauxEscompte);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TauxEscompte);
 				}
 			}
 		}
@@ -417,7 +416,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.langue != value))
 				{
 					this.langue = value;
-					this.NotifyPropertyChanged(BusinessObject.Langue);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Langue);
 				}
 			}
 		}
@@ -431,7 +430,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.donnee1, value, StringComparison.Ordinal) != true))
 				{
 					this.donnee1 = value;
-					this.NotifyPropertyChanged(BusinessObject.Donnee1);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Donnee1);
 				}
 			}
 		}
@@ -445,7 +444,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.donnee2, value, StringComparison.Ordinal) != true))
 				{
 					this.donnee2 = value;
-					this.NotifyPropertyChanged(BusinessObject.Donnee2);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Donnee2);
 				}
 			}
 		}
@@ -459,7 +458,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.donnee3, value, StringComparison.Ordinal) != true))
 				{
 					this.donnee3 = value;
-					this.NotifyPropertyChanged(BusinessObject.Donnee3);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Donnee3);
 				}
 			}
 		}
@@ -473,7 +472,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.donnee4, value, StringComparison.Ordinal) != true))
 				{
 					this.donnee4 = value;
-					this.NotifyPropertyChanged(BusinessObject.Donnee4);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Donnee4);
 				}
 			}
 		}
@@ -487,7 +486,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.estImprime != value))
 				{
 					this.estImprime = value;
-					this.NotifyPropertyChanged(BusinessObject.EstImprime);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.EstImprime);
 				}
 			}
 		}
@@ -501,7 +500,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.estTransfere != value))
 				{
 					this.estTransfere = value;
-					this.NotifyPropertyChanged(BusinessObject.EstTransfere);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.EstTransfere);
 				}
 			}
 		}
@@ -515,7 +514,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.estCloture != value))
 				{
 					this.estCloture = value;
-					this.NotifyPropertyChanged(BusinessObject.EstCloture);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.EstCloture);
 				}
 			}
 		}
@@ -529,7 +528,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.estValide != value))
 				{
 					this.estValide = value;
-					this.NotifyPropertyChanged(BusinessObject.EstValide);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.EstValide);
 				}
 			}
 		}
@@ -543,7 +542,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.estReliquat != value))
 				{
 					this.estReliquat = value;
-					this.NotifyPropertyChanged(BusinessObject.EstReliquat);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.EstReliquat);
 				}
 			}
 		}
@@ -557,7 +556,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idSouche != value))
 				{
 					this.idSouche = value;
-					this.NotifyPropertyChanged(BusinessObject.IdSouche);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdSouche);
 				}
 			}
 		}
@@ -571,7 +570,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idCollaborateur != value))
 				{
 					this.idCollaborateur = value;
-					this.NotifyPropertyChanged(BusinessObject.IdCollaborateur);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCollaborateur);
 				}
 			}
 		}
@@ -585,7 +584,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idDepot != value))
 				{
 					this.idDepot = value;
-					this.NotifyPropertyChanged(BusinessObject.IdDepot);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
 				}
 			}
 		}
@@ -599,7 +598,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idAdresseLivraison != value))
 				{
 					this.idAdresseLivraison = value;
-					this.NotifyPropertyChanged(BusinessObject.IdAdresseLivraison);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdAdresseLivraison);
 				}
 			}
 		}
@@ -613,7 +612,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idModeExpedition != value))
 				{
 					this.idModeExpedition = value;
-					this.NotifyPropertyChanged(BusinessObject.IdModeExpedition);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdModeExpedition);
 				}
 			}
 		}
@@ -627,7 +626,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idConditionLivraison != value))
 				{
 					this.idConditionLivraison = value;
-					this.NotifyPropertyChanged(BusinessObject.IdConditionLivraison);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdConditionLivraison);
 				}
 			}
 		}
@@ -641,7 +640,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idCategorieComptable != value))
 				{
 					this.idCategorieComptable = value;
-					this.NotifyPropertyChanged(BusinessObject.IdCategorieComptable);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCategorieComptable);
 				}
 			}
 		}
@@ -655,7 +654,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idCategorieTarifaire != value))
 				{
 					this.idCategorieTarifaire = value;
-					this.NotifyPropertyChanged(BusinessObject.IdCategorieTarifaire);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
 				}
 			}
 		}
@@ -669,7 +668,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idModeleReglement != value))
 				{
 					this.idModeleReglement = value;
-					this.NotifyPropertyChanged(BusinessObject.IdModeleReglement);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdModeleReglement);
 				}
 			}
 		}
@@ -683,7 +682,7 @@ namespace WebServices100.Model.DataContract
 				if ((this.idDevise != value))
 				{
 					this.idDevise = value;
-					this.NotifyPropertyChanged(BusinessObject.IdDevise);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
 				}
 			}
 		}
@@ -697,7 +696,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.coursDevise, value) != true))
 				{
 					this.coursDevise = value;
-					this.NotifyPropertyChanged(BusinessObject.CoursDevise);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.CoursDevise);
 				}
 			}
 		}
@@ -713,7 +712,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<decimal>.Equals(this.fraisExpedition, value) != true))
 				{
 					this.fraisExpedition = value;
-					this.NotifyPropertyChanged(BusinessObject.FraisExpedition);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.FraisExpedition);
 				}
 			}
 		}
@@ -727,7 +726,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<TypeFraisModeExpedition>.Equals(this.typeFraisExpedition, value) != true))
 				{
 					this.typeFraisExpedition = value;
-					this.NotifyPropertyChanged(BusinessObject.TypeFraisExpedition);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeFraisExpedition);
 				}
 			}
 		}
@@ -741,7 +740,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<TypePrix>.Equals(this.typePrixFraisExpedition, value) != true))
 				{
 					this.typePrixFraisExpedition = value;
-					this.NotifyPropertyChanged(BusinessObject.TypePrixFraisExpedition);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TypePrixFraisExpedition);
 				}
 			}
 		}
@@ -755,7 +754,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<decimal>.Equals(this.francoDePort, value) != true))
 				{
 					this.francoDePort = value;
-					this.NotifyPropertyChanged(BusinessObject.FrancoDePort);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.FrancoDePort);
 				}
 			}
 		}
@@ -769,7 +768,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<TypeFrancoModeExpedition>.Equals(this.typeFrancoPort, value) != true))
 				{
 					this.typeFrancoPort = value;
-					this.NotifyPropertyChanged(BusinessObject.TypeFrancoPort);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeFrancoPort);
 				}
 			}
 		}
@@ -783,7 +782,7 @@ namespace WebServices100.Model.DataContract
 				if ((Nullable<TypePrix>.Equals(this.typePrixFrancoPort, value) != true))
 				{
 					this.typePrixFrancoPort = value;
-					this.NotifyPropertyChanged(BusinessObject.TypePrixFrancoPort);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TypePrixFrancoPort);
 				}
 			}
 		}
@@ -797,7 +796,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.expeditionCodeTaxe1, value, StringComparison.Ordinal) != true))
 				{
 					this.expeditionCodeTaxe1 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionCodeTaxe1);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionCodeTaxe1);
 				}
 			}
 		}
@@ -811,7 +810,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.expeditionCodeTaxe2, value, StringComparison.Ordinal) != true))
 				{
 					this.expeditionCodeTaxe2 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionCodeTaxe2);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionCodeTaxe2);
 				}
 			}
 		}
@@ -825,7 +824,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.expeditionCodeTaxe3, value, StringComparison.Ordinal) != true))
 				{
 					this.expeditionCodeTaxe3 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionCodeTaxe3);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionCodeTaxe3);
 				}
 			}
 		}
@@ -839,7 +838,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.expeditionTaux1, value) != true))
 				{
 					this.expeditionTaux1 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionTaux1);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionTaux1);
 				}
 			}
 		}
@@ -853,7 +852,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.expeditionTaux2, value) != true))
 				{
 					this.expeditionTaux2 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionTaux2);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionTaux2);
 				}
 			}
 		}
@@ -867,7 +866,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.expeditionTaux3, value) != true))
 				{
 					this.expeditionTaux3 = value;
-					this.NotifyPropertyChanged(BusinessObject.ExpeditionTaux3);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.ExpeditionTaux3);
 				}
 			}
 		}
@@ -883,7 +882,7 @@ namespace WebServices100.Model.DataContract
 				if ((object.Equals(this.infosLibres, value) != true))
 				{
 					this.infosLibres = value;
-					this.NotifyPropertyChanged(BusinessObject.InfosLibres);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
 				}
 			}
 		}
@@ -897,7 +896,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.createur, value, StringComparison.Ordinal) != true))
 				{
 					this.createur = value;
-					this.NotifyPropertyChanged(BusinessObject.Createur);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
 				}
 			}
 		}
@@ -911,7 +910,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.dateModification, value) != true))
 				{
 					this.dateModification = value;
-					this.NotifyPropertyChanged(BusinessObject.DateModification);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 				}
 			}
 		}
@@ -925,7 +924,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.montantHT, value) != true))
 				{
 					this.montantHT = value;
-					this.NotifyPropertyChanged(BusinessObject.MontantHT);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
 				}
 			}
 		}
@@ -939,7 +938,7 @@ namespace WebServices100.Model.DataContract
 				if ((DateTime.Equals(this.dateCreation, value) != true))
 				{
 					this.dateCreation = value;
-					this.NotifyPropertyChanged(BusinessObject.DateCreation);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 				}
 			}
 		}
@@ -953,7 +952,7 @@ namespace WebServices100.Model.DataContract
 				if ((string.Equals(this.utilisateurCreateur, value, StringComparison.Ordinal) != true))
 				{
 					this.utilisateurCreateur = value;
-					this.NotifyPropertyChanged(BusinessObject.UtilisateurCreateur);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 				}
 			}
 		}
@@ -967,7 +966,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.totalHTNet, value) != true))
 				{
 					this.totalHTNet = value;
-					this.NotifyPropertyChanged(BusinessObject.TotalHTNet);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TotalHTNet);
 				}
 			}
 		}
@@ -981,7 +980,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.totalTTC, value) != true))
 				{
 					this.totalTTC = value;
-					this.NotifyPropertyChanged(BusinessObject.TotalTTC);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.TotalTTC);
 				}
 			}
 		}
@@ -995,7 +994,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.netAPayer, value) != true))
 				{
 					this.netAPayer = value;
-					this.NotifyPropertyChanged(BusinessObject.NetAPayer);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NetAPayer);
 				}
 			}
 		}
@@ -1009,7 +1008,7 @@ namespace WebServices100.Model.DataContract
 				if ((decimal.Equals(this.montantRegle, value) != true))
 				{
 					this.montantRegle = value;
-					this.NotifyPropertyChanged(BusinessObject.MontantRegle);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.MontantRegle);
 				}
 			}
 		}
@@ -1025,7 +1024,7 @@ namespace WebServices100.Model.DataContract
 					// Last member in wire order; a new member should take Order 61 or higher to
 					// keep existing positions.
 					this.numeroCentraleAchat = value;
-					this.NotifyPropertyChanged(BusinessObject.NumeroCentraleAchat);
+					this.NotifyPropertyChanged(PropertyChangedEventArgsCache.NumeroCentraleAchat);
 				}
 			}
 		}

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using WebServices100.Model;
 using WebServices100.Model.DataContract;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract;
 
@@ -47,7 +46,7 @@ public class DocumentAchat : Document
 			if (paiementTvaDebit != value)
 			{
 				paiementTvaDebit = value;
-				NotifyPropertyChanged(b.PaiementTvaDebit);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.PaiementTvaDebit);
 			}
 		}
 	}
@@ -66,7 +65,7 @@ public class DocumentAchat : Document
 			if (!guidFichierPdf.Equals(value))
 			{
 				guidFichierPdf = value;
-				NotifyPropertyChanged(b.GuidFichierPdf);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.GuidFichierPdf);
 			}
 		}
 	}
@@ -83,7 +82,7 @@ public class DocumentAchat : Document
 			if (dateDebutAbonnement != value)
 			{
 				dateDebutAbonnement = value;
-				NotifyPropertyChanged(b.DateDebutAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateDebutAbonnement);
 			}
 		}
 	}
@@ -100,7 +99,7 @@ public class DocumentAchat : Document
 			if (dateFinAbonnement != value)
 			{
 				dateFinAbonnement = value;
-				NotifyPropertyChanged(b.DateFinAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateFinAbonnement);
 			}
 		}
 	}
@@ -117,7 +116,7 @@ public class DocumentAchat : Document
 			if (dateDebutPeriodeAbonnement != value)
 			{
 				dateDebutPeriodeAbonnement = value;
-				NotifyPropertyChanged(b.DateDebutPeriodeAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateDebutPeriodeAbonnement);
 			}
 		}
 	}
@@ -134,7 +133,7 @@ public class DocumentAchat : Document
 			if (dateFinPeriodeAbonnement != value)
 			{
 				dateFinPeriodeAbonnement = value;
-				NotifyPropertyChanged(b.DateFinPeriodeAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateFinPeriodeAbonnement);
 			}
 		}
 	}

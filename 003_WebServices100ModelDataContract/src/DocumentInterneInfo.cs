@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract;
 
@@ -45,7 +44,7 @@ public class DocumentInterneInfo : INotifyPropertyChanged
 			if (typeMouvementStockDocInterne != value)
 			{
 				typeMouvementStockDocInterne = value;
-				OnPropertyChanged(b.TypeMouvementStockDocInterne);
+				OnPropertyChanged(PropertyChangedEventArgsCache.TypeMouvementStockDocInterne);
 			}
 		}
 	}
@@ -64,7 +63,7 @@ public class DocumentInterneInfo : INotifyPropertyChanged
 			if (!string.Equals(libelle, value, StringComparison.Ordinal))
 			{
 				libelle = value;
-				OnPropertyChanged(b.Libelle);
+				OnPropertyChanged(PropertyChangedEventArgsCache.Libelle);
 			}
 		}
 	}
@@ -81,7 +80,7 @@ public class DocumentInterneInfo : INotifyPropertyChanged
 			if (typeDocument != value)
 			{
 				typeDocument = value;
-				OnPropertyChanged(b.TypeDocument);
+				OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
 			}
 		}
 	}
@@ -98,7 +97,7 @@ public class DocumentInterneInfo : INotifyPropertyChanged
 			if (idDepot != value)
 			{
 				idDepot = value;
-				OnPropertyChanged(b.IdDepot);
+				OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
 			}
 		}
 	}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using WebServices100.Model;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using DocumentInvoicePeppolEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -40,7 +39,7 @@ namespace WebServices100.Model.DataContract
                 // Raised only after the field holds the new value, so handlers that read the
                 // property see the update. Each property passes its own prebuilt args object from
                 // DocumentInvoicePeppolEventArgs, so a new property needs a matching entry there.
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.NumeroDocument);
+                OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
             }
         }
         private string _NumeroDocument;
@@ -58,7 +57,7 @@ namespace WebServices100.Model.DataContract
 
                 _Date = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.Date);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Date);
             }
         }
         private DateTime _Date;
@@ -77,7 +76,7 @@ namespace WebServices100.Model.DataContract
 
                 _DatePaiement = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.DatePaiement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DatePaiement);
             }
         }
         private DateTime? _DatePaiement;
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
 
                 _Note = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.Note);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Note);
             }
         }
         private string _Note;
@@ -109,7 +108,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeDeviseISO = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeDeviseISO);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeDeviseISO);
             }
         }
         private string _CodeDeviseISO;
@@ -129,7 +128,7 @@ namespace WebServices100.Model.DataContract
 
                 _DateDebut = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.DateDebut);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateDebut);
             }
         }
         private DateTime? _DateDebut;
@@ -145,7 +144,7 @@ namespace WebServices100.Model.DataContract
 
                 _DateFin = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.DateFin);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateFin);
             }
         }
         private DateTime? _DateFin;
@@ -163,7 +162,7 @@ namespace WebServices100.Model.DataContract
 
                 _IntituleTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.IntituleTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IntituleTiers);
             }
         }
         private string _IntituleTiers;
@@ -179,7 +178,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseTiers);
             }
         }
         private string _AdresseTiers;
@@ -195,7 +194,7 @@ namespace WebServices100.Model.DataContract
 
                 _ComplementTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.ComplementTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.ComplementTiers);
             }
         }
         private string _ComplementTiers;
@@ -211,7 +210,7 @@ namespace WebServices100.Model.DataContract
 
                 _VilleTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.VilleTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.VilleTiers);
             }
         }
         private string _VilleTiers;
@@ -227,7 +226,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodePostalTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodePostalTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodePostalTiers);
             }
         }
         private string _CodePostalTiers;
@@ -243,7 +242,7 @@ namespace WebServices100.Model.DataContract
 
                 _TiersAdresseComplete = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TiersAdresseComplete);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TiersAdresseComplete);
             }
         }
         private string _TiersAdresseComplete;
@@ -259,7 +258,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeIsoPaysTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeIsoPaysTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeIsoPaysTiers);
             }
         }
         private string _CodeIsoPaysTiers;
@@ -275,7 +274,7 @@ namespace WebServices100.Model.DataContract
 
                 _NumeroTVATiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.NumeroTVATiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTVATiers);
             }
         }
         private string _NumeroTVATiers;
@@ -291,7 +290,7 @@ namespace WebServices100.Model.DataContract
 
                 _CompagnyID = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CompagnyID);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CompagnyID);
             }
         }
         private string _CompagnyID;
@@ -307,7 +306,7 @@ namespace WebServices100.Model.DataContract
 
                 _PaymentTerms = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.PaymentTerms);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PaymentTerms);
             }
         }
         private string _PaymentTerms;
@@ -323,7 +322,7 @@ namespace WebServices100.Model.DataContract
 
                 _Contact = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.Contact);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Contact);
             }
         }
         private string _Contact;
@@ -339,7 +338,7 @@ namespace WebServices100.Model.DataContract
 
                 _ContactTelephone = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.ContactTelephone);
+                OnPropertyChanged(PropertyChangedEventArgsCache.ContactTelephone);
             }
         }
         private string _ContactTelephone;
@@ -355,7 +354,7 @@ namespace WebServices100.Model.DataContract
 
                 _ContactMail = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.ContactMail);
+                OnPropertyChanged(PropertyChangedEventArgsCache.ContactMail);
             }
         }
         private string _ContactMail;
@@ -373,7 +372,7 @@ namespace WebServices100.Model.DataContract
 
                 _DateLivraison = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.DateLivraison);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateLivraison);
             }
         }
         private DateTime? _DateLivraison;
@@ -395,7 +394,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonID = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonID);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonID);
             }
         }
         private int _AdresseLivraisonID;
@@ -411,7 +410,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonAdresse = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonAdresse);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonAdresse);
             }
         }
         private string _AdresseLivraisonAdresse;
@@ -427,7 +426,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonComplement = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonComplement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonComplement);
             }
         }
         private string _AdresseLivraisonComplement;
@@ -443,7 +442,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonVille = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonVille);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonVille);
             }
         }
         private string _AdresseLivraisonVille;
@@ -459,7 +458,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonCodePostal = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonCodePostal);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonCodePostal);
             }
         }
         private string _AdresseLivraisonCodePostal;
@@ -475,7 +474,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonComplete = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonComplete);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonComplete);
             }
         }
         private string _AdresseLivraisonComplete;
@@ -491,7 +490,7 @@ namespace WebServices100.Model.DataContract
 
                 _AdresseLivraisonPays = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AdresseLivraisonPays);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraisonPays);
             }
         }
         private string _AdresseLivraisonPays;
@@ -507,7 +506,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeIsoPaysAdresseLivraison = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeIsoPaysAdresseLivraison);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeIsoPaysAdresseLivraison);
             }
         }
         private string _CodeIsoPaysAdresseLivraison;
@@ -523,7 +522,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeEdiReglement = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeEdiReglement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeEdiReglement);
             }
         }
         private string _CodeEdiReglement; 
@@ -539,7 +538,7 @@ namespace WebServices100.Model.DataContract
 
                 _LibelleReglement = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.LibelleReglement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.LibelleReglement);
             }
         }
         private string _LibelleReglement;
@@ -555,7 +554,7 @@ namespace WebServices100.Model.DataContract
 
                 _IntituleBanque = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.IntituleBanque);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IntituleBanque);
             }
         }
         private string _IntituleBanque;
@@ -571,7 +570,7 @@ namespace WebServices100.Model.DataContract
 
                 _IBAN = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.IBAN);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IBAN);
             }
         }
         private string _IBAN;
@@ -587,7 +586,7 @@ namespace WebServices100.Model.DataContract
 
                 _IntitleCompteBancaire = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.IntitleCompteBancaire);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IntitleCompteBancaire);
             }
         }
         private string _IntitleCompteBancaire;
@@ -606,7 +605,7 @@ namespace WebServices100.Model.DataContract
 
                 _TauxEscompte = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TauxEscompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TauxEscompte);
             }
         }
         private Decimal? _TauxEscompte;
@@ -625,7 +624,7 @@ namespace WebServices100.Model.DataContract
 
                 _AllowanceCharges = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.AllowanceCharges);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AllowanceCharges);
             }
         }
         private IList<AllowanceCharge> _AllowanceCharges;
@@ -643,7 +642,7 @@ namespace WebServices100.Model.DataContract
 
                 _TaxTotal = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TaxTotal);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TaxTotal);
             }
         }
         private TaxTotal _TaxTotal;
@@ -661,7 +660,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalHTLignes = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalHTLignes);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalHTLignes);
             }
         }
         private Decimal _TotalHTLignes;
@@ -677,7 +676,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalHT = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalHT);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalHT);
             }
         }
         private Decimal _TotalHT;
@@ -700,7 +699,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalTTC = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalTTC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalTTC);
             }
         }
         private Decimal _TotalTTC;
@@ -716,7 +715,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeDeviseIsoTTC = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeDeviseIsoTTC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeDeviseIsoTTC);
             }
         }
         private string _CodeDeviseIsoTTC;
@@ -732,7 +731,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalEscompte = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalEscompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalEscompte);
             }
         }
         private Decimal _TotalEscompte;
@@ -748,7 +747,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeDeviseIsoEscompte = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeDeviseIsoEscompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeDeviseIsoEscompte);
             }
         }
         private string _CodeDeviseIsoEscompte;
@@ -764,7 +763,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalChargesDocument = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalChargesDocument);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalChargesDocument);
             }
         }
         private Decimal _TotalChargesDocument;
@@ -780,7 +779,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeIsoDeviseChargesDocument = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeIsoDeviseChargesDocument);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeIsoDeviseChargesDocument);
             }
         }
         private string _CodeIsoDeviseChargesDocument;
@@ -796,7 +795,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalAcomptes = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalAcomptes);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalAcomptes);
             }
         }
         private Decimal _TotalAcomptes;
@@ -812,7 +811,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeDeviseIsoAcompte = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeDeviseIsoAcompte);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeDeviseIsoAcompte);
             }
         }
         private string _CodeDeviseIsoAcompte;
@@ -828,7 +827,7 @@ namespace WebServices100.Model.DataContract
 
                 _TotalAPayer = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.TotalAPayer);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TotalAPayer);
             }
         }
         private Decimal _TotalAPayer;
@@ -844,7 +843,7 @@ namespace WebServices100.Model.DataContract
 
                 _CodeDeviseIsoTotalAPayer = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.CodeDeviseIsoTotalAPayer);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeDeviseIsoTotalAPayer);
             }
         }
         private string _CodeDeviseIsoTotalAPayer;
@@ -863,7 +862,7 @@ namespace WebServices100.Model.DataContract
 
                 _FondDictionnaire = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.Provenance);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Provenance);
             }
         }
         private ProvenanceDocument _FondDictionnaire;
@@ -881,7 +880,7 @@ namespace WebServices100.Model.DataContract
 
                 _FacturePDF = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.FacturePDF);
+                OnPropertyChanged(PropertyChangedEventArgsCache.FacturePDF);
             }
         }
         private PeppolFichierFileStreamInfo _FacturePDF;
@@ -898,7 +897,7 @@ namespace WebServices100.Model.DataContract
 
                 _SchemeIdTiers = value;
 
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.SchemeIdTiers);
+                OnPropertyChanged(PropertyChangedEventArgsCache.SchemeIdTiers);
             }
         }
         private string _SchemeIdTiers;
@@ -920,7 +919,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 _LignesDocumentPeppol = value;
-                OnPropertyChanged(DocumentInvoicePeppolEventArgs.LignesDocumentPeppol);
+                OnPropertyChanged(PropertyChangedEventArgsCache.LignesDocumentPeppol);
             }
         }
         private IList<LigneDocumentInvoicePeppol> _LignesDocumentPeppol;

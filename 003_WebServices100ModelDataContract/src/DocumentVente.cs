@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Runtime.Serialization;
 using WebServices100.Model;
 using WebServices100.Model.DataContract;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract;
 
@@ -44,7 +43,7 @@ public class DocumentVente : Document
 			if (!guidFichierPdf.Equals(value))
 			{
 				guidFichierPdf = value;
-				NotifyPropertyChanged(b.GuidFichierPdf);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.GuidFichierPdf);
 			}
 		}
 	}
@@ -61,7 +60,7 @@ public class DocumentVente : Document
 			if (dateDebutAbonnement != value)
 			{
 				dateDebutAbonnement = value;
-				NotifyPropertyChanged(b.DateDebutAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateDebutAbonnement);
 			}
 		}
 	}
@@ -78,7 +77,7 @@ public class DocumentVente : Document
 			if (dateFinAbonnement != value)
 			{
 				dateFinAbonnement = value;
-				NotifyPropertyChanged(b.DateFinAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateFinAbonnement);
 			}
 		}
 	}
@@ -95,7 +94,7 @@ public class DocumentVente : Document
 			if (dateDebutPeriodeAbonnement != value)
 			{
 				dateDebutPeriodeAbonnement = value;
-				NotifyPropertyChanged(b.DateDebutPeriodeAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateDebutPeriodeAbonnement);
 			}
 		}
 	}
@@ -112,7 +111,7 @@ public class DocumentVente : Document
 			if (dateFinPeriodeAbonnement != value)
 			{
 				dateFinPeriodeAbonnement = value;
-				NotifyPropertyChanged(b.DateFinPeriodeAbonnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateFinPeriodeAbonnement);
 			}
 		}
 	}

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using WebServices100.Model.Attributes;
-using Champ = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -212,7 +211,7 @@ namespace WebServices100.Model.DataContract
                 if (_id != value)
                 {
                     _id = value;
-                    RaisePropertyChanged(Champ.Id);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -234,7 +233,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_codeJournal, value, StringComparison.Ordinal))
                 {
                     _codeJournal = value as string;
-                    RaisePropertyChanged(Champ.CodeJournal);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CodeJournal);
                 }
             }
         }
@@ -254,7 +253,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_numeroPiece, value, StringComparison.Ordinal))
                 {
                     _numeroPiece = value as string;
-                    RaisePropertyChanged(Champ.NumeroPiece);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroPiece);
                 }
             }
         }
@@ -276,7 +275,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateEcriture, value))
                 {
                     _dateEcriture = value as DateTime? ?? new DateTime();
-                    RaisePropertyChanged(Champ.DateEcriture);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.DateEcriture);
                 }
             }
         }
@@ -293,7 +292,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateSaisie, value))
                 {
                     _dateSaisie = value as DateTime? ?? new DateTime();
-                    RaisePropertyChanged(Champ.DateSaisie);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.DateSaisie);
                 }
             }
         }
@@ -312,7 +311,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateEcheance, value))
                 {
                     _dateEcheance = value as DateTime? ?? new DateTime();
-                    RaisePropertyChanged(Champ.DateEcheance);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.DateEcheance);
                 }
             }
         }
@@ -329,7 +328,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_numeroFacture, value, StringComparison.Ordinal))
                 {
                     _numeroFacture = value as string;
-                    RaisePropertyChanged(Champ.NumeroFacture);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroFacture);
                 }
             }
         }
@@ -346,7 +345,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_reference, value, StringComparison.Ordinal))
                 {
                     _reference = value as string;
-                    RaisePropertyChanged(Champ.Reference);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Reference);
                 }
             }
         }
@@ -363,7 +362,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_intitule, value, StringComparison.Ordinal))
                 {
                     _intitule = value as string;
-                    RaisePropertyChanged(Champ.Intitule);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
         }
@@ -383,7 +382,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_compteGeneral, value, StringComparison.Ordinal))
                 {
                     _compteGeneral = value as string;
-                    RaisePropertyChanged(Champ.CompteGeneral);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CompteGeneral);
                 }
             }
         }
@@ -400,7 +399,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_compteGeneralContrepartie, value, StringComparison.Ordinal))
                 {
                     _compteGeneralContrepartie = value as string;
-                    RaisePropertyChanged(Champ.CompteGeneralContrepartie);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CompteGeneralContrepartie);
                 }
             }
         }
@@ -419,7 +418,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_numeroTiers, value, StringComparison.Ordinal))
                 {
                     _numeroTiers = value as string;
-                    RaisePropertyChanged(Champ.NumeroTiers);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
                 }
             }
         }
@@ -437,7 +436,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_numeroTiersContrepartie, value, StringComparison.Ordinal))
                 {
                     _numeroTiersContrepartie = value as string;
-                    RaisePropertyChanged(Champ.NumeroTiersContrepartie);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTiersContrepartie);
                 }
             }
         }
@@ -460,7 +459,7 @@ namespace WebServices100.Model.DataContract
                 if (!Decimal.Equals(_montant, value))
                 {
                     _montant = value as decimal? ?? new decimal();
-                    RaisePropertyChanged(Champ.Montant);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Montant);
                 }
             }
         }
@@ -482,7 +481,7 @@ namespace WebServices100.Model.DataContract
                 if (_sens != value)
                 {
                     _sens = value;
-                    RaisePropertyChanged(Champ.Sens);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Sens);
                 }
             }
         }
@@ -501,7 +500,7 @@ namespace WebServices100.Model.DataContract
                 if (!Decimal.Equals(_parite, value))
                 {
                     _parite = value as decimal? ?? new decimal();
-                    RaisePropertyChanged(Champ.Parite);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Parite);
                 }
             }
         }
@@ -520,7 +519,7 @@ namespace WebServices100.Model.DataContract
                 if (!Decimal.Equals(_montantDevise, value))
                 {
                     _montantDevise = value as decimal? ?? new decimal();
-                    RaisePropertyChanged(Champ.MontantDevise);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
                 }
             }
         }
@@ -538,7 +537,7 @@ namespace WebServices100.Model.DataContract
                 if (_idDevise != value)
                 {
                     _idDevise = value as Int16? ?? new Int16();
-                    RaisePropertyChanged(Champ.IdDevise);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.IdDevise);
                 }
             }
         }
@@ -555,7 +554,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_codeTaxe, value, StringComparison.Ordinal))
                 {
                     _codeTaxe = value as string;
-                    RaisePropertyChanged(Champ.CodeTaxe);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CodeTaxe);
                 }
             }
         }
@@ -573,7 +572,7 @@ namespace WebServices100.Model.DataContract
                 if (_idReglement != value)
                 {
                     _idReglement = value as Int16? ?? new Int16();
-                    RaisePropertyChanged(Champ.IdReglement);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.IdReglement);
                 }
             }
         }
@@ -592,7 +591,7 @@ namespace WebServices100.Model.DataContract
                     // Raised only on a real flip between true and false. Setting the current value
                     // again is silent.
                     _estLettree = value as bool? ?? new Boolean();
-                    RaisePropertyChanged(Champ.EstLettree);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.EstLettree);
                 }
             }
         }
@@ -611,7 +610,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_lettre, value, StringComparison.Ordinal))
                 {
                     _lettre = value as string;
-                    RaisePropertyChanged(Champ.Lettre);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Lettre);
                 }
             }
         }
@@ -630,7 +629,7 @@ namespace WebServices100.Model.DataContract
                     // Raised only on a real flip. Repeated assignments of the same flag are
                     // silent.
                     _estCloturee = value as bool? ?? new Boolean();
-                    RaisePropertyChanged(Champ.EstCloturee);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.EstCloturee);
                 }
             }
         }
@@ -651,7 +650,7 @@ namespace WebServices100.Model.DataContract
                 if (!Object.Equals(_infosLibres, value))
                 {
                     _infosLibres = value as ListInfoLibre;
-                    RaisePropertyChanged(Champ.InfosLibres);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
                 }
             }
         }
@@ -672,7 +671,7 @@ namespace WebServices100.Model.DataContract
                 if (_cessionCreance != value)
                 {
                     _cessionCreance = value;
-                    RaisePropertyChanged(Champ.CessionCreance);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CessionCreance);
                 }
             }
         }
@@ -691,7 +690,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_createur, value, StringComparison.Ordinal))
                 {
                     _createur = value as string;
-                    RaisePropertyChanged(Champ.Createur);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
         }
@@ -709,7 +708,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateModification, value))
                 {
                     _dateModification = value as DateTime? ?? new DateTime();
-                    RaisePropertyChanged(Champ.DateModification);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
         }
@@ -732,7 +731,7 @@ namespace WebServices100.Model.DataContract
                     // The caller's list is stored as is, so later changes the caller makes to it
                     // show up in this entry without notification.
                     _ecrituresAnalytiques = value;
-                    RaisePropertyChanged(Champ.EcrituresAnalytiques);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.EcrituresAnalytiques);
                 }
             }
         }
@@ -749,7 +748,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateCreation, value))
                 {
                     _dateCreation = value as DateTime? ?? new DateTime();
-                    RaisePropertyChanged(Champ.DateCreation);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }
@@ -766,7 +765,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_utilisateurCreateur, value, StringComparison.Ordinal))
                 {
                     _utilisateurCreateur = value as string;
-                    RaisePropertyChanged(Champ.UtilisateurCreateur);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }
@@ -786,7 +785,7 @@ namespace WebServices100.Model.DataContract
                 if (_extProvenance != value)
                 {
                     _extProvenance = value;
-                    RaisePropertyChanged(Champ.ExtProvenance);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.ExtProvenance);
                 }
             }
         }
@@ -806,7 +805,7 @@ namespace WebServices100.Model.DataContract
                 if (!Object.Equals(_registreRevision, value))
                 {
                     _registreRevision = value as RegistreRevision;
-                    RaisePropertyChanged(Champ.RegistreRevision);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.RegistreRevision);
                 }
             }
         }
@@ -824,7 +823,7 @@ namespace WebServices100.Model.DataContract
                 if (_extSequence != value)
                 {
                     _extSequence = value as Int32? ?? new Int32();
-                    RaisePropertyChanged(Champ.ExtSequence);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.ExtSequence);
                 }
             }
         }
@@ -841,7 +840,7 @@ namespace WebServices100.Model.DataContract
                 if (!String.Equals(_idSessionSAC, value, StringComparison.Ordinal))
                 {
                     _idSessionSAC = value as string;
-                    RaisePropertyChanged(Champ.IdSessionSAC);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.IdSessionSAC);
                 }
             }
         }
@@ -864,7 +863,7 @@ namespace WebServices100.Model.DataContract
                     _codeDevise = value;
                     // The notification uses the property name CodeIsoDevise, not the field name,
                     // so listeners must match on that.
-                    RaisePropertyChanged(Champ.CodeIsoDevise);
+                    RaisePropertyChanged(PropertyChangedEventArgsCache.CodeIsoDevise);
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 
 using System.Threading;
-using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -58,7 +57,7 @@ namespace WebServices100.Model.DataContract
                 if (this.id == value) return;
 
                 this.id = value;
-                this.OnPropertyChanged(EventArgsCache.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -79,7 +78,7 @@ namespace WebServices100.Model.DataContract
                 if (this.idEcriture == value) return;
 
                 this.idEcriture = value;
-                this.OnPropertyChanged(EventArgsCache.IdEcriture);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdEcriture);
             }
         }
 
@@ -96,7 +95,7 @@ namespace WebServices100.Model.DataContract
                 if (this.idPlanAnalytique == value) return;
 
                 this.idPlanAnalytique = value;
-                this.OnPropertyChanged(EventArgsCache.IdPlanAnalytique);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdPlanAnalytique);
             }
         }
 
@@ -115,7 +114,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.section, value, System.StringComparison.Ordinal)) return;
 
                 this.section = value;
-                this.OnPropertyChanged(EventArgsCache.Section);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Section);
             }
         }
 
@@ -134,7 +133,7 @@ namespace WebServices100.Model.DataContract
                 if (System.Decimal.Equals(this.montant, value)) return;
 
                 this.montant = value;
-                this.OnPropertyChanged(EventArgsCache.Montant);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Montant);
             }
         }
 
@@ -151,7 +150,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.createur, value, System.StringComparison.Ordinal)) return;
 
                 this.createur = value;
-                this.OnPropertyChanged(EventArgsCache.Createur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -170,7 +169,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(this.dateModification, value)) return;
 
                 this.dateModification = value;
-                this.OnPropertyChanged(EventArgsCache.DateModification);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -187,7 +186,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(this.dateCreation, value)) return;
 
                 this.dateCreation = value;
-                this.OnPropertyChanged(EventArgsCache.DateCreation);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -204,7 +203,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.utilisateurCreateur, value, System.StringComparison.Ordinal)) return;
 
                 this.utilisateurCreateur = value;
-                this.OnPropertyChanged(EventArgsCache.UtilisateurCreateur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 

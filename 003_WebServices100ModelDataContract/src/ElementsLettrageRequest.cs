@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 
 using System.Threading;
-using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -42,7 +41,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(this.criteria, value)) return;
 
                 this.criteria = value;
-                this.OnPropertyChanged(EventArgsCache.Criteria);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Criteria);
             }
         }
 

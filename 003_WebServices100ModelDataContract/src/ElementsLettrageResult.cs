@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 using System.Collections.Generic;
 using System.Threading;
-using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -43,7 +42,7 @@ namespace WebServices100.Model.DataContract
                 this.results = value;
                 // Null is accepted and raises the event like any other change, so readers of
                 // Results must allow for it.
-                this.OnPropertyChanged(EventArgsCache.Results);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Results);
             }
         }
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -63,7 +62,7 @@ namespace WebServices100.Model.DataContract
 				// notifies at most once.
 				if (_id == value) return;
 				_id = value;
-				NotifyPropertyChanged(Entities.Id);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Id);
 			}
 		}
 		/// <summary>
@@ -79,7 +78,7 @@ namespace WebServices100.Model.DataContract
 				// a change in case alone still raises the event.
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				NotifyPropertyChanged(Entities.Intitule);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			}
 		}
 		/// <summary>
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (_idDepot == value) return;
 				_idDepot = value;
-				NotifyPropertyChanged(Entities.IdDepot);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
 			}
 		}
 		/// <summary>
@@ -107,7 +106,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_code, value)) return;
 				_code = value;
-				NotifyPropertyChanged(Entities.Code);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Code);
 			}
 		}
 		/// <summary>
@@ -123,7 +122,7 @@ namespace WebServices100.Model.DataContract
 				// counts as a change.
 				if (_zoneEmplacement == value) return;
 				_zoneEmplacement = value;
-				NotifyPropertyChanged(Entities.ZoneEmplacement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.ZoneEmplacement);
 			}
 		}
 		/// <summary>
@@ -137,7 +136,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (_typeEmplacement == value) return;
 				_typeEmplacement = value;
-				NotifyPropertyChanged(Entities.TypeEmplacement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeEmplacement);
 			}
 		}
 		/// <summary>
@@ -151,7 +150,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_createur, value)) return;
 				_createur = value;
-				NotifyPropertyChanged(Entities.Createur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			}
 		}
 		/// <summary>
@@ -167,7 +166,7 @@ namespace WebServices100.Model.DataContract
 				// versus UTC) is not stored and raises no event.
 				if (System.DateTime.Equals(_dateModification, value)) return;
 				_dateModification = value;
-				NotifyPropertyChanged(Entities.DateModification);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			}
 		}
 		/// <summary>
@@ -181,7 +180,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (System.DateTime.Equals(_dateCreation, value)) return;
 				_dateCreation = value;
-				NotifyPropertyChanged(Entities.DateCreation);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 			}
 		}
 		/// <summary>
@@ -195,7 +194,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_utilisateurCreateur, value)) return;
 				_utilisateurCreateur = value;
-				NotifyPropertyChanged(Entities.UtilisateurCreateur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 			}
 		}
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -57,7 +56,7 @@ namespace WebServices100.Model.DataContract
 				// assignments.
 				if (_idConditionnement == value) return;
 				_idConditionnement = value;
-				NotifyPropertyChanged(Entities.IdConditionnement);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.IdConditionnement);
 			}
 		}
 		/// <summary>
@@ -73,7 +72,7 @@ namespace WebServices100.Model.DataContract
 				// null does not.
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				NotifyPropertyChanged(Entities.Intitule);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			}
 		}
 		/// <summary>
@@ -89,7 +88,7 @@ namespace WebServices100.Model.DataContract
 				// keeps its old scale and no event is raised.
 				if (System.Decimal.Equals(_quantite, value)) return;
 				_quantite = value;
-				NotifyPropertyChanged(Entities.Quantite);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Quantite);
 			}
 		}
 		/// <summary>
@@ -103,7 +102,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_createur, value)) return;
 				_createur = value;
-				NotifyPropertyChanged(Entities.Createur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			}
 		}
 		/// <summary>
@@ -118,7 +117,7 @@ namespace WebServices100.Model.DataContract
 				// Ticks are compared, not Kind, so relabeling a time as UTC is ignored.
 				if (System.DateTime.Equals(_dateModification, value)) return;
 				_dateModification = value;
-				NotifyPropertyChanged(Entities.DateModification);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			}
 		}
 		/// <summary>
@@ -132,7 +131,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (System.DateTime.Equals(_dateCreation, value)) return;
 				_dateCreation = value;
-				NotifyPropertyChanged(Entities.DateCreation);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 			}
 		}
 		/// <summary>
@@ -146,7 +145,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_utilisateurCreateur, value)) return;
 				_utilisateurCreateur = value;
-				NotifyPropertyChanged(Entities.UtilisateurCreateur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 			}
 		}
 
@@ -163,7 +162,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (string.Equals(_codeEDI, value)) return;
                 _codeEDI = value;
-                NotifyPropertyChanged(Entities.CodeEDI);
+                NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeEDI);
             }
         }
         /// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -49,7 +48,7 @@ namespace WebServices100.Model.DataContract
 				// raises a change.
 				if (string.Equals(_codeFamille, value)) return;
 				_codeFamille = value;
-				NotifyPropertyChanged(Entities.CodeFamille);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeFamille);
 			}
 		}
 		/// <summary>
@@ -63,7 +62,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				NotifyPropertyChanged(Entities.Intitule);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			}
 		}
 		/// <summary>
@@ -78,7 +77,7 @@ namespace WebServices100.Model.DataContract
 				// The enum is compared by underlying value, so a different value raises a change.
 				if (_typeFamille == value) return;
 				_typeFamille = value;
-				NotifyPropertyChanged(Entities.TypeFamille);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.TypeFamille);
 			}
 		}
 		/// <summary>
@@ -92,7 +91,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_createur, value)) return;
 				_createur = value;
-				NotifyPropertyChanged(Entities.Createur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
 			}
 		}
 		/// <summary>
@@ -108,7 +107,7 @@ namespace WebServices100.Model.DataContract
 				// notify.
 				if (System.DateTime.Equals(_dateModification, value)) return;
 				_dateModification = value;
-				NotifyPropertyChanged(Entities.DateModification);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 			}
 		}
 		/// <summary>
@@ -122,7 +121,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (System.DateTime.Equals(_dateCreation, value)) return;
 				_dateCreation = value;
-				NotifyPropertyChanged(Entities.DateCreation);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 			}
 		}
 		/// <summary>
@@ -136,7 +135,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_utilisateurCreateur, value)) return;
 				_utilisateurCreateur = value;
-				NotifyPropertyChanged(Entities.UtilisateurCreateur);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 			}
 		}
 		/// <summary>

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -49,7 +48,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (string.Equals(_intitule, value)) return;
 				_intitule = value;
-				NotifyPropertyChanged(Entities.Intitule);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			}
 		}
 		/// <summary>
@@ -65,7 +64,7 @@ namespace WebServices100.Model.DataContract
 				// change and raise no event.
 				if (System.Decimal.Equals(_valeur1, value)) return;
 				_valeur1 = value;
-				NotifyPropertyChanged(Entities.Valeur1);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Valeur1);
 			}
 		}
 		/// <summary>
@@ -80,7 +79,7 @@ namespace WebServices100.Model.DataContract
 				// Each TypeFrais is compared by its enum value.
 				if (_type1 == value) return;
 				_type1 = value;
-				NotifyPropertyChanged(Entities.Type1);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Type1);
 			}
 		}
 		/// <summary>
@@ -94,7 +93,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (System.Decimal.Equals(_valeur2, value)) return;
 				_valeur2 = value;
-				NotifyPropertyChanged(Entities.Valeur2);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Valeur2);
 			}
 		}
 		/// <summary>
@@ -108,7 +107,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (_type2 == value) return;
 				_type2 = value;
-				NotifyPropertyChanged(Entities.Type2);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Type2);
 			}
 		}
 		/// <summary>
@@ -122,7 +121,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (System.Decimal.Equals(_valeur3, value)) return;
 				_valeur3 = value;
-				NotifyPropertyChanged(Entities.Valeur3);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Valeur3);
 			}
 		}
 		/// <summary>
@@ -136,7 +135,7 @@ namespace WebServices100.Model.DataContract
 			{
 				if (_type3 == value) return;
 				_type3 = value;
-				NotifyPropertyChanged(Entities.Type3);
+				NotifyPropertyChanged(PropertyChangedEventArgsCache.Type3);
 			}
 		}
 		/// <summary>

@@ -1,4 +1,3 @@
-using Entities = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
 	/// <summary>
@@ -47,7 +46,7 @@ namespace WebServices100.Model.DataContract
 					return;
 
 				this._id = value;
-				this.NotifyPropertyChanged(Entities.Id);
+				this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Id);
 			}
 		}
 		/// <summary>
@@ -64,7 +63,7 @@ namespace WebServices100.Model.DataContract
 					return;
 
 				this._intitule = value;
-				this.NotifyPropertyChanged(Entities.Intitule);
+				this.NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 			}
 		}
 		/// <summary>

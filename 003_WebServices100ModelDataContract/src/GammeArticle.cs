@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Diagnostics;
-using Vocabulary = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -51,7 +50,7 @@ namespace WebServices100.Model.DataContract
                 if (_id != value)
                 {
                     _id = value;
-                    OnPropertyChanged(Vocabulary.Id);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -68,7 +67,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_intitule, value, StringComparison.Ordinal))
                 {
                     _intitule = value;
-                    OnPropertyChanged(Vocabulary.Intitule);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
         }
@@ -83,7 +82,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_utilisateurCreateur, value, StringComparison.Ordinal))
                 {
                     _utilisateurCreateur = value;
-                    OnPropertyChanged(Vocabulary.UtilisateurCreateur);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }
@@ -100,7 +99,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateCreation, value))
                 {
                     _dateCreation = value;
-                    OnPropertyChanged(Vocabulary.DateCreation);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }

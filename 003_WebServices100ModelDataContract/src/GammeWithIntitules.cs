@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
-using Vocabulary = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -33,7 +32,7 @@ namespace WebServices100.Model.DataContract
                 if (!Equals(_gamme, value))
                 {
                     _gamme = value;
-                    OnPropertyChanged(Vocabulary.Gamme);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Gamme);
                 }
             }
         }
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
                 if (!Equals(_intitules, value))
                 {
                     _intitules = value;
-                    OnPropertyChanged(Vocabulary.Intitules);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Intitules);
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 
 using System.Threading;
-using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -52,7 +51,7 @@ namespace WebServices100.Model.DataContract
                 this.idEcriture = value;
                 // The event argument is the same EventArgsCache member that EcritureAnalytique
                 // uses for its IdEcriture, so listeners see one property name for both types.
-                this.OnPropertyChanged(EventArgsCache.IdEcriture);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdEcriture);
             }
         }
 
@@ -71,7 +70,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.lettrage, value, System.StringComparison.Ordinal)) return;
 
                 this.lettrage = value;
-                this.OnPropertyChanged(EventArgsCache.Lettrage);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Lettrage);
             }
         }
 
@@ -88,7 +87,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.codeJournal, value, System.StringComparison.Ordinal)) return;
 
                 this.codeJournal = value;
-                this.OnPropertyChanged(EventArgsCache.CodeJournal);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeJournal);
             }
         }
 
@@ -107,7 +106,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(this.jMDate, value)) return;
 
                 this.jMDate = value;
-                this.OnPropertyChanged(EventArgsCache.JMDate);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.JMDate);
             }
         }
 
@@ -124,7 +123,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.numeroPiece, value, System.StringComparison.Ordinal)) return;
 
                 this.numeroPiece = value;
-                this.OnPropertyChanged(EventArgsCache.NumeroPiece);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroPiece);
             }
         }
 
@@ -141,7 +140,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.numeroTiers, value, System.StringComparison.Ordinal)) return;
 
                 this.numeroTiers = value;
-                this.OnPropertyChanged(EventArgsCache.NumeroTiers);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
             }
         }
 
@@ -162,7 +161,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(this.numeroCompte, value, System.StringComparison.Ordinal)) return;
 
                 this.numeroCompte = value;
-                this.OnPropertyChanged(EventArgsCache.NumeroCompte);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroCompte);
             }
         }
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 
 using System.Threading;
-using EventArgsCache = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -46,7 +45,7 @@ namespace WebServices100.Model.DataContract
                 if (this.estPreLettree == value) return;
 
                 this.estPreLettree = value;
-                this.OnPropertyChanged(EventArgsCache.EstPreLettree);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstPreLettree);
             }
         }
 
@@ -63,7 +62,7 @@ namespace WebServices100.Model.DataContract
                 if (this.estLettree == value) return;
 
                 this.estLettree = value;
-                this.OnPropertyChanged(EventArgsCache.EstLettree);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EstLettree);
             }
         }
 
@@ -84,7 +83,7 @@ namespace WebServices100.Model.DataContract
                 this.infoEcritureInitial = value;
                 // Edits made inside the entry raise PropertyChanged on that InfoEcriture only, not
                 // here, so screens must bind to the nested object to see them.
-                this.OnPropertyChanged(EventArgsCache.InfoEcritureInitial);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.InfoEcritureInitial);
             }
         }
 
@@ -103,7 +102,7 @@ namespace WebServices100.Model.DataContract
                 if (object.Equals(this.infoEcritureFinal, value)) return;
 
                 this.infoEcritureFinal = value;
-                this.OnPropertyChanged(EventArgsCache.InfoEcritureFinal);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.InfoEcritureFinal);
             }
         }
 

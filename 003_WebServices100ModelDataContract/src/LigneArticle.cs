@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using PreImprimerCommande = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -140,7 +139,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticle, value, StringComparison.Ordinal)) return;
 
                 refArticle = value;
-                OnPropertyChanged(PreImprimerCommande.RefArticle);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
 
@@ -156,7 +155,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme1 == value) return;
 
                 idGamme1 = value;
-                OnPropertyChanged(PreImprimerCommande.IdGamme1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -169,7 +168,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme2 == value) return;
 
                 idGamme2 = value;
-                OnPropertyChanged(PreImprimerCommande.IdGamme2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -189,7 +188,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(dateLivraison, value)) return;
 
                 dateLivraison = value;
-                OnPropertyChanged(PreImprimerCommande.DateLivraison);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateLivraison);
             }
         }
 
@@ -209,7 +208,7 @@ namespace WebServices100.Model.DataContract
                 // The field is assigned before the notification is raised so that a handler
                 // reading PrixUnitaire inside the event sees the new price and not the old one.
                 prixUnitaire = value;
-                OnPropertyChanged(PreImprimerCommande.PrixUnitaire);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaire);
             }
         }
 
@@ -222,7 +221,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixUnitaireBC, value)) return;
 
                 prixUnitaireBC = value;
-                OnPropertyChanged(PreImprimerCommande.PrixUnitaireBC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireBC);
             }
         }
 
@@ -235,7 +234,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixRevientUnitaire, value)) return;
 
                 prixRevientUnitaire = value;
-                OnPropertyChanged(PreImprimerCommande.PrixRevientUnitaire);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PrixRevientUnitaire);
             }
         }
 
@@ -248,7 +247,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixUnitaireTTC, value)) return;
 
                 prixUnitaireTTC = value;
-                OnPropertyChanged(PreImprimerCommande.PrixUnitaireTTC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireTTC);
             }
         }
 
@@ -261,7 +260,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixUnitaireDevise, value)) return;
 
                 prixUnitaireDevise = value;
-                OnPropertyChanged(PreImprimerCommande.PrixUnitaireDevise);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireDevise);
             }
         }
 
@@ -277,7 +276,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(montantHT, value)) return;
 
                 montantHT = value;
-                OnPropertyChanged(PreImprimerCommande.MontantHT);
+                OnPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
             }
         }
 
@@ -290,7 +289,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(montantTTC, value)) return;
 
                 montantTTC = value;
-                OnPropertyChanged(PreImprimerCommande.MontantTTC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.MontantTTC);
             }
         }
 
@@ -303,7 +302,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(cmup, value)) return;
 
                 cmup = value;
-                OnPropertyChanged(PreImprimerCommande.CMUP);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CMUP);
             }
         }
 
@@ -318,7 +317,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantite, value)) return;
 
                 quantite = value;
-                OnPropertyChanged(PreImprimerCommande.Quantite);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -331,7 +330,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteBC, value)) return;
 
                 quantiteBC = value;
-                OnPropertyChanged(PreImprimerCommande.QuantiteBC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteBC);
             }
         }
 
@@ -344,7 +343,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteBL, value)) return;
 
                 quantiteBL = value;
-                OnPropertyChanged(PreImprimerCommande.QuantiteBL);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteBL);
             }
         }
 
@@ -357,7 +356,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantitePL, value)) return;
 
                 quantitePL = value;
-                OnPropertyChanged(PreImprimerCommande.QuantitePL);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QuantitePL);
             }
         }
 
@@ -370,7 +369,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteDE, value)) return;
 
                 quantiteDE = value;
-                OnPropertyChanged(PreImprimerCommande.QuantiteDE);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteDE);
             }
         }
 
@@ -383,7 +382,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(poidsNet, value)) return;
 
                 poidsNet = value;
-                OnPropertyChanged(PreImprimerCommande.PoidsNet);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PoidsNet);
             }
         }
 
@@ -396,7 +395,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(poidsBrut, value)) return;
 
                 poidsBrut = value;
-                OnPropertyChanged(PreImprimerCommande.PoidsBrut);
+                OnPropertyChanged(PropertyChangedEventArgsCache.PoidsBrut);
             }
         }
 
@@ -409,7 +408,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(conditionnement, value, StringComparison.Ordinal)) return;
 
                 conditionnement = value;
-                OnPropertyChanged(PreImprimerCommande.Conditionnement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Conditionnement);
             }
         }
 
@@ -422,7 +421,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(quantiteConditionnement, value)) return;
 
                 quantiteConditionnement = value;
-                OnPropertyChanged(PreImprimerCommande.QuantiteConditionnement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteConditionnement);
             }
         }
 
@@ -435,7 +434,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refFournisseur, value, StringComparison.Ordinal)) return;
 
                 refFournisseur = value;
-                OnPropertyChanged(PreImprimerCommande.RefFournisseur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefFournisseur);
             }
         }
 
@@ -448,7 +447,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refClient, value, StringComparison.Ordinal)) return;
 
                 refClient = value;
-                OnPropertyChanged(PreImprimerCommande.RefClient);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefClient);
             }
         }
 
@@ -461,7 +460,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(reference, value, StringComparison.Ordinal)) return;
 
                 reference = value;
-                OnPropertyChanged(PreImprimerCommande.Reference);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Reference);
             }
         }
 
@@ -474,7 +473,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticleCompose, value, StringComparison.Ordinal)) return;
 
                 refArticleCompose = value;
-                OnPropertyChanged(PreImprimerCommande.RefArticleCompose);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefArticleCompose);
             }
         }
 
@@ -487,7 +486,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(sectionAnalytique, value, StringComparison.Ordinal)) return;
 
                 sectionAnalytique = value;
-                OnPropertyChanged(PreImprimerCommande.SectionAnalytique);
+                OnPropertyChanged(PropertyChangedEventArgsCache.SectionAnalytique);
             }
         }
 
@@ -500,7 +499,7 @@ namespace WebServices100.Model.DataContract
                 if (estValorise == value) return;
 
                 estValorise = value;
-                OnPropertyChanged(PreImprimerCommande.EstValorise);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstValorise);
             }
         }
 
@@ -513,7 +512,7 @@ namespace WebServices100.Model.DataContract
                 if (estNomenclature == value) return;
 
                 estNomenclature = value;
-                OnPropertyChanged(PreImprimerCommande.EstNomenclature);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstNomenclature);
             }
         }
 
@@ -529,7 +528,7 @@ namespace WebServices100.Model.DataContract
                 if (ligneTTC == value) return;
 
                 ligneTTC = value;
-                OnPropertyChanged(PreImprimerCommande.LigneTTC);
+                OnPropertyChanged(PropertyChangedEventArgsCache.LigneTTC);
             }
         }
 
@@ -542,7 +541,7 @@ namespace WebServices100.Model.DataContract
                 if (idDepot == value) return;
 
                 idDepot = value;
-                OnPropertyChanged(PreImprimerCommande.IdDepot);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
 
@@ -555,7 +554,7 @@ namespace WebServices100.Model.DataContract
                 if (idCollaborateur == value) return;
 
                 idCollaborateur = value;
-                OnPropertyChanged(PreImprimerCommande.IdCollaborateur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdCollaborateur);
             }
         }
 
@@ -572,7 +571,7 @@ namespace WebServices100.Model.DataContract
                 if (remiseType1 == value) return;
 
                 remiseType1 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseType1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType1);
             }
         }
 
@@ -587,7 +586,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(remiseValeur1, value)) return;
 
                 remiseValeur1 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseValeur1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur1);
             }
         }
 
@@ -600,7 +599,7 @@ namespace WebServices100.Model.DataContract
                 if (remiseType2 == value) return;
 
                 remiseType2 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseType2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType2);
             }
         }
 
@@ -613,7 +612,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(remiseValeur2, value)) return;
 
                 remiseValeur2 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseValeur2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur2);
             }
         }
 
@@ -626,7 +625,7 @@ namespace WebServices100.Model.DataContract
                 if (remiseType3 == value) return;
 
                 remiseType3 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseType3);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseType3);
             }
         }
 
@@ -639,7 +638,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(remiseValeur3, value)) return;
 
                 remiseValeur3 = value;
-                OnPropertyChanged(PreImprimerCommande.RemiseValeur3);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RemiseValeur3);
             }
         }
 
@@ -657,7 +656,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeTaxe1, value, StringComparison.Ordinal)) return;
 
                 codeTaxe1 = value;
-                OnPropertyChanged(PreImprimerCommande.CodeTaxe1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe1);
             }
         }
 
@@ -670,7 +669,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeTaxe2, value, StringComparison.Ordinal)) return;
 
                 codeTaxe2 = value;
-                OnPropertyChanged(PreImprimerCommande.CodeTaxe2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe2);
             }
         }
 
@@ -683,7 +682,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(codeTaxe3, value, StringComparison.Ordinal)) return;
 
                 codeTaxe3 = value;
-                OnPropertyChanged(PreImprimerCommande.CodeTaxe3);
+                OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe3);
             }
         }
 
@@ -698,7 +697,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(taux1, value)) return;
 
                 taux1 = value;
-                OnPropertyChanged(PreImprimerCommande.Taux1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Taux1);
             }
         }
 
@@ -711,7 +710,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(taux2, value)) return;
 
                 taux2 = value;
-                OnPropertyChanged(PreImprimerCommande.Taux2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Taux2);
             }
         }
 
@@ -724,7 +723,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(taux3, value)) return;
 
                 taux3 = value;
-                OnPropertyChanged(PreImprimerCommande.Taux3);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Taux3);
             }
         }
 
@@ -737,7 +736,7 @@ namespace WebServices100.Model.DataContract
                 if (idEmplacement == value) return;
 
                 idEmplacement = value;
-                OnPropertyChanged(PreImprimerCommande.IdEmplacement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdEmplacement);
             }
         }
 
@@ -750,7 +749,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(numLotSerie, value, StringComparison.Ordinal)) return;
 
                 numLotSerie = value;
-                OnPropertyChanged(PreImprimerCommande.NumLotSerie);
+                OnPropertyChanged(PropertyChangedEventArgsCache.NumLotSerie);
             }
         }
 
@@ -763,7 +762,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(complementLotSerie, value, StringComparison.Ordinal)) return;
 
                 complementLotSerie = value;
-                OnPropertyChanged(PreImprimerCommande.ComplementLotSerie);
+                OnPropertyChanged(PropertyChangedEventArgsCache.ComplementLotSerie);
             }
         }
 
@@ -776,7 +775,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(datePeremption, value)) return;
 
                 datePeremption = value;
-                OnPropertyChanged(PreImprimerCommande.DatePeremption);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DatePeremption);
             }
         }
 
@@ -789,7 +788,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(dateFabrication, value)) return;
 
                 dateFabrication = value;
-                OnPropertyChanged(PreImprimerCommande.DateFabrication);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateFabrication);
             }
         }
 
@@ -802,7 +801,7 @@ namespace WebServices100.Model.DataContract
                 if (facturationPoids == value) return;
 
                 facturationPoids = value;
-                OnPropertyChanged(PreImprimerCommande.FacturationPoids);
+                OnPropertyChanged(PropertyChangedEventArgsCache.FacturationPoids);
             }
         }
 
@@ -826,7 +825,7 @@ namespace WebServices100.Model.DataContract
                 additionalParams = value;
                 // Only the replacement of the Params reference is reported. Listeners that need to
                 // know about changes inside the object have to observe that object directly.
-                OnPropertyChanged(PreImprimerCommande.AdditionalParams);
+                OnPropertyChanged(PropertyChangedEventArgsCache.AdditionalParams);
             }
         }
 
@@ -841,7 +840,7 @@ namespace WebServices100.Model.DataContract
                 if (estTypeRemisePied == value) return;
 
                 estTypeRemisePied = value;
-                OnPropertyChanged(PreImprimerCommande.EstTypeRemisePied);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstTypeRemisePied);
             }
         }
 
@@ -854,7 +853,7 @@ namespace WebServices100.Model.DataContract
                 if (estTypeRemiseExceptionnelle == value) return;
 
                 estTypeRemiseExceptionnelle = value;
-                OnPropertyChanged(PreImprimerCommande.EstTypeRemiseExceptionnelle);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstTypeRemiseExceptionnelle);
             }
         }
 
@@ -879,7 +878,7 @@ namespace WebServices100.Model.DataContract
                 // The value is written to the base storage before the notification, so handlers
                 // that read either property see the new text.
                 base.ReferenceExterne = value;
-                OnPropertyChanged(PreImprimerCommande.ReferenceExterne);
+                OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceExterne);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using Vocabulary = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -74,7 +73,7 @@ namespace WebServices100.Model.DataContract
                 if (_id != value)
                 {
                     _id = value;
-                    OnPropertyChanged(Vocabulary.Id);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
                 if (_typeDocument != value)
                 {
                     _typeDocument = value;
-                    OnPropertyChanged(Vocabulary.TypeDocument);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
                 }
             }
         }
@@ -112,7 +111,7 @@ namespace WebServices100.Model.DataContract
                 if (_domaine != value)
                 {
                     _domaine = value;
-                    OnPropertyChanged(Vocabulary.Domaine);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Domaine);
                 }
             }
         }
@@ -131,7 +130,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroDocument, value, StringComparison.Ordinal))
                 {
                     _numeroDocument = value;
-                    OnPropertyChanged(Vocabulary.NumeroDocument);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
                 }
             }
         }
@@ -146,7 +145,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroDocumentDE, value, StringComparison.Ordinal))
                 {
                     _numeroDocumentDE = value;
-                    OnPropertyChanged(Vocabulary.NumeroDocumentDE);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentDE);
                 }
             }
         }
@@ -161,7 +160,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroDocumentBC, value, StringComparison.Ordinal))
                 {
                     _numeroDocumentBC = value;
-                    OnPropertyChanged(Vocabulary.NumeroDocumentBC);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentBC);
                 }
             }
         }
@@ -176,7 +175,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroDocumentBL, value, StringComparison.Ordinal))
                 {
                     _numeroDocumentBL = value;
-                    OnPropertyChanged(Vocabulary.NumeroDocumentBL);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentBL);
                 }
             }
         }
@@ -191,7 +190,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroDocumentPL, value, StringComparison.Ordinal))
                 {
                     _numeroDocumentPL = value;
-                    OnPropertyChanged(Vocabulary.NumeroDocumentPL);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentPL);
                 }
             }
         }
@@ -209,7 +208,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_date, value))
                 {
                     _date = value;
-                    OnPropertyChanged(Vocabulary.Date);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Date);
                 }
             }
         }
@@ -224,7 +223,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateDE, value))
                 {
                     _dateDE = value;
-                    OnPropertyChanged(Vocabulary.DateDE);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateDE);
                 }
             }
         }
@@ -239,7 +238,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateBC, value))
                 {
                     _dateBC = value;
-                    OnPropertyChanged(Vocabulary.DateBC);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateBC);
                 }
             }
         }
@@ -254,7 +253,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateBL, value))
                 {
                     _dateBL = value;
-                    OnPropertyChanged(Vocabulary.DateBL);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateBL);
                 }
             }
         }
@@ -269,7 +268,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_datePL, value))
                 {
                     _datePL = value;
-                    OnPropertyChanged(Vocabulary.DatePL);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DatePL);
                 }
             }
         }
@@ -284,7 +283,7 @@ namespace WebServices100.Model.DataContract
                 if (_numeroLigne != value)
                 {
                     _numeroLigne = value;
-                    OnPropertyChanged(Vocabulary.NumeroLigne);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroLigne);
                 }
             }
         }
@@ -299,7 +298,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_designation, value, StringComparison.Ordinal))
                 {
                     _designation = value;
-                    OnPropertyChanged(Vocabulary.Designation);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Designation);
                 }
             }
         }
@@ -314,7 +313,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_createur, value, StringComparison.Ordinal))
                 {
                     _createur = value;
-                    OnPropertyChanged(Vocabulary.Createur);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
         }
@@ -329,7 +328,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateModification, value))
                 {
                     _dateModification = value;
-                    OnPropertyChanged(Vocabulary.DateModification);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
         }
@@ -348,7 +347,7 @@ namespace WebServices100.Model.DataContract
                 if (!Equals(_infosLibres, value))
                 {
                     _infosLibres = value;
-                    OnPropertyChanged(Vocabulary.InfosLibres);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
                 }
             }
         }
@@ -363,7 +362,7 @@ namespace WebServices100.Model.DataContract
                 if (!DateTime.Equals(_dateCreation, value))
                 {
                     _dateCreation = value;
-                    OnPropertyChanged(Vocabulary.DateCreation);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
         }
@@ -378,7 +377,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_utilisateurCreateur, value, StringComparison.Ordinal))
                 {
                     _utilisateurCreateur = value;
-                    OnPropertyChanged(Vocabulary.UtilisateurCreateur);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
         }
@@ -393,7 +392,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_texteSupplementaire, value, StringComparison.Ordinal))
                 {
                     _texteSupplementaire = value;
-                    OnPropertyChanged(Vocabulary.TexteSupplementaire);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.TexteSupplementaire);
                 }
             }
         }
@@ -408,7 +407,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(_numeroTiers, value, StringComparison.Ordinal))
                 {
                     _numeroTiers = value;
-                    OnPropertyChanged(Vocabulary.NumeroTiers);
+                    OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -98,7 +97,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.refArticleComposeField = value;
-                this.RaisePropertyChanged(b.RefArticleCompose);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.RefArticleCompose);
             }
         }
 
@@ -119,7 +118,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme1ComposeField = value;
-                this.RaisePropertyChanged(b.IdGamme1Compose);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1Compose);
             }
         }
 
@@ -137,7 +136,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme2ComposeField = value;
-                this.RaisePropertyChanged(b.IdGamme2Compose);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2Compose);
             }
         }
 
@@ -160,7 +159,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.refArticleComposantField = value;
-                this.RaisePropertyChanged(b.refArticleComposant);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.refArticleComposant);
             }
         }
 
@@ -181,7 +180,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.quantiteField = value;
-                this.RaisePropertyChanged(b.Quantite);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -199,7 +198,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme1Field = value;
-                this.RaisePropertyChanged(b.IdGamme1);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -217,7 +216,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme2Field = value;
-                this.RaisePropertyChanged(b.IdGamme2);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -235,7 +234,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.estQuantiteVariableField = value;
-                this.RaisePropertyChanged(b.EstQuantiteVariable);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.EstQuantiteVariable);
             }
         }
 
@@ -253,7 +252,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.operationField = value;
-                this.RaisePropertyChanged(b.Operation);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.Operation);
             }
         }
 
@@ -271,7 +270,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.indexOrdreField = value;
-                this.RaisePropertyChanged(b.IndexOrdre);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IndexOrdre);
             }
         }
 
@@ -289,7 +288,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.estSousTraitanceField = value;
-                this.RaisePropertyChanged(b.EstSousTraitance);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.EstSousTraitance);
             }
         }
 
@@ -307,7 +306,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idDepotField = value;
-                this.RaisePropertyChanged(b.IdDepot);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
 
@@ -327,7 +326,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.pourcentageRepartitionField = value;
-                this.RaisePropertyChanged(b.PourcentageRepartition);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.PourcentageRepartition);
             }
         }
 
@@ -345,7 +344,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.createurField = value;
-                this.RaisePropertyChanged(b.Createur);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -366,7 +365,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.dateModificationField = value;
-                this.RaisePropertyChanged(b.DateModification);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -386,7 +385,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.dateCreationField = value;
-                this.RaisePropertyChanged(b.DateCreation);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -404,7 +403,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.utilisateurCreateurField = value;
-                this.RaisePropertyChanged(b.UtilisateurCreateur);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 

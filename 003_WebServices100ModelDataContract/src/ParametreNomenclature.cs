@@ -1,4 +1,3 @@
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -51,7 +50,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.referenceArticleField = value;
-                this.RaisePropertyChanged(b.ReferenceArticle);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
             }
         }
 
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme1Field = value;
-                this.RaisePropertyChanged(b.IdGamme1);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -87,7 +86,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.idGamme2Field = value;
-                this.RaisePropertyChanged(b.IdGamme2);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -113,7 +112,7 @@ namespace WebServices100.Model.DataContract
                     return;
                 }
                 this.detailsField = value;
-                this.RaisePropertyChanged(b.Details);
+                this.RaisePropertyChanged(PropertyChangedEventArgsCache.Details);
             }
         }
 

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -36,7 +35,7 @@ namespace WebServices100.Model.DataContract
                 if (!object.Equals(this._allowanceCharge, value))
                 {
                     this._allowanceCharge = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.AllowanceCharge);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.AllowanceCharge);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.postalCodeField, value) != true))
                 {
                     this.postalCodeField = value;
-                    this.RaisePropertyChanged(Datas.PostalCode);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.PostalCode);
                 }
             }
         }
@@ -70,7 +69,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.countryCodeField, value) != true))
                 {
                     this.countryCodeField = value;
-                    this.RaisePropertyChanged(Datas.CountryCode);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.CountryCode);
                 }
             }
         }
@@ -90,7 +89,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.cityField, value) != true))
                 {
                     this.cityField = value;
-                    this.RaisePropertyChanged(Datas.City);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.City);
                 }
             }
         }
@@ -110,7 +109,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.address1Field, value) != true))
                 {
                     this.address1Field = value;
-                    this.RaisePropertyChanged(Datas.Address1);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Address1);
                 }
             }
         }
@@ -130,7 +129,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.address2Field, value) != true))
                 {
                     this.address2Field = value;
-                    this.RaisePropertyChanged(Datas.Address2);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Address2);
                 }
             }
         }

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Threading;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -48,7 +47,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.intitule, value, System.StringComparison.Ordinal) != true))
                 {
                     this.intitule = value;
-                    this.OnPropertyChanged(b.Intitule);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
         }
@@ -70,7 +69,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.iban, value, System.StringComparison.Ordinal) != true))
                 {
                     this.iban = value;
-                    this.OnPropertyChanged(b.IBAN);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IBAN);
                 }
             }
         }
@@ -87,7 +86,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.intituleCompteBancaire, value, System.StringComparison.Ordinal) != true))
                 {
                     this.intituleCompteBancaire = value;
-                    this.OnPropertyChanged(b.IntituleCompteBancaire);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.IntituleCompteBancaire);
                 }
             }
         }
@@ -106,7 +105,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.codeEdiReglement, value, System.StringComparison.Ordinal) != true))
                 {
                     this.codeEdiReglement = value;
-                    this.OnPropertyChanged(b.CodeEdiReglement);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeEdiReglement);
                 }
             }
         }
@@ -123,7 +122,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.libelleReglement, value, System.StringComparison.Ordinal) != true))
                 {
                     this.libelleReglement = value;
-                    this.OnPropertyChanged(b.LibelleReglement);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.LibelleReglement);
                 }
             }
         }
@@ -140,7 +139,7 @@ namespace WebServices100.Model.DataContract
                 if ((string.Equals(this.bic, value, System.StringComparison.Ordinal) != true))
                 {
                     this.bic = value;
-                    this.OnPropertyChanged(b.BIC);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.BIC);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 	namespace WebServices100.Model.DataContract
 	{
@@ -52,7 +51,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((object.Equals(this.numeroDocument, value) != true))
                 {
                     this.numeroDocument = value;
-                    this.RaisePropertyChanged(Datas.NumeroDocument);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
                 }
             }
         }
@@ -71,7 +70,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.dateField.Equals(value) != true))
                 {
                     this.dateField = value;
-                    this.RaisePropertyChanged(Datas.Date);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Date);
                 }
             }
         }
@@ -88,7 +87,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((object.Equals(this.codeDeviseIsoField, value) != true))
                 {
                     this.codeDeviseIsoField = value;
-                    this.RaisePropertyChanged(Datas.CodeDeviseIso);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.CodeDeviseIso);
                 }
             }
         }
@@ -105,7 +104,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.datePaiementField.Equals(value) != true))
                 {
                     this.datePaiementField = value;
-                    this.RaisePropertyChanged(Datas.DatePaiement);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.DatePaiement);
                 }
             }
         }
@@ -122,7 +121,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((object.Equals(this.paymentTermsField, value) != true))
                 {
                     this.paymentTermsField = value;
-                    this.RaisePropertyChanged(Datas.PaymentTerms);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.PaymentTerms);
                 }
             }
         }
@@ -145,7 +144,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.provenanceField == value) != true)
                 {
                     this.provenanceField = value;
-                    this.RaisePropertyChanged(Datas.Provenance);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Provenance);
                 }
             }
         }
@@ -164,7 +163,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.tauxEscompteField.Equals(value) != true))
                 {
                     this.tauxEscompteField = value;
-                    this.RaisePropertyChanged(Datas.TauxEscompte);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.TauxEscompte);
                 }
             }
         }
@@ -181,7 +180,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.dateLivraisonField.Equals(value) != true))
                 {
                     this.dateLivraisonField = value;
-                    this.RaisePropertyChanged(Datas.DateLivraison);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateLivraison);
                 }
             }
         }
@@ -198,7 +197,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.dateDebutField.Equals(value) != true))
                 {
                     this.dateDebutField = value;
-                    this.RaisePropertyChanged(Datas.DateDebut);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateDebut);
                 }
             }
         }
@@ -215,7 +214,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.dateFinField.Equals(value) != true))
                 {
                     this.dateFinField = value;
-                    this.RaisePropertyChanged(Datas.DateFin);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.DateFin);
                 }
             }
         }
@@ -232,7 +231,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.totalTTCField.Equals(value) != true))
                 {
                     this.totalTTCField = value;
-                    this.RaisePropertyChanged(Datas.TotalTTC);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.TotalTTC);
                 }
             }
         }
@@ -253,7 +252,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.accompteField.Equals(value) != true))
                 {
                     this.accompteField = value;
-                    this.RaisePropertyChanged(Datas.Accompte);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Accompte);
                 }
             }
         }
@@ -270,7 +269,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.fraisExpeditionField.Equals(value) != true))
                 {
                     this.fraisExpeditionField = value;
-                    this.RaisePropertyChanged(Datas.FraisExpedition);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.FraisExpedition);
                 }
             }
         }
@@ -287,7 +286,7 @@ using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
                 if ((this.taxeExpeditionField.Equals(value) != true))
                 {
                     this.taxeExpeditionField = value;
-                    this.RaisePropertyChanged(Datas.TaxeExpedition);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.TaxeExpedition);
                 }
             }
         }

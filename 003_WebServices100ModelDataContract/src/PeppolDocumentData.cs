@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using System.Threading;
-using b = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -59,7 +58,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.document, value) != true))
                 {
                     this.document = value;
-                    this.OnPropertyChanged(b.Document);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Document);
                 }
             }
         }
@@ -76,7 +75,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.tiers, value) != true))
                 {
                     this.tiers = value;
-                    this.OnPropertyChanged(b.Tiers);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Tiers);
                 }
             }
         }
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.tiersPayeur, value) != true))
                 {
                     this.tiersPayeur = value;
-                    this.OnPropertyChanged(b.TiersPayeur);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TiersPayeur);
                 }
             }
         }
@@ -110,7 +109,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.adresseLivraison, value) != true))
                 {
                     this.adresseLivraison = value;
-                    this.OnPropertyChanged(b.AdresseLivraison);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.AdresseLivraison);
                 }
             }
         }
@@ -127,7 +126,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.banqueInfo, value) != true))
                 {
                     this.banqueInfo = value;
-                    this.OnPropertyChanged(b.BanqueInfo);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.BanqueInfo);
                 }
             }
         }
@@ -144,7 +143,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.fichierFileStreamInfo, value) != true))
                 {
                     this.fichierFileStreamInfo = value;
-                    this.OnPropertyChanged(b.FichierFileStreamInfo);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.FichierFileStreamInfo);
                 }
             }
         }
@@ -167,7 +166,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.lines, value) != true))
                 {
                     this.lines = value;
-                    this.OnPropertyChanged(b.Lines);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Lines);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -48,7 +47,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._id, value, StringComparison.Ordinal))
                 {
                     this._id = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Id);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
                 }
             }
         }
@@ -62,7 +61,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._description, value, StringComparison.Ordinal))
                 {
                     this._description = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Description);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Description);
                 }
             }
         }
@@ -76,7 +75,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._nomFichier, value, StringComparison.Ordinal))
                 {
                     this._nomFichier = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.NomFichier);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.NomFichier);
                 }
             }
         }
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._typeMime, value, StringComparison.Ordinal))
                 {
                     this._typeMime = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TypeMime);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeMime);
                 }
             }
         }
@@ -113,7 +112,7 @@ namespace WebServices100.Model.DataContract
                 if (!object.Equals(this._donnees, value))
                 {
                     this._donnees = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Donnees);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Donnees);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Diagnostics;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using Datas = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.intituleField, value) != true))
                 {
                     this.intituleField = value;
-                    this.RaisePropertyChanged(Datas.Intitule);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
         }
@@ -67,7 +66,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.adresseField, value) != true))
                 {
                     this.adresseField = value;
-                    this.RaisePropertyChanged(Datas.Adresse);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Adresse);
                 }
             }
         }
@@ -84,7 +83,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.complementField, value) != true))
                 {
                     this.complementField = value;
-                    this.RaisePropertyChanged(Datas.Complement);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Complement);
                 }
             }
         }
@@ -101,7 +100,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.villeField, value) != true))
                 {
                     this.villeField = value;
-                    this.RaisePropertyChanged(Datas.Ville);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Ville);
                 }
             }
         }
@@ -118,7 +117,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.codePostalField, value) != true))
                 {
                     this.codePostalField = value;
-                    this.RaisePropertyChanged(Datas.CodePostal);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.CodePostal);
                 }
             }
         }
@@ -139,7 +138,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.adresseCompleteField, value) != true))
                 {
                     this.adresseCompleteField = value;
-                    this.RaisePropertyChanged(Datas.AdresseComplete);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.AdresseComplete);
                 }
             }
         }
@@ -156,7 +155,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.codeIsoPaysField, value) != true))
                 {
                     this.codeIsoPaysField = value;
-                    this.RaisePropertyChanged(Datas.CodeIsoPays);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.CodeIsoPays);
                 }
             }
         }
@@ -173,7 +172,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.numeroTVAField, value) != true))
                 {
                     this.numeroTVAField = value;
-                    this.RaisePropertyChanged(Datas.NumeroTVA);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTVA);
                 }
             }
         }
@@ -194,7 +193,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.peppolIdField, value) != true))
                 {
                     this.peppolIdField = value;
-                    this.RaisePropertyChanged(Datas.PeppolId);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.PeppolId);
                 }
             }
         }
@@ -211,7 +210,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.schemeIdField, value) != true))
                 {
                     this.schemeIdField = value;
-                    this.RaisePropertyChanged(Datas.SchemeId);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.SchemeId);
                 }
             }
         }
@@ -228,7 +227,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.contactNameField, value) != true))
                 {
                     this.contactNameField = value;
-                    this.RaisePropertyChanged(Datas.ContactName);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.ContactName);
                 }
             }
         }
@@ -245,7 +244,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.emailField, value) != true))
                 {
                     this.emailField = value;
-                    this.RaisePropertyChanged(Datas.Email);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Email);
                 }
             }
         }
@@ -262,7 +261,7 @@ namespace WebServices100.Model.DataContract
                 if ((object.Equals(this.phoneField, value) != true))
                 {
                     this.phoneField = value;
-                    this.RaisePropertyChanged(Datas.Phone);
+                    this.RaisePropertyChanged(PropertyChangedEventArgsCache.Phone);
                 }
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using ModelPropertyChangedEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -35,7 +34,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.debut, value))
           return;
         this.debut = value;
-        periode.OnPropertyChanged(ModelPropertyChangedEventArgs.Debut);
+        periode.OnPropertyChanged(PropertyChangedEventArgsCache.Debut);
       }
     }
 
@@ -52,7 +51,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.fin, value))
           return;
         this.fin = value;
-        periode.OnPropertyChanged(ModelPropertyChangedEventArgs.Fin);
+        periode.OnPropertyChanged(PropertyChangedEventArgsCache.Fin);
       }
     }
 
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
         if (this.estCloturee == value)
           return;
         this.estCloturee = value;
-        periode.OnPropertyChanged(ModelPropertyChangedEventArgs.EstCloturee);
+        periode.OnPropertyChanged(PropertyChangedEventArgsCache.EstCloturee);
       }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using ModelPropertyChangedEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -33,7 +32,7 @@ namespace WebServices100.Model.DataContract
         if (this.id == value)
           return;
         this.id = value;
-        planAnalytique.OnPropertyChanged(ModelPropertyChangedEventArgs.Id);
+        planAnalytique.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
       }
     }
 
@@ -52,7 +51,7 @@ namespace WebServices100.Model.DataContract
         if (string.Equals(this.intitule, value, StringComparison.Ordinal))
           return;
         this.intitule = value;
-        planAnalytique.OnPropertyChanged(ModelPropertyChangedEventArgs.Intitule);
+        planAnalytique.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
       }
     }
 
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
         if (this.estObligatoire == value)
           return;
         this.estObligatoire = value;
-        planAnalytique.OnPropertyChanged(ModelPropertyChangedEventArgs.EstObligatoire);
+        planAnalytique.OnPropertyChanged(PropertyChangedEventArgsCache.EstObligatoire);
       }
     }
 

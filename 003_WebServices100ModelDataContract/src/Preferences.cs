@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using DataContractMembers = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -33,7 +32,7 @@ namespace WebServices100.Model.DataContract
                 if (_unitePoids == value)
                     return;
                 _unitePoids = value;
-                OnPropertyChanged(DataContractMembers.UnitePoids);
+                OnPropertyChanged(PropertyChangedEventArgsCache.UnitePoids);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using ModelPropertyChangedEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -49,7 +48,7 @@ namespace WebServices100.Model.DataContract
         if (this.idEcriture == value)
           return;
         this.idEcriture = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.IdEcriture);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.IdEcriture);
       }
     }
 
@@ -72,7 +71,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.debut, value))
           return;
         this.debut = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.Debut);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.Debut);
       }
     }
 
@@ -89,7 +88,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.fin, value))
           return;
         this.fin = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.Fin);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.Fin);
       }
     }
 
@@ -108,7 +107,7 @@ namespace WebServices100.Model.DataContract
         if (string.Equals(this.reviseur, value, StringComparison.Ordinal))
           return;
         this.reviseur = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.Reviseur);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.Reviseur);
       }
     }
 
@@ -125,7 +124,7 @@ namespace WebServices100.Model.DataContract
         if (string.Equals(this.commentaire, value, StringComparison.Ordinal))
           return;
         this.commentaire = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.Commentaire);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.Commentaire);
       }
     }
 
@@ -142,7 +141,7 @@ namespace WebServices100.Model.DataContract
         if (string.Equals(this.controleur, value, StringComparison.Ordinal))
           return;
         this.controleur = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.Controleur);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.Controleur);
       }
     }
 
@@ -159,7 +158,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.dateRevision, value))
           return;
         this.dateRevision = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.DateRevision);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.DateRevision);
       }
     }
 
@@ -176,7 +175,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.dateControle, value))
           return;
         this.dateControle = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.DateControle);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.DateControle);
       }
     }
 
@@ -197,7 +196,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.dateCreation, value))
           return;
         this.dateCreation = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.DateCreation);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
       }
     }
 
@@ -214,7 +213,7 @@ namespace WebServices100.Model.DataContract
         if (DateTime.Equals(this.dateModification, value))
           return;
         this.dateModification = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.DateModification);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
       }
     }
 
@@ -231,7 +230,7 @@ namespace WebServices100.Model.DataContract
         if (string.Equals(this.utilisateurCreateur, value, StringComparison.Ordinal))
           return;
         this.utilisateurCreateur = value;
-        registreRevision.OnPropertyChanged(ModelPropertyChangedEventArgs.UtilisateurCreateur);
+        registreRevision.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
       }
     }
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using DataContractMembers = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -31,7 +30,7 @@ namespace WebServices100.Model.DataContract
                 if (_id == value)
                     return;
                 _id = value;
-                OnPropertyChanged(DataContractMembers.Id);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -49,7 +48,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_intitule, value))
                     return;
                 _intitule = value;
-                OnPropertyChanged(DataContractMembers.Intitule);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
 
@@ -66,7 +65,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(_min, value))
                     return;
                 _min = value;
-                OnPropertyChanged(DataContractMembers.Min);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Min);
             }
         }
 
@@ -81,7 +80,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(_max, value))
                     return;
                 _max = value;
-                OnPropertyChanged(DataContractMembers.Max);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Max);
             }
         }
 
@@ -97,7 +96,7 @@ namespace WebServices100.Model.DataContract
                 if (_action == value)
                     return;
                 _action = value;
-                OnPropertyChanged(DataContractMembers.Action);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Action);
             }
         }
 

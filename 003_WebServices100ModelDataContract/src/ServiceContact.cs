@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using DataContractMembers = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -32,7 +31,7 @@ namespace WebServices100.Model.DataContract
                 if (_id == value)
                     return;
                 _id = value;
-                OnPropertyChanged(DataContractMembers.Id);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -49,7 +48,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_intitule, value))
                     return;
                 _intitule = value;
-                OnPropertyChanged(DataContractMembers.Intitule);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
 
@@ -66,7 +65,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_abrege, value))
                     return;
                 _abrege = value;
-                OnPropertyChanged(DataContractMembers.Abrege);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Abrege);
             }
         }
 

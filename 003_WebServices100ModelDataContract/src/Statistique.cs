@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using DataContractMembers = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -31,7 +30,7 @@ namespace WebServices100.Model.DataContract
                 if (_id == value)
                     return;
                 _id = value;
-                OnPropertyChanged(DataContractMembers.Id);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -46,7 +45,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_intitule, value))
                     return;
                 _intitule = value;
-                OnPropertyChanged(DataContractMembers.Intitule);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
 
@@ -61,7 +60,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_createur, value))
                     return;
                 _createur = value;
-                OnPropertyChanged(DataContractMembers.Createur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -78,7 +77,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(_dateModification, value))
                     return;
                 _dateModification = value;
-                OnPropertyChanged(DataContractMembers.DateModification);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
                 if (DateTime.Equals(_dateCreation, value))
                     return;
                 _dateCreation = value;
-                OnPropertyChanged(DataContractMembers.DateCreation);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -109,7 +108,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(_utilisateurCreateur, value))
                     return;
                 _utilisateurCreateur = value;
-                OnPropertyChanged(DataContractMembers.UtilisateurCreateur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 

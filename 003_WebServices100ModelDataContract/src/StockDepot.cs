@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using ModelHelper = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -57,7 +56,7 @@ namespace WebServices100.Model.DataContract
                 _idDepot = value;
                 // Each setter passes a PropertyChangedEventArgs from ModelHelper rather than
                 // creating new arguments on every change.
-                OnPropertyChanged(ModelHelper.IdDepot);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
         [DataMember(Order = 1)]
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
                 if (_refArticle == value)
                     return;
                 _refArticle = value;
-                OnPropertyChanged(ModelHelper.RefArticle);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
         [DataMember(Order = 2)]
@@ -79,7 +78,7 @@ namespace WebServices100.Model.DataContract
                 if (_idGamme1 == value)
                     return;
                 _idGamme1 = value;
-                OnPropertyChanged(ModelHelper.IdGamme1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
         [DataMember(Order = 3)]
@@ -89,7 +88,7 @@ namespace WebServices100.Model.DataContract
                 if (_idGamme2 == value)
                     return;
                 _idGamme2 = value;
-                OnPropertyChanged(ModelHelper.IdGamme2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
         [DataMember(Order = 4)]
@@ -101,7 +100,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteStock == value)
                     return;
                 _qteStock = value;
-                OnPropertyChanged(ModelHelper.QteStock);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteStock);
             }
         }
         [DataMember(Order = 5)]
@@ -111,7 +110,7 @@ namespace WebServices100.Model.DataContract
                 if (_stockPrepare == value)
                     return;
                 _stockPrepare = value;
-                OnPropertyChanged(ModelHelper.StockPrepare);
+                OnPropertyChanged(PropertyChangedEventArgsCache.StockPrepare);
             }
         }
         [DataMember(Order = 6)]
@@ -121,7 +120,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteReserve == value)
                     return;
                 _qteReserve = value;
-                OnPropertyChanged(ModelHelper.QteReserve);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteReserve);
             }
         }
         /// <summary>
@@ -135,7 +134,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteCommmande == value)
                     return;
                 _qteCommmande = value;
-                OnPropertyChanged(ModelHelper.QteCommmande);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteCommmande);
             }
         }
         [DataMember(Order = 8)]
@@ -145,7 +144,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteMini == value)
                     return;
                 _qteMini = value;
-                OnPropertyChanged(ModelHelper.QteMini);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteMini);
             }
         }
         [DataMember(Order = 9)]
@@ -155,7 +154,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteMaxi == value)
                     return;
                 _qteMaxi = value;
-                OnPropertyChanged(ModelHelper.QteMaxi);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteMaxi);
             }
         }
         [DataMember(Order = 10)]
@@ -165,7 +164,7 @@ namespace WebServices100.Model.DataContract
                 if (_estPrincipal == value)
                     return;
                 _estPrincipal = value;
-                OnPropertyChanged(ModelHelper.EstPrincipal);
+                OnPropertyChanged(PropertyChangedEventArgsCache.EstPrincipal);
             }
         }
         [DataMember(Order = 11)]
@@ -175,7 +174,7 @@ namespace WebServices100.Model.DataContract
                 if (_idEmplacementPrincipal == value)
                     return;
                 _idEmplacementPrincipal = value;
-                OnPropertyChanged(ModelHelper.IdEmplacementPrincipal);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdEmplacementPrincipal);
             }
         }
         [DataMember(Order = 12)]
@@ -185,7 +184,7 @@ namespace WebServices100.Model.DataContract
                 if (_montantStock == value)
                     return;
                 _montantStock = value;
-                OnPropertyChanged(ModelHelper.MontantStock);
+                OnPropertyChanged(PropertyChangedEventArgsCache.MontantStock);
             }
         }
         [DataMember(Order = 13)]
@@ -195,7 +194,7 @@ namespace WebServices100.Model.DataContract
                 if (_stockMouvemente == value)
                     return;
                 _stockMouvemente = value;
-                OnPropertyChanged(ModelHelper.StockMouvemente);
+                OnPropertyChanged(PropertyChangedEventArgsCache.StockMouvemente);
             }
         }
         [DataMember(Order = 14)]
@@ -205,7 +204,7 @@ namespace WebServices100.Model.DataContract
                 if (_createur == value)
                     return;
                 _createur = value;
-                OnPropertyChanged(ModelHelper.Createur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
         [DataMember(Order = 15)]
@@ -217,7 +216,7 @@ namespace WebServices100.Model.DataContract
                 if (_dateModification == value)
                     return;
                 _dateModification = value;
-                OnPropertyChanged(ModelHelper.DateModification);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
         [DataMember(Order = 16)]
@@ -227,7 +226,7 @@ namespace WebServices100.Model.DataContract
                 if (_dateCreation == value)
                     return;
                 _dateCreation = value;
-                OnPropertyChanged(ModelHelper.DateCreation);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
         [DataMember(Order = 17)]
@@ -237,7 +236,7 @@ namespace WebServices100.Model.DataContract
                 if (_utilisateurCreateur == value)
                     return;
                 _utilisateurCreateur = value;
-                OnPropertyChanged(ModelHelper.UtilisateurCreateur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
         ///<summary>

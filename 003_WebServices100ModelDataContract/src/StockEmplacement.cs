@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.ComponentModel;
-using ModelHelper = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -50,7 +49,7 @@ namespace WebServices100.Model.DataContract
                 if (_idDepot == value)
                     return;
                 _idDepot = value;
-                OnPropertyChanged(ModelHelper.IdDepot);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
         [DataMember(Order = 1)]
@@ -62,7 +61,7 @@ namespace WebServices100.Model.DataContract
                 if (_refArticle == value)
                     return;
                 _refArticle = value;
-                OnPropertyChanged(ModelHelper.RefArticle);
+                OnPropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
         [DataMember(Order = 2)]
@@ -72,7 +71,7 @@ namespace WebServices100.Model.DataContract
                 if (_idGamme1 == value)
                     return;
                 _idGamme1 = value;
-                OnPropertyChanged(ModelHelper.IdGamme1);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
         [DataMember(Order = 3)]
@@ -82,7 +81,7 @@ namespace WebServices100.Model.DataContract
                 if (_idGamme2 == value)
                     return;
                 _idGamme2 = value;
-                OnPropertyChanged(ModelHelper.IdGamme2);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
         [DataMember(Order = 4)]
@@ -94,7 +93,7 @@ namespace WebServices100.Model.DataContract
                 if (_qteStock == value)
                     return;
                 _qteStock = value;
-                OnPropertyChanged(ModelHelper.QteStock);
+                OnPropertyChanged(PropertyChangedEventArgsCache.QteStock);
             }
         }
         [DataMember(Order = 5)]
@@ -104,7 +103,7 @@ namespace WebServices100.Model.DataContract
                 if (_stockPrepare == value)
                     return;
                 _stockPrepare = value;
-                OnPropertyChanged(ModelHelper.StockPrepare);
+                OnPropertyChanged(PropertyChangedEventArgsCache.StockPrepare);
             }
         }
         [DataMember(Order = 6)]
@@ -114,7 +113,7 @@ namespace WebServices100.Model.DataContract
                 if (_idEmplacement == value)
                     return;
                 _idEmplacement = value;
-                OnPropertyChanged(ModelHelper.IdEmplacement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IdEmplacement);
             }
         }
         [DataMember(Order = 7)]
@@ -124,7 +123,7 @@ namespace WebServices100.Model.DataContract
                 if (_intituleEmplacement == value)
                     return;
                 _intituleEmplacement = value;
-                OnPropertyChanged(ModelHelper.IntituleEmplacement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.IntituleEmplacement);
             }
         }
         [DataMember(Order = 8)]
@@ -136,7 +135,7 @@ namespace WebServices100.Model.DataContract
                 if (_typeEmplacement == value)
                     return;
                 _typeEmplacement = value;
-                OnPropertyChanged(ModelHelper.TypeEmplacement);
+                OnPropertyChanged(PropertyChangedEventArgsCache.TypeEmplacement);
             }
         }
         [DataMember(Order = 9)]
@@ -146,7 +145,7 @@ namespace WebServices100.Model.DataContract
                 if (_createur == value)
                     return;
                 _createur = value;
-                OnPropertyChanged(ModelHelper.Createur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
         [DataMember(Order = 10)]
@@ -158,7 +157,7 @@ namespace WebServices100.Model.DataContract
                 if (_dateModification == value)
                     return;
                 _dateModification = value;
-                OnPropertyChanged(ModelHelper.DateModification);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
         [DataMember(Order = 11)]
@@ -168,7 +167,7 @@ namespace WebServices100.Model.DataContract
                 if (_dateCreation == value)
                     return;
                 _dateCreation = value;
-                OnPropertyChanged(ModelHelper.DateCreation);
+                OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
         [DataMember(Order = 12)]
@@ -178,7 +177,7 @@ namespace WebServices100.Model.DataContract
                 if (_utilisateurCreateur == value)
                     return;
                 _utilisateurCreateur = value;
-                OnPropertyChanged(ModelHelper.UtilisateurCreateur);
+                OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
         ///<summary>

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Runtime.Serialization;
-using ModelPropertyChangedEventArgs = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -55,7 +54,7 @@ namespace WebServices100.Model.DataContract
         if (this.estEdi == value)
           return;
         this.estEdi = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.EstEdi);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.EstEdi);
       }
     }
 
@@ -76,7 +75,7 @@ namespace WebServices100.Model.DataContract
         if (this.longueurChampBanque == value)
           return;
         this.longueurChampBanque = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.LongueurChampBanque);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.LongueurChampBanque);
       }
     }
 
@@ -93,7 +92,7 @@ namespace WebServices100.Model.DataContract
         if (this.champBanqueAlphanumerique == value)
           return;
         this.champBanqueAlphanumerique = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.ChampBanqueAlphanumerique);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.ChampBanqueAlphanumerique);
       }
     }
 
@@ -110,7 +109,7 @@ namespace WebServices100.Model.DataContract
         if (this.longueurChampGuichet == value)
           return;
         this.longueurChampGuichet = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.LongueurChampGuichet);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.LongueurChampGuichet);
       }
     }
 
@@ -127,7 +126,7 @@ namespace WebServices100.Model.DataContract
         if (this.champGuichetAlphanumerique == value)
           return;
         this.champGuichetAlphanumerique = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.ChampGuichetAlphanumerique);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.ChampGuichetAlphanumerique);
       }
     }
 
@@ -144,7 +143,7 @@ namespace WebServices100.Model.DataContract
         if (this.longueurChampNumeroCompte == value)
           return;
         this.longueurChampNumeroCompte = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.LongueurChampNumeroCompte);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.LongueurChampNumeroCompte);
       }
     }
 
@@ -161,7 +160,7 @@ namespace WebServices100.Model.DataContract
         if (this.champNumeroCompteAlphanumerique == value)
           return;
         this.champNumeroCompteAlphanumerique = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.ChampNumeroCompteAlphanumerique);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.ChampNumeroCompteAlphanumerique);
       }
     }
 
@@ -178,7 +177,7 @@ namespace WebServices100.Model.DataContract
         if (this.longueurChampCle == value)
           return;
         this.longueurChampCle = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.LongueurChampCle);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.LongueurChampCle);
       }
     }
 
@@ -195,7 +194,7 @@ namespace WebServices100.Model.DataContract
         if (this.champCleAlphanumerique == value)
           return;
         this.champCleAlphanumerique = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.ChampCleAlphanumerique);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.ChampCleAlphanumerique);
       }
     }
 
@@ -217,7 +216,7 @@ namespace WebServices100.Model.DataContract
         if (this.structureCompteBancaire == value)
           return;
         this.structureCompteBancaire = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.StructureCompteBancaire);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.StructureCompteBancaire);
       }
     }
 
@@ -234,7 +233,7 @@ namespace WebServices100.Model.DataContract
         if (this.codePaysControleCle == value)
           return;
         this.codePaysControleCle = value;
-        structureCompte.OnPropertyChanged(ModelPropertyChangedEventArgs.CodePaysControleCle);
+        structureCompte.OnPropertyChanged(PropertyChangedEventArgsCache.CodePaysControleCle);
       }
     }
 

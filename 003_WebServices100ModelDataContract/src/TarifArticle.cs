@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using MapProprietes = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -62,7 +61,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticle, value, System.StringComparison.Ordinal))
                     return;
                 refArticle = value;
-                RaisePropertyChanged(MapProprietes.RefArticle);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
 
@@ -82,7 +81,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme1 == value)
                     return;
                 idGamme1 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -100,7 +99,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme2 == value)
                     return;
                 idGamme2 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -119,7 +118,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme1, value, System.StringComparison.Ordinal))
                     return;
                 gamme1 = value;
-                RaisePropertyChanged(MapProprietes.Gamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme1);
             }
         }
 
@@ -138,7 +137,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme2, value, System.StringComparison.Ordinal))
                     return;
                 gamme2 = value;
-                RaisePropertyChanged(MapProprietes.Gamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme2);
             }
         }
 
@@ -161,7 +160,7 @@ namespace WebServices100.Model.DataContract
                 if (idCategorieTarifaire == value)
                     return;
                 idCategorieTarifaire = value;
-                RaisePropertyChanged(MapProprietes.IdCategorieTarifaire);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
             }
         }
 
@@ -180,7 +179,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(intituleCategorieTarifaire, value, System.StringComparison.Ordinal))
                     return;
                 intituleCategorieTarifaire = value;
-                RaisePropertyChanged(MapProprietes.IntituleCategorieTarifaire);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IntituleCategorieTarifaire);
             }
         }
 
@@ -201,7 +200,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(coefficient, value))
                     return;
                 coefficient = value;
-                RaisePropertyChanged(MapProprietes.Coefficient);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Coefficient);
             }
         }
 
@@ -220,7 +219,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixVente, value))
                     return;
                 prixVente = value;
-                RaisePropertyChanged(MapProprietes.PrixVente);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.PrixVente);
             }
         }
 
@@ -239,7 +238,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(remise, value))
                     return;
                 remise = value;
-                RaisePropertyChanged(MapProprietes.Remise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Remise);
             }
         }
 
@@ -259,7 +258,7 @@ namespace WebServices100.Model.DataContract
                 if (typePrix == value)
                     return;
                 typePrix = value;
-                RaisePropertyChanged(MapProprietes.TypePrix);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.TypePrix);
             }
         }
 
@@ -280,7 +279,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(dateModification, value))
                     return;
                 dateModification = value;
-                RaisePropertyChanged(MapProprietes.DateModification);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -299,7 +298,7 @@ namespace WebServices100.Model.DataContract
                 if (idDevise == value)
                     return;
                 idDevise = value;
-                RaisePropertyChanged(MapProprietes.IdDevise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdDevise);
             }
         }
 
@@ -322,7 +321,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixDevise, value))
                     return;
                 prixDevise = value;
-                RaisePropertyChanged(MapProprietes.PrixDevise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.PrixDevise);
             }
         }
 

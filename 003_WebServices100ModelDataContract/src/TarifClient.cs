@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using MapProprietes = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -66,7 +65,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticle, value, System.StringComparison.Ordinal))
                     return;
                 refArticle = value;
-                RaisePropertyChanged(MapProprietes.RefArticle);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
 
@@ -84,7 +83,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme1 == value)
                     return;
                 idGamme1 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -102,7 +101,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme2 == value)
                     return;
                 idGamme2 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -120,7 +119,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme1, value, System.StringComparison.Ordinal))
                     return;
                 gamme1 = value;
-                RaisePropertyChanged(MapProprietes.Gamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme1);
             }
         }
 
@@ -138,7 +137,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme2, value, System.StringComparison.Ordinal))
                     return;
                 gamme2 = value;
-                RaisePropertyChanged(MapProprietes.Gamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme2);
             }
         }
 
@@ -162,7 +161,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(numeroTiers, value, System.StringComparison.Ordinal))
                     return;
                 numeroTiers = value;
-                RaisePropertyChanged(MapProprietes.NumeroTiers);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
             }
         }
 
@@ -182,7 +181,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(coefficient, value))
                     return;
                 coefficient = value;
-                RaisePropertyChanged(MapProprietes.Coefficient);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Coefficient);
             }
         }
 
@@ -201,7 +200,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixVente, value))
                     return;
                 prixVente = value;
-                RaisePropertyChanged(MapProprietes.PrixVente);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.PrixVente);
             }
         }
 
@@ -220,7 +219,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(remise, value))
                     return;
                 remise = value;
-                RaisePropertyChanged(MapProprietes.Remise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Remise);
             }
         }
 
@@ -238,7 +237,7 @@ namespace WebServices100.Model.DataContract
                 if (typePrix == value)
                     return;
                 typePrix = value;
-                RaisePropertyChanged(MapProprietes.TypePrix);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.TypePrix);
             }
         }
 
@@ -261,7 +260,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticleClient, value, System.StringComparison.Ordinal))
                     return;
                 refArticleClient = value;
-                RaisePropertyChanged(MapProprietes.RefArticleClient);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.RefArticleClient);
             }
         }
 
@@ -282,7 +281,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(dateModification, value))
                     return;
                 dateModification = value;
-                RaisePropertyChanged(MapProprietes.DateModification);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -303,7 +302,7 @@ namespace WebServices100.Model.DataContract
                 if (System.DateTime.Equals(dateCreation, value))
                     return;
                 dateCreation = value;
-                RaisePropertyChanged(MapProprietes.DateCreation);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -323,7 +322,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(utilisateurCreateur, value, System.StringComparison.Ordinal))
                     return;
                 utilisateurCreateur = value;
-                RaisePropertyChanged(MapProprietes.UtilisateurCreateur);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
 
@@ -342,7 +341,7 @@ namespace WebServices100.Model.DataContract
                 if (idDevise == value)
                     return;
                 idDevise = value;
-                RaisePropertyChanged(MapProprietes.IdDevise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdDevise);
             }
         }
 
@@ -365,7 +364,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixDevise, value))
                     return;
                 prixDevise = value;
-                RaisePropertyChanged(MapProprietes.PrixDevise);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.PrixDevise);
             }
         }
         #endregion // PrixDevise

@@ -1,5 +1,4 @@
 using System.Runtime.Serialization;
-using MapProprietes = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 namespace WebServices100.Model.DataContract
 {
@@ -47,7 +46,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(refArticle, value, System.StringComparison.Ordinal))
                     return;
                 refArticle = value;
-                RaisePropertyChanged(MapProprietes.RefArticle);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.RefArticle);
             }
         }
 
@@ -65,7 +64,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme1 == value)
                     return;
                 idGamme1 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
 
@@ -83,7 +82,7 @@ namespace WebServices100.Model.DataContract
                 if (idGamme2 == value)
                     return;
                 idGamme2 = value;
-                RaisePropertyChanged(MapProprietes.IdGamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -101,7 +100,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme1, value, System.StringComparison.Ordinal))
                     return;
                 gamme1 = value;
-                RaisePropertyChanged(MapProprietes.Gamme1);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme1);
             }
         }
 
@@ -119,7 +118,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(gamme2, value, System.StringComparison.Ordinal))
                     return;
                 gamme2 = value;
-                RaisePropertyChanged(MapProprietes.Gamme2);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.Gamme2);
             }
         }
 
@@ -140,7 +139,7 @@ namespace WebServices100.Model.DataContract
                 if (decimal.Equals(prixAchat, value))
                     return;
                 prixAchat = value;
-                RaisePropertyChanged(MapProprietes.PrixAchat);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.PrixAchat);
             }
         }
 
@@ -163,7 +162,7 @@ namespace WebServices100.Model.DataContract
                 if (string.Equals(idFournisseur, value, System.StringComparison.Ordinal))
                     return;
                 idFournisseur = value;
-                RaisePropertyChanged(MapProprietes.IdFournisseur);
+                RaisePropertyChanged(PropertyChangedEventArgsCache.IdFournisseur);
             }
         }
         #endregion // IdFournisseur

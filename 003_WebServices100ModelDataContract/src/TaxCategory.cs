@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -44,7 +43,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._codeCategorieTaxe, value, StringComparison.Ordinal))
                 {
                     this._codeCategorieTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.ID);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.ID);
                 }
             }
         }
@@ -58,7 +57,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._tauxTaxe, value))
                 {
                     this._tauxTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.Percent);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Percent);
                 }
             }
         }
@@ -78,7 +77,7 @@ namespace WebServices100.Model.DataContract
                 if (!object.Equals(this._taxScheme, value))
                 {
                     this._taxScheme = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxScheme);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxScheme);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -30,7 +29,7 @@ namespace WebServices100.Model.DataContract
                 if (!string.Equals(this._codeTaxe, value, StringComparison.Ordinal))
                 {
                     this._codeTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.ID);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.ID);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -42,7 +41,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._montantImposable, value))
                 {
                     this._montantImposable = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxableAmount);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxableAmount);
                 }
             }
         }
@@ -60,7 +59,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._montantTaxe, value))
                 {
                     this._montantTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxAmount);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxAmount);
                 }
             }
         }
@@ -76,7 +75,7 @@ namespace WebServices100.Model.DataContract
                 if (!object.Equals(this._taxCategory, value))
                 {
                     this._taxCategory = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxCategory);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxCategory);
                 }
             }
         }

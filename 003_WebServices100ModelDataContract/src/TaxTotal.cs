@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -37,7 +36,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._montantTaxe, value))
                 {
                     this._montantTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxAmount);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxAmount);
                 }
             }
         }
@@ -57,7 +56,7 @@ namespace WebServices100.Model.DataContract
                 if (!object.Equals(this._taxaSubTotal, value))
                 {
                     this._taxaSubTotal = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TaxSubTotal);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxSubTotal);
                 }
             }
         }

@@ -1,4 +1,3 @@
-using VwDiarePlusDownloadItem = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 namespace WebServices100.Model.DataContract
 {
     using System;
@@ -55,7 +54,7 @@ namespace WebServices100.Model.DataContract
                     this._codeTaxe = value;
                     // The shared event-args instance comes from VwDiarePlusDownloadItem, so no new
                     // args object is allocated per change.
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.CodeTaxe);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeTaxe);
                 }
             }
         }
@@ -69,7 +68,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._montantEscompte, value))
                 {
                     this._montantEscompte = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.MontantEscompte);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantEscompte);
                 }
             }
         }
@@ -83,7 +82,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._montantTaxe, value))
                 {
                     this._montantTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.MontantTaxe);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantTaxe);
                 }
             }
         }
@@ -97,7 +96,7 @@ namespace WebServices100.Model.DataContract
                 if (!decimal.Equals(this._tauxTaxe, value))
                 {
                     this._tauxTaxe = value;
-                    this.OnPropertyChanged(VwDiarePlusDownloadItem.TauxTaxe);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.TauxTaxe);
                 }
             }
         }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Diagnostics;
-using PropertyChange = WebServices100.Model.DataContract.PropertyChangedEventArgsCache;
 
 
 namespace WebServices100.Model.DataContract
@@ -313,7 +312,7 @@ namespace WebServices100.Model.DataContract
 				if (this._typeTiers != value)
 				{
 					this._typeTiers = value;
-					this.OnPropertyChanged(PropertyChange.TypeTiers);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeTiers);
 				}
 				return;
 			}
@@ -334,7 +333,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._numeroTiers, value))
 				{
 					this._numeroTiers = value;
-					this.OnPropertyChanged(PropertyChange.NumeroTiers);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
 				}
 				return;
 			}
@@ -352,7 +351,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._numeroTiersPayeur, value))
 				{
 					this._numeroTiersPayeur = value;
-					this.OnPropertyChanged(PropertyChange.NumeroTiersPayeur);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiersPayeur);
 				}
 				return;
 			}
@@ -370,7 +369,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idCategorieComptable != value)
 				{
 					this._idCategorieComptable = value;
-					this.OnPropertyChanged(PropertyChange.IdCategorieComptable);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieComptable);
 				}
 				return;
 			}
@@ -388,7 +387,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idCategorieTarifaire != value)
 				{
 					this._idCategorieTarifaire = value;
-					this.OnPropertyChanged(PropertyChange.IdCategorieTarifaire);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
 				}
 				return;
 			}
@@ -408,7 +407,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idModeleReglement != value)
 				{
 					this._idModeleReglement = value;
-					this.OnPropertyChanged(PropertyChange.IdModeleReglement);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdModeleReglement);
 				}
 				return;
 			}
@@ -426,7 +425,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._intitule, value))
 				{
 					this._intitule = value;
-					this.OnPropertyChanged(PropertyChange.Intitule);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Intitule);
 				}
 				return;
 			}
@@ -444,7 +443,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._qualite, value))
 				{
 					this._qualite = value;
-					this.OnPropertyChanged(PropertyChange.Qualite);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Qualite);
 				}
 				return;
 			}
@@ -462,7 +461,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._abrege, value))
 				{
 					this._abrege = value;
-					this.OnPropertyChanged(PropertyChange.Abrege);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Abrege);
 				}
 				return;
 			}
@@ -480,7 +479,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._contact, value))
 				{
 					this._contact = value;
-					this.OnPropertyChanged(PropertyChange.Contact);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Contact);
 				}
 				return;
 			}
@@ -498,7 +497,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._compteCollectif, value))
 				{
 					this._compteCollectif = value;
-					this.OnPropertyChanged(PropertyChange.CompteCollectif);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CompteCollectif);
 				}
 				return;
 			}
@@ -516,7 +515,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._adresse, value))
 				{
 					this._adresse = value;
-					this.OnPropertyChanged(PropertyChange.Adresse);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Adresse);
 				}
 				return;
 			}
@@ -534,7 +533,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._complement, value))
 				{
 					this._complement = value;
-					this.OnPropertyChanged(PropertyChange.Complement);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Complement);
 				}
 				return;
 			}
@@ -552,7 +551,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._codePostal, value))
 				{
 					this._codePostal = value;
-					this.OnPropertyChanged(PropertyChange.CodePostal);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CodePostal);
 				}
 				return;
 			}
@@ -570,7 +569,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._ville, value))
 				{
 					this._ville = value;
-					this.OnPropertyChanged(PropertyChange.Ville);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Ville);
 				}
 				return;
 			}
@@ -588,7 +587,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._region, value))
 				{
 					this._region = value;
-					this.OnPropertyChanged(PropertyChange.Region);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Region);
 				}
 				return;
 			}
@@ -606,7 +605,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._pays, value))
 				{
 					this._pays = value;
-					this.OnPropertyChanged(PropertyChange.Pays);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Pays);
 				}
 				return;
 			}
@@ -624,7 +623,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._telephone, value))
 				{
 					this._telephone = value;
-					this.OnPropertyChanged(PropertyChange.Telephone);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Telephone);
 				}
 				return;
 			}
@@ -642,7 +641,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._fax, value))
 				{
 					this._fax = value;
-					this.OnPropertyChanged(PropertyChange.Fax);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Fax);
 				}
 				return;
 			}
@@ -660,7 +659,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._email, value))
 				{
 					this._email = value;
-					this.OnPropertyChanged(PropertyChange.Email);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Email);
 				}
 				return;
 			}
@@ -678,7 +677,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._siteWeb, value))
 				{
 					this._siteWeb = value;
-					this.OnPropertyChanged(PropertyChange.SiteWeb);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.SiteWeb);
 				}
 				return;
 			}
@@ -696,7 +695,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._numeroSiret, value))
 				{
 					this._numeroSiret = value;
-					this.OnPropertyChanged(PropertyChange.NumeroSiret);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroSiret);
 				}
 				return;
 			}
@@ -714,7 +713,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._numeroTva, value))
 				{
 					this._numeroTva = value;
-					this.OnPropertyChanged(PropertyChange.NumeroTva);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTva);
 				}
 				return;
 			}
@@ -732,7 +731,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._codeEdi, value))
 				{
 					this._codeEdi = value;
-					this.OnPropertyChanged(PropertyChange.CodeEdi);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeEdi);
 				}
 				return;
 			}
@@ -750,7 +749,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._codeNaf, value))
 				{
 					this._codeNaf = value;
-					this.OnPropertyChanged(PropertyChange.CodeNAF);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeNAF);
 				}
 				return;
 			}
@@ -768,7 +767,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._commentaire, value))
 				{
 					this._commentaire = value;
-					this.OnPropertyChanged(PropertyChange.Commentaire);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Commentaire);
 				}
 				return;
 			}
@@ -786,7 +785,7 @@ namespace WebServices100.Model.DataContract
 				if (this._langue != value)
 				{
 					this._langue = value;
-					this.OnPropertyChanged(PropertyChange.Langue);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Langue);
 				}
 				return;
 			}
@@ -804,7 +803,7 @@ namespace WebServices100.Model.DataContract
 				if (this._estEnSommeil != value)
 				{
 					this._estEnSommeil = value;
-					this.OnPropertyChanged(PropertyChange.EstEnSommeil);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.EstEnSommeil);
 				}
 				return;
 			}
@@ -822,7 +821,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idDepot != value)
 				{
 					this._idDepot = value;
-					this.OnPropertyChanged(PropertyChange.IdDepot);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
 				}
 				return;
 			}
@@ -840,7 +839,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._numeroCentraleAchat, value))
 				{
 					this._numeroCentraleAchat = value;
-					this.OnPropertyChanged(PropertyChange.NumeroCentraleAchat);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroCentraleAchat);
 				}
 				return;
 			}
@@ -858,7 +857,7 @@ namespace WebServices100.Model.DataContract
 				if (this._cessionCreance != value)
 				{
 					this._cessionCreance = value;
-					this.OnPropertyChanged(PropertyChange.CessionCreance);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CessionCreance);
 				}
 				return;
 			}
@@ -883,7 +882,7 @@ namespace WebServices100.Model.DataContract
 				if (!decimal.Equals(this._encoursAutorise, value))
 				{
 					this._encoursAutorise = value;
-					this.OnPropertyChanged(PropertyChange.EncoursAutorise);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.EncoursAutorise);
 				}
 				return;
 			}
@@ -901,7 +900,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idRisque != value)
 				{
 					this._idRisque = value;
-					this.OnPropertyChanged(PropertyChange.IdRisque);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdRisque);
 				}
 				return;
 			}
@@ -919,7 +918,7 @@ namespace WebServices100.Model.DataContract
 				if (this._modeControleEnCours != value)
 				{
 					this._modeControleEnCours = value;
-					this.OnPropertyChanged(PropertyChange.ModeControleEnCours);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.ModeControleEnCours);
 				}
 				return;
 			}
@@ -937,7 +936,7 @@ namespace WebServices100.Model.DataContract
 				if (this._automatiserEcritureMultiEcheances != value)
 				{
 					this._automatiserEcritureMultiEcheances = value;
-					this.OnPropertyChanged(PropertyChange.AutomatiserEcritureMultiEcheances);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.AutomatiserEcritureMultiEcheances);
 				}
 				return;
 			}
@@ -955,7 +954,7 @@ namespace WebServices100.Model.DataContract
 				if (this._autorisationLettrageAutomatique != value)
 				{
 					this._autorisationLettrageAutomatique = value;
-					this.OnPropertyChanged(PropertyChange.AutorisationLettrageAutomatique);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.AutorisationLettrageAutomatique);
 				}
 				return;
 			}
@@ -973,7 +972,7 @@ namespace WebServices100.Model.DataContract
 				if (this._exclureRappelsReleve != value)
 				{
 					this._exclureRappelsReleve = value;
-					this.OnPropertyChanged(PropertyChange.ExclureRappelsReleve);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.ExclureRappelsReleve);
 				}
 				return;
 			}
@@ -991,7 +990,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._facebook, value))
 				{
 					this._facebook = value;
-					this.OnPropertyChanged(PropertyChange.Facebook);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Facebook);
 				}
 				return;
 			}
@@ -1009,7 +1008,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._linkedIn, value))
 				{
 					this._linkedIn = value;
-					this.OnPropertyChanged(PropertyChange.LinkedIn);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.LinkedIn);
 				}
 				return;
 			}
@@ -1031,7 +1030,7 @@ namespace WebServices100.Model.DataContract
 				if (!object.Equals(this._infosLibres, value))
 				{
 					this._infosLibres = value;
-					this.OnPropertyChanged(PropertyChange.InfosLibres);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
 				}
 				return;
 			}
@@ -1049,7 +1048,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._createur, value))
 				{
 					this._createur = value;
-					this.OnPropertyChanged(PropertyChange.Createur);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
 				}
 				return;
 			}
@@ -1073,7 +1072,7 @@ namespace WebServices100.Model.DataContract
 				if (!DateTime.Equals(this._dateModification, value))
 				{
 					this._dateModification = value;
-					this.OnPropertyChanged(PropertyChange.DateModification);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
 				}
 				return;
 			}
@@ -1091,7 +1090,7 @@ namespace WebServices100.Model.DataContract
 				if (this._exclureTraitementMarketing != value)
 				{
 					this._exclureTraitementMarketing = value;
-					this.OnPropertyChanged(PropertyChange.ExclureTraitementMarketing);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.ExclureTraitementMarketing);
 				}
 				return;
 			}
@@ -1112,7 +1111,7 @@ namespace WebServices100.Model.DataContract
 				if (this._gdprActif != value)
 				{
 					this._gdprActif = value;
-					this.OnPropertyChanged(PropertyChange.GDPRActif);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.GDPRActif);
 				}
 				return;
 			}
@@ -1132,7 +1131,7 @@ namespace WebServices100.Model.DataContract
 				if (this._idDevise != value)
 				{
 					this._idDevise = value;
-					this.OnPropertyChanged(PropertyChange.IdDevise);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
 				}
 				return;
 			}
@@ -1150,7 +1149,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique01, value))
 				{
 					this._statistique01 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique01);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique01);
 				}
 				return;
 			}
@@ -1168,7 +1167,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique02, value))
 				{
 					this._statistique02 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique02);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique02);
 				}
 				return;
 			}
@@ -1186,7 +1185,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique03, value))
 				{
 					this._statistique03 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique03);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique03);
 				}
 				return;
 			}
@@ -1204,7 +1203,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique04, value))
 				{
 					this._statistique04 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique04);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique04);
 				}
 				return;
 			}
@@ -1222,7 +1221,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique05, value))
 				{
 					this._statistique05 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique05);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique05);
 				}
 				return;
 			}
@@ -1240,7 +1239,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique06, value))
 				{
 					this._statistique06 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique06);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique06);
 				}
 				return;
 			}
@@ -1258,7 +1257,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique07, value))
 				{
 					this._statistique07 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique07);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique07);
 				}
 				return;
 			}
@@ -1276,7 +1275,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique08, value))
 				{
 					this._statistique08 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique08);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique08);
 				}
 				return;
 			}
@@ -1294,7 +1293,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique09, value))
 				{
 					this._statistique09 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique09);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique09);
 				}
 				return;
 			}
@@ -1312,7 +1311,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._statistique10, value))
 				{
 					this._statistique10 = value;
-					this.OnPropertyChanged(PropertyChange.Statistique10);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Statistique10);
 				}
 				return;
 			}
@@ -1330,7 +1329,7 @@ namespace WebServices100.Model.DataContract
 				if (this._facture != value)
 				{
 					this._facture = value;
-					this.OnPropertyChanged(PropertyChange.Facture);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Facture);
 				}
 				return;
 			}
@@ -1348,7 +1347,7 @@ namespace WebServices100.Model.DataContract
 				if (this._saut != value)
 				{
 					this._saut = value;
-					this.OnPropertyChanged(PropertyChange.Saut);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Saut);
 				}
 				return;
 			}
@@ -1366,7 +1365,7 @@ namespace WebServices100.Model.DataContract
 				if (this._analytique != value)
 				{
 					this._analytique = value;
-					this.OnPropertyChanged(PropertyChange.Analytique);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.Analytique);
 				}
 				return;
 			}
@@ -1384,7 +1383,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._codeAffaire, value))
 				{
 					this._codeAffaire = value;
-					this.OnPropertyChanged(PropertyChange.CodeAffaire);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeAffaire);
 				}
 				return;
 			}
@@ -1404,7 +1403,7 @@ namespace WebServices100.Model.DataContract
 				if (!DateTime.Equals(this._dateCreation, value))
 				{
 					this._dateCreation = value;
-					this.OnPropertyChanged(PropertyChange.DateCreation);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
 				}
 				return;
 			}
@@ -1422,7 +1421,7 @@ namespace WebServices100.Model.DataContract
 				if (!string.Equals(this._utilisateurCreateur, value))
 				{
 					this._utilisateurCreateur = value;
-					this.OnPropertyChanged(PropertyChange.UtilisateurCreateur);
+					this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
 				}
 				return;
 			}
