@@ -232,7 +232,7 @@ namespace WebServices100.Model.DataContract
                 // different. Changing "ac" to "AC", or null to "", is stored and raises the event.
                 if (!String.Equals(_codeJournal, value, StringComparison.Ordinal))
                 {
-                    _codeJournal = value as string;
+                    _codeJournal = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.CodeJournal);
                 }
             }
@@ -252,7 +252,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_numeroPiece, value, StringComparison.Ordinal))
                 {
-                    _numeroPiece = value as string;
+                    _numeroPiece = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroPiece);
                 }
             }
@@ -274,7 +274,7 @@ namespace WebServices100.Model.DataContract
                 // with a different Kind raises no event and keeps the old Kind.
                 if (!DateTime.Equals(_dateEcriture, value))
                 {
-                    _dateEcriture = value as DateTime? ?? new DateTime();
+                    _dateEcriture = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.DateEcriture);
                 }
             }
@@ -291,7 +291,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!DateTime.Equals(_dateSaisie, value))
                 {
-                    _dateSaisie = value as DateTime? ?? new DateTime();
+                    _dateSaisie = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.DateSaisie);
                 }
             }
@@ -310,7 +310,7 @@ namespace WebServices100.Model.DataContract
                 // rather than being omitted.
                 if (!DateTime.Equals(_dateEcheance, value))
                 {
-                    _dateEcheance = value as DateTime? ?? new DateTime();
+                    _dateEcheance = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.DateEcheance);
                 }
             }
@@ -327,7 +327,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_numeroFacture, value, StringComparison.Ordinal))
                 {
-                    _numeroFacture = value as string;
+                    _numeroFacture = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroFacture);
                 }
             }
@@ -344,7 +344,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_reference, value, StringComparison.Ordinal))
                 {
-                    _reference = value as string;
+                    _reference = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Reference);
                 }
             }
@@ -361,7 +361,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_intitule, value, StringComparison.Ordinal))
                 {
-                    _intitule = value as string;
+                    _intitule = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Intitule);
                 }
             }
@@ -381,7 +381,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_compteGeneral, value, StringComparison.Ordinal))
                 {
-                    _compteGeneral = value as string;
+                    _compteGeneral = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.CompteGeneral);
                 }
             }
@@ -398,7 +398,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_compteGeneralContrepartie, value, StringComparison.Ordinal))
                 {
-                    _compteGeneralContrepartie = value as string;
+                    _compteGeneralContrepartie = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.CompteGeneralContrepartie);
                 }
             }
@@ -417,7 +417,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_numeroTiers, value, StringComparison.Ordinal))
                 {
-                    _numeroTiers = value as string;
+                    _numeroTiers = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
                 }
             }
@@ -435,7 +435,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_numeroTiersContrepartie, value, StringComparison.Ordinal))
                 {
-                    _numeroTiersContrepartie = value as string;
+                    _numeroTiersContrepartie = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.NumeroTiersContrepartie);
                 }
             }
@@ -458,7 +458,7 @@ namespace WebServices100.Model.DataContract
                 // 1.00m over 1.0m is ignored and the stored scale stays at one digit.
                 if (!Decimal.Equals(_montant, value))
                 {
-                    _montant = value as decimal? ?? new decimal();
+                    _montant = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Montant);
                 }
             }
@@ -499,7 +499,7 @@ namespace WebServices100.Model.DataContract
                 // nothing and keeps 1.5m.
                 if (!Decimal.Equals(_parite, value))
                 {
-                    _parite = value as decimal? ?? new decimal();
+                    _parite = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Parite);
                 }
             }
@@ -518,7 +518,7 @@ namespace WebServices100.Model.DataContract
                 // the stored amount and raises the event.
                 if (!Decimal.Equals(_montantDevise, value))
                 {
-                    _montantDevise = value as decimal? ?? new decimal();
+                    _montantDevise = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
                 }
             }
@@ -536,7 +536,7 @@ namespace WebServices100.Model.DataContract
                 // Int16 comparison. Only a different currency identifier is stored and notified.
                 if (_idDevise != value)
                 {
-                    _idDevise = value as Int16? ?? new Int16();
+                    _idDevise = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.IdDevise);
                 }
             }
@@ -553,7 +553,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_codeTaxe, value, StringComparison.Ordinal))
                 {
-                    _codeTaxe = value as string;
+                    _codeTaxe = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.CodeTaxe);
                 }
             }
@@ -571,7 +571,7 @@ namespace WebServices100.Model.DataContract
                 // Int16 comparison. Reassigning the current settlement identifier is silent.
                 if (_idReglement != value)
                 {
-                    _idReglement = value as Int16? ?? new Int16();
+                    _idReglement = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.IdReglement);
                 }
             }
@@ -590,7 +590,7 @@ namespace WebServices100.Model.DataContract
                 {
                     // Raised only on a real flip between true and false. Setting the current value
                     // again is silent.
-                    _estLettree = value as bool? ?? new Boolean();
+                    _estLettree = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.EstLettree);
                 }
             }
@@ -609,7 +609,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_lettre, value, StringComparison.Ordinal))
                 {
-                    _lettre = value as string;
+                    _lettre = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Lettre);
                 }
             }
@@ -628,7 +628,7 @@ namespace WebServices100.Model.DataContract
                 {
                     // Raised only on a real flip. Repeated assignments of the same flag are
                     // silent.
-                    _estCloturee = value as bool? ?? new Boolean();
+                    _estCloturee = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.EstCloturee);
                 }
             }
@@ -649,7 +649,7 @@ namespace WebServices100.Model.DataContract
                 // reported either way.
                 if (!Object.Equals(_infosLibres, value))
                 {
-                    _infosLibres = value as ListInfoLibre;
+                    _infosLibres = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.InfosLibres);
                 }
             }
@@ -689,7 +689,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_createur, value, StringComparison.Ordinal))
                 {
-                    _createur = value as string;
+                    _createur = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.Createur);
                 }
             }
@@ -707,7 +707,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!DateTime.Equals(_dateModification, value))
                 {
-                    _dateModification = value as DateTime? ?? new DateTime();
+                    _dateModification = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.DateModification);
                 }
             }
@@ -747,7 +747,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!DateTime.Equals(_dateCreation, value))
                 {
-                    _dateCreation = value as DateTime? ?? new DateTime();
+                    _dateCreation = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.DateCreation);
                 }
             }
@@ -764,7 +764,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_utilisateurCreateur, value, StringComparison.Ordinal))
                 {
-                    _utilisateurCreateur = value as string;
+                    _utilisateurCreateur = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
                 }
             }
@@ -804,7 +804,7 @@ namespace WebServices100.Model.DataContract
                 // register raises nothing.
                 if (!Object.Equals(_registreRevision, value))
                 {
-                    _registreRevision = value as RegistreRevision;
+                    _registreRevision = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.RegistreRevision);
                 }
             }
@@ -822,7 +822,7 @@ namespace WebServices100.Model.DataContract
                 // Int32 comparison. Only a new display sequence raises the event.
                 if (_extSequence != value)
                 {
-                    _extSequence = value as Int32? ?? new Int32();
+                    _extSequence = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.ExtSequence);
                 }
             }
@@ -839,7 +839,7 @@ namespace WebServices100.Model.DataContract
             {
                 if (!String.Equals(_idSessionSAC, value, StringComparison.Ordinal))
                 {
-                    _idSessionSAC = value as string;
+                    _idSessionSAC = value;
                     RaisePropertyChanged(PropertyChangedEventArgsCache.IdSessionSAC);
                 }
             }
