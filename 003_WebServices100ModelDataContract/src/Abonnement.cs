@@ -961,20 +961,20 @@ namespace WebServices100.Model.DataContract
             // only if no other thread replaced the field in between. If CompareExchange returns
             // something other than the snapshot, another add or remove won the race and the loop
             // retries against the newer list, so no subscription is lost.
-            add { PropertyChangedEventHandler handler2, handler = this._propertyChanged;
-                do { handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Combine(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+            add { PropertyChangedEventHandler originalHandler, currentHandler = this._propertyChanged;
+                do { originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
+                } while ((object)currentHandler != (object)originalHandler);
             }
             // Same compare-and-swap loop as add. Delegate.Remove returns the list unchanged when
             // the handler is absent, so removing a handler that was never added is harmless;
             // removing the last one leaves the field null.
-            remove { PropertyChangedEventHandler handler2, handler = this._propertyChanged;
-                do { handler2 = handler;
-                    PropertyChangedEventHandler handler3 = (PropertyChangedEventHandler)System.Delegate.Remove(handler2, value);
-                    handler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, handler3, handler2);
-                } while ((object)handler != (object)handler2);
+            remove { PropertyChangedEventHandler originalHandler, currentHandler = this._propertyChanged;
+                do { originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this._propertyChanged, newHandler, originalHandler);
+                } while ((object)currentHandler != (object)originalHandler);
             }
         }
 

@@ -948,41 +948,41 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                PropertyChangedEventHandler h = this.propertyChanged;
-                PropertyChangedEventHandler a;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    // The value read into a is the snapshot the new delegate is built from. The
-                    // loop compares against it to detect interference.
-                    a = h;
+                    // The value read into originalHandler is the snapshot the new delegate is
+                    // built from. The loop compares against it to detect interference.
+                    originalHandler = currentHandler;
                     // Combining with a null snapshot simply yields value, so the first subscriber
                     // needs no special case.
-                    PropertyChangedEventHandler v = ((PropertyChangedEventHandler)(global::System.Delegate.Combine(a, value)));
-                    // The swap succeeds only if the field still equals the snapshot a. If another
-                    // thread changed it in the meantime, CompareExchange returns that newer
-                    // delegate into h, the loop condition sees h differ from a, and the combine is
-                    // retried on the fresh value. Without this retry, two simultaneous
-                    // subscriptions could each overwrite the other.
-                    h = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, v, a);
+                    PropertyChangedEventHandler newHandler = ((PropertyChangedEventHandler)(global::System.Delegate.Combine(originalHandler, value)));
+                    // The swap succeeds only if the field still equals the snapshot originalHandler.
+                    // If another thread changed it in the meantime, CompareExchange returns that
+                    // newer delegate into currentHandler, the loop condition sees it differ from
+                    // originalHandler, and the combine is retried on the fresh value. Without this
+                    // retry, two simultaneous subscriptions could each overwrite the other.
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (((object)h != (object)a));
+                while (((object)currentHandler != (object)originalHandler));
             }
             remove
             {
                 // The same optimistic loop as in add, applied to removal.
-                PropertyChangedEventHandler h = this.propertyChanged;
-                PropertyChangedEventHandler a;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    a = h;
+                    originalHandler = currentHandler;
                     // Removing a handler that was never added returns the snapshot unchanged, so
                     // the swap succeeds at once and nothing happens. If the same handler was added
                     // twice, only its last occurrence is removed per call. Removing the only
                     // remaining handler leaves the field null, which the notifier tolerates.
-                    PropertyChangedEventHandler v = ((PropertyChangedEventHandler)(global::System.Delegate.Remove(a, value)));
-                    h = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, v, a);
+                    PropertyChangedEventHandler newHandler = ((PropertyChangedEventHandler)(global::System.Delegate.Remove(originalHandler, value)));
+                    currentHandler = global::System.Threading.Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (((object)h != (object)a));
+                while (((object)currentHandler != (object)originalHandler));
             }
         }
     }

@@ -81,33 +81,33 @@ namespace WebServices100.Model.DataContract
             {
                 // Delegates are immutable, so each pass builds a new invocation list from a
                 // snapshot and never changes the one other threads may be invoking.
-                PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChanged;
-                PropertyChangedEventHandler eventHandler2;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    eventHandler2 = propertyChangedEventHandler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Combine(eventHandler2, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Combine(originalHandler, value);
                     // Publish the combined list only if no other thread replaced the field since
                     // it was read. On a race the loop retries with the newer list, so no
                     // subscriber is lost without taking a lock.
-                    propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, eventHandler2);
+                    currentHandler = Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while ((object)propertyChangedEventHandler != (object)eventHandler2);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
-                PropertyChangedEventHandler propertyChangedEventHandler = this.propertyChanged;
-                PropertyChangedEventHandler eventHandler2;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    eventHandler2 = propertyChangedEventHandler;
-                    PropertyChangedEventHandler value2 = (PropertyChangedEventHandler)Delegate.Remove(eventHandler2, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
                     // Same compare-and-swap retry as in add. Removing a handler that was never
                     // added leaves the list unchanged, and the swap then succeeds on the first
                     // pass.
-                    propertyChangedEventHandler = Interlocked.CompareExchange(ref this.propertyChanged, value2, eventHandler2);
+                    currentHandler = Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while ((object)propertyChangedEventHandler != (object)eventHandler2);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 

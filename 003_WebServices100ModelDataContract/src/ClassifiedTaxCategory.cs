@@ -106,29 +106,29 @@ namespace WebServices100.Model.DataContract
                 // Lock-free subscription: build the combined list from a snapshot and publish it
                 // only if no other thread changed the field meanwhile, otherwise retry with the
                 // newer list.
-                PropertyChangedEventHandler handler = this.propertyChanged;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = ((PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = ((PropertyChangedEventHandler)(System.Delegate.Combine(originalHandler, value)));
+                    currentHandler = Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
                 // Same retry loop as add; removing a handler that is not subscribed leaves the
                 // list unchanged.
-                PropertyChangedEventHandler handler = this.propertyChanged;
-                PropertyChangedEventHandler handler2;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    handler2 = handler;
-                    PropertyChangedEventHandler handler3 = ((PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = Interlocked.CompareExchange(ref this.propertyChanged, handler3, handler2);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = ((PropertyChangedEventHandler)(System.Delegate.Remove(originalHandler, value)));
+                    currentHandler = Interlocked.CompareExchange(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while ((object)handler != (object)handler2);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
         

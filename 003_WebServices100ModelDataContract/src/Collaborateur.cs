@@ -115,7 +115,7 @@ namespace WebServices100.Model.DataContract
         /// until a handler is added.
         /// </summary>
         [NonSerialized]
-        private PropertyChangedEventHandler yz;
+        private PropertyChangedEventHandler propertyChanged;
 
         /// <summary>
         /// Kept parameterless for callers that build an empty record and fill it through the
@@ -533,32 +533,32 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                var compareExchange = yz;
-                PropertyChangedEventHandler p;
+                var currentHandler = propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    p = compareExchange;
-                    // Delegate.Combine returns a new delegate and does not alter p, which keeps
-                    // the compare against p meaningful.
-                    PropertyChangedEventHandler q = (PropertyChangedEventHandler)Delegate.Combine(p, value);
-                    compareExchange = System.Threading.Interlocked.CompareExchange(ref yz, q, p);
+                    originalHandler = currentHandler;
+                    // Delegate.Combine returns a new delegate and does not alter originalHandler,
+                    // which keeps the compare against originalHandler meaningful.
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, newHandler, originalHandler);
                 }
-                while(!ReferenceEquals(compareExchange, p));
+                while(!ReferenceEquals(currentHandler, originalHandler));
             }
 
             remove
             {
-                var compareExchange = yz;
-                PropertyChangedEventHandler p;
+                var currentHandler = propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    p = compareExchange;
+                    originalHandler = currentHandler;
                     // Removing a handler that was never added leaves the list unchanged; removing
                     // the last one sets the field back to null.
-                    PropertyChangedEventHandler q = (PropertyChangedEventHandler)Delegate.Remove(p, value);
-                    compareExchange = System.Threading.Interlocked.CompareExchange(ref yz, q, p);
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, newHandler, originalHandler);
                 }
-                while(!ReferenceEquals(compareExchange, p));
+                while(!ReferenceEquals(currentHandler, originalHandler));
             }
         }
 
@@ -569,8 +569,8 @@ namespace WebServices100.Model.DataContract
         /// </summary>
         protected void Notify(PropertyChangedEventArgs eventArgs)
         {
-            PropertyChangedEventHandler compareExchange = yz;
-            compareExchange?.Invoke(this, eventArgs);
+            PropertyChangedEventHandler handler = propertyChanged;
+            handler?.Invoke(this, eventArgs);
         }
     }
 

@@ -45,7 +45,7 @@ namespace WebServices100.Model.DataContract
         /// nothing until a handler is added.
         /// </summary>
         [NonSerialized]
-        private PropertyChangedEventHandler zk;
+        private PropertyChangedEventHandler propertyChanged;
 
         public CombinaisonGammeArticle()
         {
@@ -171,28 +171,28 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                var compareExchange = zk;
-                PropertyChangedEventHandler p;
+                var currentHandler = propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    p = compareExchange;
-                    PropertyChangedEventHandler q = (PropertyChangedEventHandler)System.Delegate.Combine(p, value);
-                    compareExchange = System.Threading.Interlocked.CompareExchange(ref zk, q, p);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, newHandler, originalHandler);
                 }
-                while(!ReferenceEquals(compareExchange, p));
+                while(!ReferenceEquals(currentHandler, originalHandler));
             }
 
             remove
             {
-                var compareExchange = zk;
-                PropertyChangedEventHandler p;
+                var currentHandler = propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    p = compareExchange;
-                    PropertyChangedEventHandler q = (PropertyChangedEventHandler)System.Delegate.Remove(p, value);
-                    compareExchange = System.Threading.Interlocked.CompareExchange(ref zk, q, p);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref propertyChanged, newHandler, originalHandler);
                 }
-                while(!ReferenceEquals(compareExchange, p));
+                while(!ReferenceEquals(currentHandler, originalHandler));
             }
         }
 
@@ -200,8 +200,8 @@ namespace WebServices100.Model.DataContract
         {
             // The handler is read once into a local so it cannot become null between the check and
             // the call.
-            PropertyChangedEventHandler compareExchange = zk;
-            compareExchange?.Invoke(this, eventArgs);
+            PropertyChangedEventHandler handler = propertyChanged;
+            handler?.Invoke(this, eventArgs);
         }
     }
 }

@@ -363,29 +363,29 @@ namespace WebServices100.Model.DataContract
             // returned.
             add
             {
-                PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
-                PropertyChangedEventHandler previous;
+                PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    previous = PropertyChangedEvent;
-                    PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Combine(previous, value);
-                    PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, newHandler, originalHandler);
                 }
-                while ((object)PropertyChangedEvent != (object)previous);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
-                PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
-                PropertyChangedEventHandler previous;
+                PropertyChangedEventHandler currentHandler = this.PropertyChangedEvent;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    previous = PropertyChangedEvent;
+                    originalHandler = currentHandler;
                     // Removing a handler that was never added yields the same delegate, so the
                     // exchange succeeds at once and nothing changes.
-                    PropertyChangedEventHandler combined = (PropertyChangedEventHandler)Delegate.Remove(previous, value);
-                    PropertyChangedEvent = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, combined, previous);
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.PropertyChangedEvent, newHandler, originalHandler);
                 }
-                while ((object)PropertyChangedEvent != (object)previous);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 
@@ -395,9 +395,9 @@ namespace WebServices100.Model.DataContract
         /// </summary>
         protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
-            PropertyChangedEventHandler PropertyChangedEvent = this.PropertyChangedEvent;
-            if (PropertyChangedEvent != null)
-                PropertyChangedEvent(this, eventArgs);
+            PropertyChangedEventHandler handler = this.PropertyChangedEvent;
+            if (handler != null)
+                handler(this, eventArgs);
         }
     }
 }

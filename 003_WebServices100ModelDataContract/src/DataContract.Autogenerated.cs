@@ -219,34 +219,34 @@ namespace WebServices100.Model.DataContract {
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(originalHandler, value)));
                     // CompareExchange stores the combined list only if the field still holds the
                     // snapshot taken before Combine; if another thread changed it in between, the
                     // loop retries with the newer list, so a concurrent subscription is never
                     // lost.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(originalHandler, value)));
                     // Same retry as in add; Delegate.Remove returns null once the last handler is
                     // removed, which is why raising the event checks for null.
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
         }
 
@@ -552,28 +552,28 @@ namespace WebServices100.Model.DataContract {
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(originalHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(originalHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
         }
 
@@ -668,28 +668,28 @@ namespace WebServices100.Model.DataContract {
             }
             public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
                 add {
-                    System.ComponentModel.PropertyChangedEventHandler handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2;
-                    handler = this.propertyChangedEventHandler;
+                    System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                    currentHandler = this.propertyChangedEventHandler;
                     do {
-                        handler2 = handler;
-                        System.ComponentModel.PropertyChangedEventHandler newProperty;
-                        newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                        originalHandler = currentHandler;
+                        System.ComponentModel.PropertyChangedEventHandler newHandler;
+                        newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(originalHandler, value)));
+                        currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                     }
-                    while (((object)handler != (object)handler2));
+                    while (((object)currentHandler != (object)originalHandler));
                 }
                 remove {
-                    System.ComponentModel.PropertyChangedEventHandler handler;
-                    System.ComponentModel.PropertyChangedEventHandler handler2;
-                    handler = this.propertyChangedEventHandler;
+                    System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                    currentHandler = this.propertyChangedEventHandler;
                     do {
-                        handler2 = handler;
-                        System.ComponentModel.PropertyChangedEventHandler newProperty;
-                        newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                        handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                        originalHandler = currentHandler;
+                        System.ComponentModel.PropertyChangedEventHandler newHandler;
+                        newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(originalHandler, value)));
+                        currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                     }
-                    while (((object)handler != (object)handler2));
+                    while (((object)currentHandler != (object)originalHandler));
                 }
             }
 
@@ -745,28 +745,28 @@ namespace WebServices100.Model.DataContract {
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedEventHandler;
         public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged {
             add {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Combine(originalHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
             remove {
-                System.ComponentModel.PropertyChangedEventHandler handler;
-                System.ComponentModel.PropertyChangedEventHandler handler2;
-                handler = this.propertyChangedEventHandler;
+                System.ComponentModel.PropertyChangedEventHandler currentHandler;
+                System.ComponentModel.PropertyChangedEventHandler originalHandler;
+                currentHandler = this.propertyChangedEventHandler;
                 do {
-                    handler2 = handler;
-                    System.ComponentModel.PropertyChangedEventHandler newProperty;
-                    newProperty = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(handler2, value)));
-                    handler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newProperty, handler2);
+                    originalHandler = currentHandler;
+                    System.ComponentModel.PropertyChangedEventHandler newHandler;
+                    newHandler = ((System.ComponentModel.PropertyChangedEventHandler)(System.Delegate.Remove(originalHandler, value)));
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedEventHandler, newHandler, originalHandler);
                 }
-                while (((object)handler != (object)handler2));
+                while (((object)currentHandler != (object)originalHandler));
             }
         }
 

@@ -1040,38 +1040,38 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                PropertyChangedEventHandler handler = PropertyChangedEvent;
-                PropertyChangedEventHandler knownHandlers;
+                PropertyChangedEventHandler currentHandler = PropertyChangedEvent;
+                PropertyChangedEventHandler originalHandler;
 
                 do
                 {
-                    knownHandlers = handler;
+                    originalHandler = currentHandler;
                     // Delegate.Combine returns a new multicast delegate and leaves the one read
                     // unchanged, which is what lets the compare-and-swap detect a concurrent
                     // change.
-                    PropertyChangedEventHandler Value = (PropertyChangedEventHandler)Delegate.Combine(knownHandlers, value);
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Combine(originalHandler, value);
                     // The swap succeeds only when no other thread changed the delegate since it
                     // was read; otherwise the loop retries with the value it found, so two
                     // concurrent subscribers never overwrite each other.
-                    handler = Interlocked.CompareExchange(ref PropertyChangedEvent, Value, knownHandlers);
-                } while ((object)handler != (object)knownHandlers);
+                    currentHandler = Interlocked.CompareExchange(ref PropertyChangedEvent, newHandler, originalHandler);
+                } while ((object)currentHandler != (object)originalHandler);
 
             }
 
             remove
             {
-                PropertyChangedEventHandler handler = PropertyChangedEvent;
-                PropertyChangedEventHandler knownHandlers;
+                PropertyChangedEventHandler currentHandler = PropertyChangedEvent;
+                PropertyChangedEventHandler originalHandler;
 
                 do
                 {
-                    knownHandlers = handler;
+                    originalHandler = currentHandler;
                     // Delegate.Remove also returns a new delegate, or null when the last handler
                     // goes; removing a handler that was never added leaves the list as it was, and
                     // the loop then ends on the first pass.
-                    PropertyChangedEventHandler Value = (PropertyChangedEventHandler)Delegate.Remove(knownHandlers, value);
-                    handler = Interlocked.CompareExchange(ref PropertyChangedEvent, Value, knownHandlers);
-                } while ((object)handler != (object)knownHandlers);
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)Delegate.Remove(originalHandler, value);
+                    currentHandler = Interlocked.CompareExchange(ref PropertyChangedEvent, newHandler, originalHandler);
+                } while ((object)currentHandler != (object)originalHandler);
 
             }
         }

@@ -217,29 +217,29 @@ namespace WebServices100.Model.DataContract
                 // Lock-free subscribe: Combine builds a new delegate, and CompareExchange stores
                 // it only if the field still holds the delegate it was built from. Otherwise the
                 // loop retries with the current value, so concurrent subscriptions are not lost.
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
             remove
             {
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
+                    originalHandler = currentHandler;
                     // Removing a handler that was never added leaves the list unchanged; removing
                     // the last one sets the field back to null.
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
         }
 
@@ -248,9 +248,7 @@ namespace WebServices100.Model.DataContract
             // Reading the field once means a concurrent unsubscribe cannot null it between the
             // check and the call; a handler removed after this read still gets this notification.
             PropertyChangedEventHandler snapshot = this.propertyChanged;
-            // The object cast forces a plain reference test instead of the delegate equality
-            // operator.
-            if ((object)snapshot != null)
+            if (snapshot != null)
             {
                 // Listeners run synchronously on the setter's thread, after the field is written;
                 // an exception from one leaves the setter, skips later listeners and keeps the new

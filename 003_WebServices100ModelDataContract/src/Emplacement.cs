@@ -204,23 +204,23 @@ namespace WebServices100.Model.DataContract
 		{
 			// Lock-free subscribe: combine with a snapshot and publish it only if no other thread
 			// replaced the list meanwhile, otherwise retry with the fresh value.
-			add { PropertyChangedEventHandler changed = _propChanged, orginal;
+			add { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Combine(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Combine(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
-			remove { PropertyChangedEventHandler changed = _propChanged, orginal;
+			remove { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
+					originalHandler = currentHandler;
 					// Removing a handler that was never added leaves the list unchanged, and the
 					// exchange then succeeds on the first pass.
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Remove(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Remove(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 		}
 		

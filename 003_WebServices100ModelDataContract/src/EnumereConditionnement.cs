@@ -172,23 +172,23 @@ namespace WebServices100.Model.DataContract
 		{
 			// Compare-and-swap loop that retries until the combined handler list is published
 			// without losing a concurrent subscription.
-			add { PropertyChangedEventHandler changed = _propChanged, orginal;
+			add { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Combine(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Combine(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
-			remove { PropertyChangedEventHandler changed = _propChanged, orginal;
+			remove { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
+					originalHandler = currentHandler;
 					// Delegate.Remove takes out the last matching occurrence, so a handler added
 					// twice must be removed twice.
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Remove(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Remove(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 		}
 		

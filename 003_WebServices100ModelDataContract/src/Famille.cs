@@ -145,23 +145,23 @@ namespace WebServices100.Model.DataContract
 		{
 			// The subscription is published atomically, and the loop repeats whenever another
 			// thread changed the list first.
-			add { PropertyChangedEventHandler changed = _propChanged, orginal;
+			add { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Combine(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Combine(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 			// The same compare-and-swap pattern as subscribing, so unsubscribing never drops
 			// another thread's concurrent change.
-			remove { PropertyChangedEventHandler changed = _propChanged, orginal;
+			remove { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Remove(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Remove(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 		}
 		

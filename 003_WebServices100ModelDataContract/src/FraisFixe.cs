@@ -145,22 +145,22 @@ namespace WebServices100.Model.DataContract
 		{
 			// Lock-free add: the snapshot is combined and swapped in, with a retry whenever a race
 			// occurs.
-			add { PropertyChangedEventHandler changed = _propChanged, orginal;
+			add { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Combine(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Combine(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 			// Removing a handler that is absent returns the same list, so the loop exits at once.
-			remove { PropertyChangedEventHandler changed = _propChanged, orginal;
+			remove { PropertyChangedEventHandler currentHandler = _propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					PropertyChangedEventHandler newVal = (PropertyChangedEventHandler) System.Delegate.Remove(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object) changed != (object) orginal);
+					originalHandler = currentHandler;
+					PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler) System.Delegate.Remove(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object) currentHandler != (object) originalHandler);
 		 }
 		}
 		

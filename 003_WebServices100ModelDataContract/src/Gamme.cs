@@ -72,21 +72,21 @@ namespace WebServices100.Model.DataContract
 		public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged
 		{
 			// The handler is combined atomically with a compare-and-swap retry loop.
-			add { System.ComponentModel.PropertyChangedEventHandler changed = this._propChanged, orginal;
+			add { System.ComponentModel.PropertyChangedEventHandler currentHandler = this._propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					System.ComponentModel.PropertyChangedEventHandler newVal = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object)changed != (object)orginal);
+					originalHandler = currentHandler;
+					System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object)currentHandler != (object)originalHandler);
 		 }
-			remove { System.ComponentModel.PropertyChangedEventHandler changed = this._propChanged, orginal;
+			remove { System.ComponentModel.PropertyChangedEventHandler currentHandler = this._propChanged, originalHandler;
 				do
 				{
-					orginal = changed;
-					System.ComponentModel.PropertyChangedEventHandler newVal = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(orginal, value);
-					changed = System.Threading.Interlocked.CompareExchange(ref _propChanged, newVal, orginal);
-				} while ((object)changed != (object)orginal);
+					originalHandler = currentHandler;
+					System.ComponentModel.PropertyChangedEventHandler newHandler = (System.ComponentModel.PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+					currentHandler = System.Threading.Interlocked.CompareExchange(ref _propChanged, newHandler, originalHandler);
+				} while ((object)currentHandler != (object)originalHandler);
 		 }
 		}
 		

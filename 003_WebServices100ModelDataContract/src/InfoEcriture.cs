@@ -172,27 +172,27 @@ namespace WebServices100.Model.DataContract
             {
                 // Compare-and-swap loop: a subscription is retried until no other thread has
                 // changed the list between the read and the write.
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
             remove
             {
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
         }
 
@@ -201,7 +201,7 @@ namespace WebServices100.Model.DataContract
             // Reading the field once keeps the null check and the call consistent; a handler
             // removed after this read still gets this notification.
             PropertyChangedEventHandler snapshot = this.propertyChanged;
-            if ((object)snapshot != null)
+            if (snapshot != null)
             {
                 snapshot(this, eventArgs);
             }

@@ -111,34 +111,34 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Combine(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
             remove
             {
-                PropertyChangedEventHandler origValue = this.propertyChanged;
-                PropertyChangedEventHandler newValue;
+                PropertyChangedEventHandler currentHandler = this.propertyChanged;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    newValue = origValue;
-                    PropertyChangedEventHandler comparedValue = (PropertyChangedEventHandler)System.Delegate.Remove(newValue, value);
-                    origValue = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, comparedValue, newValue);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
+                    currentHandler = System.Threading.Interlocked.CompareExchange<PropertyChangedEventHandler>(ref this.propertyChanged, newHandler, originalHandler);
                 }
-                while (!object.ReferenceEquals(origValue, newValue));
+                while (!object.ReferenceEquals(currentHandler, originalHandler));
             }
         }
 
         protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             PropertyChangedEventHandler snapshot = this.propertyChanged;
-            if ((object)snapshot != null)
+            if (snapshot != null)
             {
                 snapshot(this, eventArgs);
             }

@@ -411,35 +411,35 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                PropertyChangedEventHandler valueOfPropertyChanged = this.propertyChangedField;
-                PropertyChangedEventHandler value2Of__PropertyChanged;
+                PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    value2Of__PropertyChanged = valueOfPropertyChanged;
-                    PropertyChangedEventHandler value3 = (PropertyChangedEventHandler)System.Delegate.Combine(value2Of__PropertyChanged, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
                     // Lock-free subscription: the combined delegate is published only if the field
                     // still holds the snapshot taken at the start of this pass. If another thread
                     // changed the field in between, the loop retries from the newer value, so no
                     // concurrent subscription is lost. Delegates are immutable, so each pass
                     // builds a new list and never mutates the old one.
-                    valueOfPropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, value3, value2Of__PropertyChanged);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, originalHandler);
                 }
-                while ((object)valueOfPropertyChanged != (object)value2Of__PropertyChanged);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
-                PropertyChangedEventHandler valueOfPropertyChanged = this.propertyChangedField;
-                PropertyChangedEventHandler value2Of__PropertyChanged;
+                PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    value2Of__PropertyChanged = valueOfPropertyChanged;
-                    PropertyChangedEventHandler value3 = (PropertyChangedEventHandler)System.Delegate.Remove(value2Of__PropertyChanged, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
                     // Same retry loop as the add accessor. Removing a handler that was never added
                     // leaves the list unchanged, so the exchange succeeds on the first pass. If
                     // the handler was added twice, only its last occurrence is removed.
-                    valueOfPropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, value3, value2Of__PropertyChanged);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, originalHandler);
                 }
-                while ((object)valueOfPropertyChanged != (object)value2Of__PropertyChanged);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 
@@ -453,7 +453,7 @@ namespace WebServices100.Model.DataContract
             // the check and the call. A handler removed on another thread may still receive this
             // one notification.
             PropertyChangedEventHandler handlerOfPropertyChanged = this.propertyChangedField;
-            if ((object)handlerOfPropertyChanged != null)
+            if (handlerOfPropertyChanged != null)
             {
                 handlerOfPropertyChanged(this, eventArgs);
             }

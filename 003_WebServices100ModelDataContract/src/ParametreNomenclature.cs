@@ -120,31 +120,31 @@ namespace WebServices100.Model.DataContract
         {
             add
             {
-                PropertyChangedEventHandler valueOfPropertyChanged = this.propertyChangedField;
-                PropertyChangedEventHandler value2Of__PropertyChanged;
+                PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    value2Of__PropertyChanged = valueOfPropertyChanged;
-                    PropertyChangedEventHandler value3 = (PropertyChangedEventHandler)System.Delegate.Combine(value2Of__PropertyChanged, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Combine(originalHandler, value);
                     // Lock-free subscription: the new delegate list is published only if no other
                     // thread replaced the field since it was read. Otherwise the loop retries from
                     // the newer value.
-                    valueOfPropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, value3, value2Of__PropertyChanged);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, originalHandler);
                 }
-                while ((object)valueOfPropertyChanged != (object)value2Of__PropertyChanged);
+                while ((object)currentHandler != (object)originalHandler);
             }
             remove
             {
-                PropertyChangedEventHandler valueOfPropertyChanged = this.propertyChangedField;
-                PropertyChangedEventHandler value2Of__PropertyChanged;
+                PropertyChangedEventHandler currentHandler = this.propertyChangedField;
+                PropertyChangedEventHandler originalHandler;
                 do
                 {
-                    value2Of__PropertyChanged = valueOfPropertyChanged;
-                    PropertyChangedEventHandler value3 = (PropertyChangedEventHandler)System.Delegate.Remove(value2Of__PropertyChanged, value);
+                    originalHandler = currentHandler;
+                    PropertyChangedEventHandler newHandler = (PropertyChangedEventHandler)System.Delegate.Remove(originalHandler, value);
                     // Same retry as add. Removing an absent handler leaves the list as it is.
-                    valueOfPropertyChanged = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, value3, value2Of__PropertyChanged);
+                    currentHandler = System.Threading.Interlocked.CompareExchange(ref this.propertyChangedField, newHandler, originalHandler);
                 }
-                while ((object)valueOfPropertyChanged != (object)value2Of__PropertyChanged);
+                while ((object)currentHandler != (object)originalHandler);
             }
         }
 
@@ -153,7 +153,7 @@ namespace WebServices100.Model.DataContract
             // Read once into a local so a concurrent unsubscribe cannot null the handler between
             // the test and the call.
             PropertyChangedEventHandler handlerOfPropertyChanged = this.propertyChangedField;
-            if ((object)handlerOfPropertyChanged != null)
+            if (handlerOfPropertyChanged != null)
             {
                 handlerOfPropertyChanged(this, eventArgs);
             }
