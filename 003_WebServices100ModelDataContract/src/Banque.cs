@@ -14,43 +14,43 @@ namespace WebServices100.Model.DataContract
         #region  Members Var
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private int	fabNumero;
+    private int	_id;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabAbrege;
+    private string	_abrege;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabCodeBic;
+    private string	_codeBic;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabIntitule;
+    private string	_intitule;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabInterlocuteur;
+    private string	_interlocuteur;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabAdresse;
+    private string	_adresse;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabComplementAdresse;
+    private string	_complementAdresse;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabCodePostal;
+    private string	_codePostal;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabVille;
+    private string	_ville;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabRegion;
+    private string	_region;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabNomPays;
+    private string	_nomPays;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabTelephone;
+    private string	_telephone;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabTelecopie;
+    private string	_telecopie;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabEmail;
+    private string	_email;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fabSiteInternet;
+    private string	_siteInternet;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fcrCreateur;
+    private string	_createur;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private DateTime	fcrDateModification;
+    private DateTime	_dateModification;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private DateTime	fdtDateCreation;
+    private DateTime	_dateCreation;
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-    private string	fnoUtilisateurCreateur;
+    private string	_utilisateurCreateur;
 
         #endregion
 
@@ -82,17 +82,17 @@ namespace WebServices100.Model.DataContract
         #region  Members Properties
 
         /// <summary>
-        /// Id is stored in fabNumero. An unset instance therefore carries 0.
+        /// An unset instance carries 0 as its Id.
         /// </summary>
         [DataMember(Order = 0)]
         public int Id
         {
-            get { return fabNumero; }
+            get { return _id; }
             set
             {
                 // Skips the notification when the number is unchanged.
-                if (fabNumero == value) return;
-                fabNumero = value;
+                if (_id == value) return;
+                _id = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
@@ -103,206 +103,206 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 1)]
         public string Abrege
         {
-            get { return fabAbrege; }
+            get { return _abrege; }
             set
             {
                 // Ordinal, case-sensitive comparison, so a change of letter case alone counts as a
                 // change and notifies. Null and empty string are treated as distinct values.
-                if (string.Equals(fabAbrege, value)) return;
-                fabAbrege = value;
+                if (string.Equals(_abrege, value)) return;
+                _abrege = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Abrege);
             }
         }
         [DataMember(Order = 2)]
         public string CodeBic
         {
-            get { return fabCodeBic; }
+            get { return _codeBic; }
             set
             {
-                if (string.Equals(fabCodeBic, value)) return;
-                fabCodeBic = value;
+                if (string.Equals(_codeBic, value)) return;
+                _codeBic = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.CodeBic);
             }
         }
         [DataMember(Order = 3)]
         public string Intitule
         {
-            get { return fabIntitule; }
+            get { return _intitule; }
             set
             {
-                if (string.Equals(fabIntitule, value)) return;
-                fabIntitule = value;
+                if (string.Equals(_intitule, value)) return;
+                _intitule = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Intitule);
             }
         }
         [DataMember(Order = 4)]
         public string Interlocuteur
         {
-            get { return fabInterlocuteur; }
+            get { return _interlocuteur; }
             set
             {
-                if (string.Equals(fabInterlocuteur, value)) return;
-                fabInterlocuteur = value;
+                if (string.Equals(_interlocuteur, value)) return;
+                _interlocuteur = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Interlocuteur);
             }
         }
         [DataMember(Order = 5)]
         public string Adresse
         {
-            get { return fabAdresse; }
+            get { return _adresse; }
             set
             {
-                if (string.Equals(fabAdresse, value)) return;
-                fabAdresse = value;
+                if (string.Equals(_adresse, value)) return;
+                _adresse = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Adresse);
             }
         }
         [DataMember(Order = 6)]
         public string ComplementAdresse
         {
-            get { return fabComplementAdresse; }
+            get { return _complementAdresse; }
             set
             {
-                if (string.Equals(fabComplementAdresse, value)) return;
-                fabComplementAdresse = value;
+                if (string.Equals(_complementAdresse, value)) return;
+                _complementAdresse = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.ComplementAdresse);
             }
         }
         [DataMember(Order = 7)]
         public string CodePostal
         {
-            get { return fabCodePostal; }
+            get { return _codePostal; }
             set
             {
-                if (string.Equals(fabCodePostal, value)) return;
-                fabCodePostal = value;
+                if (string.Equals(_codePostal, value)) return;
+                _codePostal = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.CodePostal);
             }
         }
         [DataMember(Order = 8)]
         public string Ville
         {
-            get { return fabVille; }
+            get { return _ville; }
             set
             {
-                if (string.Equals(fabVille, value)) return;
-                fabVille = value;
+                if (string.Equals(_ville, value)) return;
+                _ville = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Ville);
             }
         }
         [DataMember(Order = 9)]
         public string Region
         {
-            get { return fabRegion; }
+            get { return _region; }
             set
             {
-                if (string.Equals(fabRegion, value)) return;
-                fabRegion = value;
+                if (string.Equals(_region, value)) return;
+                _region = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Region);
             }
         }
         [DataMember(Order = 10)]
         public string NomPays
         {
-            get { return fabNomPays; }
+            get { return _nomPays; }
             set
             {
-                if (string.Equals(fabNomPays, value)) return;
-                fabNomPays = value;
+                if (string.Equals(_nomPays, value)) return;
+                _nomPays = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.NomPays);
             }
         }
         [DataMember(Order = 11)]
         public string Telephone
         {
-            get { return fabTelephone; }
+            get { return _telephone; }
             set
             {
-                if (string.Equals(fabTelephone, value)) return;
-                fabTelephone = value;
+                if (string.Equals(_telephone, value)) return;
+                _telephone = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Telephone);
             }
         }
         [DataMember(Order = 12)]
         public string Telecopie
         {
-            get { return fabTelecopie; }
+            get { return _telecopie; }
             set
             {
-                if (string.Equals(fabTelecopie, value)) return;
-                fabTelecopie = value;
+                if (string.Equals(_telecopie, value)) return;
+                _telecopie = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Telecopie);
             }
         }
         [DataMember(Order = 13)]
         public string Email
         {
-            get { return fabEmail; }
+            get { return _email; }
             set
             {
-                if (string.Equals(fabEmail, value)) return;
-                fabEmail = value;
+                if (string.Equals(_email, value)) return;
+                _email = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Email);
             }
         }
         [DataMember(Order = 14)]
         public string SiteInternet
         {
-            get { return fabSiteInternet; }
+            get { return _siteInternet; }
             set
             {
-                if (string.Equals(fabSiteInternet, value)) return;
-                fabSiteInternet = value;
+                if (string.Equals(_siteInternet, value)) return;
+                _siteInternet = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.SiteInternet);
             }
         }
         [DataMember(Order = 15)]
         public string Createur
         {
-            get { return fcrCreateur; }
+            get { return _createur; }
             set
             {
-                if (string.Equals(fcrCreateur, value)) return;
-                fcrCreateur = value;
+                if (string.Equals(_createur, value)) return;
+                _createur = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
         [DataMember(Order = 16)]
         public DateTime DateModification
         {
-            get { return fcrDateModification; }
+            get { return _dateModification; }
             set
             {
                 // DateTime.Equals compares ticks only and ignores Kind. A UTC and a local value
                 // with the same ticks are equal, so switching between them raises no notification.
-                if (DateTime.Equals(fcrDateModification, value)) return;
-                fcrDateModification = value;
+                if (DateTime.Equals(_dateModification, value)) return;
+                _dateModification = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
         [DataMember(Order = 17)]
         public DateTime DateCreation
         {
-            get { return fdtDateCreation; }
+            get { return _dateCreation; }
             set
             {
                 // Same tick-only comparison as DateModification. An unset value is
                 // DateTime.MinValue and serializes as that value rather than being omitted.
-                if (DateTime.Equals(fdtDateCreation, value)) return;
-                fdtDateCreation = value;
+                if (DateTime.Equals(_dateCreation, value)) return;
+                _dateCreation = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
         [DataMember(Order = 18)]
         public string UtilisateurCreateur
         {
-            get { return fnoUtilisateurCreateur; }
+            get { return _utilisateurCreateur; }
             set
             {
                 // As with the other strings, setting null over an empty string, or the reverse,
                 // notifies.
-                if (string.Equals(fnoUtilisateurCreateur, value)) return;
-                fnoUtilisateurCreateur = value;
+                if (string.Equals(_utilisateurCreateur, value)) return;
+                _utilisateurCreateur = value;
                 NotifyPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }

@@ -14,100 +14,100 @@ namespace WebServices100.Model.DataContract
     public class Collaborateur : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int xt;
+        private int id;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xu;
+        private string nom;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xv;
+        private string prenom;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xw;
+        private string service;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xx;
+        private string matricule;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xy;
+        private string fonction;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string xz;
+        private string adresse;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ya;
+        private string complement;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yb;
+        private string codePostal;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yc;
+        private string ville;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yd;
+        private string region;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ye;
+        private string pays;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yf;
+        private string telephone;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yg;
+        private string fax;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yh;
+        private string gsm;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yi;
+        private string email;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yj;
+        private bool estVendeur;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yk;
+        private bool estCaissier;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yl;
+        private bool estControleur;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool ym;
+        private bool estAcheteur;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yn;
+        private bool estChargeRecouvrement;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yo;
+        private bool estResponsableFinancier;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yp;
+        private string facebook;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yq;
+        private string skype;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yr;
+        private string linkedIn;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string ys;
+        private string createur;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private System.DateTime yt;
+        private System.DateTime dateModification;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private System.DateTime yu;
+        private System.DateTime dateCreation;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string yv;
+        private string utilisateurCreateur;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yw;
+        private bool estEnSommeil;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool yx;
+        private bool estChefVente;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int yy;
+        private int idChefVente;
 
         /// <summary>
         /// The subscriber list is kept out of serialization so bound screens are never written into
@@ -129,13 +129,13 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 0)]
         public int Id
         {
-            get => xt; 
+            get => id; 
             set 
             {
                 // Setting the current value again raises no event, so a round trip that writes
                 // back unchanged data does not refresh bound screens.
-                if (xt == value) return;
-                xt = value;
+                if (id == value) return;
+                id = value;
                 Notify(PropertyChangedEventArgsCache.Id);
             }
         }
@@ -143,13 +143,13 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 1)]
         public string Nom
         {
-            get => xu; 
+            get => nom; 
             set 
             {
                 // Comparison is ordinal and case-sensitive: "dupont" and "Dupont" count as a
                 // change and raise an event, while null to null raises none.
-                if (string.Equals(xu, value, StringComparison.Ordinal)) return;
-                xu = value;
+                if (string.Equals(nom, value, StringComparison.Ordinal)) return;
+                nom = value;
                 Notify(PropertyChangedEventArgsCache.Nom);
             }
         }
@@ -157,11 +157,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 2)]
         public string Prenom
         {
-            get => xv; 
+            get => prenom; 
             set 
             {
-                if (string.Equals(xv, value, StringComparison.Ordinal)) return;
-                xv = value;
+                if (string.Equals(prenom, value, StringComparison.Ordinal)) return;
+                prenom = value;
                 Notify(PropertyChangedEventArgsCache.Prenom);
             }
         }
@@ -169,11 +169,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 3)]
         public string Service
         {
-            get => xw; 
+            get => service; 
             set 
             {
-                if (string.Equals(xw, value, StringComparison.Ordinal)) return;
-                xw = value;
+                if (string.Equals(service, value, StringComparison.Ordinal)) return;
+                service = value;
                 Notify(PropertyChangedEventArgsCache.Service);
             }
         }
@@ -181,11 +181,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 4)]
         public string Matricule
         {
-            get => xx; 
+            get => matricule; 
             set 
             {
-                if (string.Equals(xx, value, StringComparison.Ordinal)) return;
-                xx = value;
+                if (string.Equals(matricule, value, StringComparison.Ordinal)) return;
+                matricule = value;
                 Notify(PropertyChangedEventArgsCache.Matricule);
             }
         }
@@ -193,11 +193,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 5)]
         public string Fonction
         {
-            get => xy; 
+            get => fonction; 
             set 
             {
-                if (string.Equals(xy, value, StringComparison.Ordinal)) return;
-                xy = value;
+                if (string.Equals(fonction, value, StringComparison.Ordinal)) return;
+                fonction = value;
                 Notify(PropertyChangedEventArgsCache.Fonction);
             }
         }
@@ -205,11 +205,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 6)]
         public string Adresse
         {
-            get => xz; 
+            get => adresse; 
             set 
             {
-                if (string.Equals(xz, value, StringComparison.Ordinal)) return;
-                xz = value;
+                if (string.Equals(adresse, value, StringComparison.Ordinal)) return;
+                adresse = value;
                 Notify(PropertyChangedEventArgsCache.Adresse);
             }
         }
@@ -217,11 +217,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 7)]
         public string Complement
         {
-            get => ya; 
+            get => complement; 
             set 
             {
-                if (string.Equals(ya, value, StringComparison.Ordinal)) return;
-                ya = value;
+                if (string.Equals(complement, value, StringComparison.Ordinal)) return;
+                complement = value;
                 Notify(PropertyChangedEventArgsCache.Complement);
             }
         }
@@ -229,11 +229,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 8)]
         public string CodePostal
         {
-            get => yb; 
+            get => codePostal; 
             set 
             {
-                if (string.Equals(yb, value, StringComparison.Ordinal)) return;
-                yb = value;
+                if (string.Equals(codePostal, value, StringComparison.Ordinal)) return;
+                codePostal = value;
                 Notify(PropertyChangedEventArgsCache.CodePostal);
             }
         }
@@ -241,11 +241,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 9)]
         public string Ville
         {
-            get => yc; 
+            get => ville; 
             set 
             {
-                if (string.Equals(yc, value, StringComparison.Ordinal)) return;
-                yc = value;
+                if (string.Equals(ville, value, StringComparison.Ordinal)) return;
+                ville = value;
                 Notify(PropertyChangedEventArgsCache.Ville);
             }
         }
@@ -253,11 +253,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 10)]
         public string Region
         {
-            get => yd; 
+            get => region; 
             set 
             {
-                if (string.Equals(yd, value, StringComparison.Ordinal)) return;
-                yd = value;
+                if (string.Equals(region, value, StringComparison.Ordinal)) return;
+                region = value;
                 Notify(PropertyChangedEventArgsCache.Region);
             }
         }
@@ -265,11 +265,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 11)]
         public string Pays
         {
-            get => ye; 
+            get => pays; 
             set 
             {
-                if (string.Equals(ye, value, StringComparison.Ordinal)) return;
-                ye = value;
+                if (string.Equals(pays, value, StringComparison.Ordinal)) return;
+                pays = value;
                 Notify(PropertyChangedEventArgsCache.Pays);
             }
         }
@@ -277,11 +277,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 12)]
         public string Telephone
         {
-            get => yf; 
+            get => telephone; 
             set 
             {
-                if (string.Equals(yf, value, StringComparison.Ordinal)) return;
-                yf = value;
+                if (string.Equals(telephone, value, StringComparison.Ordinal)) return;
+                telephone = value;
                 Notify(PropertyChangedEventArgsCache.Telephone);
             }
         }
@@ -289,11 +289,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 13)]
         public string Fax
         {
-            get => yg; 
+            get => fax; 
             set 
             {
-                if (string.Equals(yg, value, StringComparison.Ordinal)) return;
-                yg = value;
+                if (string.Equals(fax, value, StringComparison.Ordinal)) return;
+                fax = value;
                 Notify(PropertyChangedEventArgsCache.Fax);
             }
         }
@@ -301,11 +301,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 14)]
         public string Gsm
         {
-            get => yh; 
+            get => gsm; 
             set 
             {
-                if (string.Equals(yh, value, StringComparison.Ordinal)) return;
-                yh = value;
+                if (string.Equals(gsm, value, StringComparison.Ordinal)) return;
+                gsm = value;
                 Notify(PropertyChangedEventArgsCache.Gsm);
             }
         }
@@ -313,11 +313,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 15)]
         public string Email
         {
-            get => yi; 
+            get => email; 
             set 
             {
-                if (string.Equals(yi, value, StringComparison.Ordinal)) return;
-                yi = value;
+                if (string.Equals(email, value, StringComparison.Ordinal)) return;
+                email = value;
                 Notify(PropertyChangedEventArgsCache.Email);
             }
         }
@@ -325,11 +325,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 16)]
         public bool EstVendeur
         {
-            get => yj; 
+            get => estVendeur; 
             set 
             {
-                if (yj == value) return;
-                yj = value;
+                if (estVendeur == value) return;
+                estVendeur = value;
                 Notify(PropertyChangedEventArgsCache.EstVendeur);
             }
         }
@@ -337,11 +337,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 17)]
         public bool EstCaissier
         {
-            get => yk; 
+            get => estCaissier; 
             set 
             {
-                if (yk == value) return;
-                yk = value;
+                if (estCaissier == value) return;
+                estCaissier = value;
                 Notify(PropertyChangedEventArgsCache.EstCaissier);
             }
         }
@@ -349,11 +349,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 18)]
         public bool EstControleur
         {
-            get => yl; 
+            get => estControleur; 
             set 
             {
-                if (yl == value) return;
-                yl = value;
+                if (estControleur == value) return;
+                estControleur = value;
                 Notify(PropertyChangedEventArgsCache.EstControleur);
             }
         }
@@ -361,11 +361,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 19)]
         public bool EstAcheteur
         {
-            get => ym; 
+            get => estAcheteur; 
             set 
             {
-                if (ym == value) return;
-                ym = value;
+                if (estAcheteur == value) return;
+                estAcheteur = value;
                 Notify(PropertyChangedEventArgsCache.EstAcheteur);
             }
         }
@@ -373,11 +373,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 20)]
         public bool EstChargeRecouvrement
         {
-            get => yn; 
+            get => estChargeRecouvrement; 
             set 
             {
-                if (yn == value) return;
-                yn = value;
+                if (estChargeRecouvrement == value) return;
+                estChargeRecouvrement = value;
                 Notify(PropertyChangedEventArgsCache.EstChargeRecouvrement);
             }
         }
@@ -385,11 +385,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 21)]
         public bool EstResponsableFinancier
         {
-            get => yo; 
+            get => estResponsableFinancier; 
             set 
             {
-                if (yo == value) return;
-                yo = value;
+                if (estResponsableFinancier == value) return;
+                estResponsableFinancier = value;
                 Notify(PropertyChangedEventArgsCache.EstResponsableFinancier);
             }
         }
@@ -401,11 +401,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 23)]
         public string Facebook
         {
-            get => yp; 
+            get => facebook; 
             set 
             {
-                if (string.Equals(yp, value, StringComparison.Ordinal)) return;
-                yp = value;
+                if (string.Equals(facebook, value, StringComparison.Ordinal)) return;
+                facebook = value;
                 Notify(PropertyChangedEventArgsCache.Facebook);
             }
         }
@@ -413,11 +413,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 24)]
         public string Skype
         {
-            get => yq; 
+            get => skype; 
             set 
             {
-                if (string.Equals(yq, value, StringComparison.Ordinal)) return;
-                yq = value;
+                if (string.Equals(skype, value, StringComparison.Ordinal)) return;
+                skype = value;
                 Notify(PropertyChangedEventArgsCache.Skype);
             }
         }
@@ -425,11 +425,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 25)]
         public string LinkedIn
         {
-            get => yr; 
+            get => linkedIn; 
             set 
             {
-                if (string.Equals(yr, value, StringComparison.Ordinal)) return;
-                yr = value;
+                if (string.Equals(linkedIn, value, StringComparison.Ordinal)) return;
+                linkedIn = value;
                 Notify(PropertyChangedEventArgsCache.LinkedIn);
             }
         }
@@ -437,11 +437,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 26)]
         public string Createur
         {
-            get => ys; 
+            get => createur; 
             set 
             {
-                if (string.Equals(ys, value, StringComparison.Ordinal)) return;
-                ys = value;
+                if (string.Equals(createur, value, StringComparison.Ordinal)) return;
+                createur = value;
                 Notify(PropertyChangedEventArgsCache.Createur);
             }
         }
@@ -449,13 +449,13 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 27)]
         public System.DateTime DateModification
         {
-            get => yt; 
+            get => dateModification; 
             set 
             {
                 // DateTime.Equals compares ticks only, so the same instant with a different Kind
                 // is treated as unchanged and raises no event.
-                if (System.DateTime.Equals(yt, value)) return;
-                yt = value;
+                if (System.DateTime.Equals(dateModification, value)) return;
+                dateModification = value;
                 Notify(PropertyChangedEventArgsCache.DateModification);
             }
         }
@@ -463,11 +463,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 28)]
         public System.DateTime DateCreation
         {
-            get => yu; 
+            get => dateCreation; 
             set 
             {
-                if (System.DateTime.Equals(yu, value)) return;
-                yu = value;
+                if (System.DateTime.Equals(dateCreation, value)) return;
+                dateCreation = value;
                 Notify(PropertyChangedEventArgsCache.DateCreation);
             }
         }
@@ -475,11 +475,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 29)]
         public string UtilisateurCreateur
         {
-            get => yv; 
+            get => utilisateurCreateur; 
             set 
             {
-                if (string.Equals(yv, value, StringComparison.Ordinal)) return;
-                yv = value;
+                if (string.Equals(utilisateurCreateur, value, StringComparison.Ordinal)) return;
+                utilisateurCreateur = value;
                 Notify(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
@@ -487,11 +487,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 30)]
         public bool EstEnSommeil
         {
-            get => yw; 
+            get => estEnSommeil; 
             set 
             {
-                if (yw == value) return;
-                yw = value;
+                if (estEnSommeil == value) return;
+                estEnSommeil = value;
                 Notify(PropertyChangedEventArgsCache.EstEnSommeil);
             }
         }
@@ -499,11 +499,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 31)]
         public bool EstChefVente
         {
-            get => yx; 
+            get => estChefVente; 
             set 
             {
-                if (yx == value) return;
-                yx = value;
+                if (estChefVente == value) return;
+                estChefVente = value;
                 Notify(PropertyChangedEventArgsCache.EstChefVente);
             }
         }
@@ -515,11 +515,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 32)]
         public int IdChefVente
         {
-            get => yy; 
+            get => idChefVente; 
             set 
             {
-                if (yy == value) return;
-                yy = value;
+                if (idChefVente == value) return;
+                idChefVente = value;
                 Notify(PropertyChangedEventArgsCache.IdChefVente);
             }
         }

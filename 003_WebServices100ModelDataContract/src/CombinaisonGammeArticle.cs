@@ -14,31 +14,31 @@ namespace WebServices100.Model.DataContract
     public class CombinaisonGammeArticle : INotifyPropertyChanged
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string zb;
+        private string refArticle;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int zc;
+        private int idGamme1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string zd;
+        private string intituleGamme1;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private int ze;
+        private int idGamme2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string zf;
+        private string intituleGamme2;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string zg;
+        private string reference;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private string zh;
+        private string codeBarres;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal zi;
+        private decimal prixAchat;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private bool zj;
+        private bool enSommeil;
 
         /// <summary>
         /// Not serialized, so after deserialization there are no subscribers and Notify does
@@ -54,13 +54,13 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 0)]
         public string RefArticle
         {
-            get => zb;
+            get => refArticle;
             set 
             {
                 // Ordinal comparison, so a reference that differs only in letter case counts as a
                 // new value and raises an event.
-                if (string.Equals(zb, value, System.StringComparison.Ordinal)) return;
-                zb = value;
+                if (string.Equals(refArticle, value, System.StringComparison.Ordinal)) return;
+                refArticle = value;
                 Notify(PropertyChangedEventArgsCache.RefArticle);
             }
         }
@@ -68,11 +68,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 1)]
         public int IdGamme1
         {
-            get => zc;
+            get => idGamme1;
             set 
             {
-                if (zc == value) return;
-                zc = value;
+                if (idGamme1 == value) return;
+                idGamme1 = value;
                 Notify(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
@@ -80,11 +80,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 2)]
         public string IntituleGamme1
         {
-            get => zd;
+            get => intituleGamme1;
             set 
             {
-                if (string.Equals(zd, value, System.StringComparison.Ordinal)) return;
-                zd = value;
+                if (string.Equals(intituleGamme1, value, System.StringComparison.Ordinal)) return;
+                intituleGamme1 = value;
                 Notify(PropertyChangedEventArgsCache.IntituleGamme1);
             }
         }
@@ -92,11 +92,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 3)]
         public int IdGamme2
         {
-            get => ze;
+            get => idGamme2;
             set 
             {
-                if (ze == value) return;
-                ze = value;
+                if (idGamme2 == value) return;
+                idGamme2 = value;
                 Notify(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
@@ -104,11 +104,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 4)]
         public string IntituleGamme2
         {
-            get => zf;
+            get => intituleGamme2;
             set 
             {
-                if (string.Equals(zf, value, System.StringComparison.Ordinal)) return;
-                zf = value;
+                if (string.Equals(intituleGamme2, value, System.StringComparison.Ordinal)) return;
+                intituleGamme2 = value;
                 Notify(PropertyChangedEventArgsCache.IntituleGamme2);
             }
         }
@@ -116,11 +116,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 5)]
         public string Reference
         {
-            get => zg;
+            get => reference;
             set 
             {
-                if (string.Equals(zg, value, System.StringComparison.Ordinal)) return;
-                zg = value;
+                if (string.Equals(reference, value, System.StringComparison.Ordinal)) return;
+                reference = value;
                 Notify(PropertyChangedEventArgsCache.Reference);
             }
         }
@@ -128,11 +128,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 6)]
         public string CodeBarres
         {
-            get => zh;
+            get => codeBarres;
             set 
             {
-                if (string.Equals(zh, value, System.StringComparison.Ordinal)) return;
-                zh = value;
+                if (string.Equals(codeBarres, value, System.StringComparison.Ordinal)) return;
+                codeBarres = value;
                 Notify(PropertyChangedEventArgsCache.CodeBarres);
             }
         }
@@ -140,13 +140,13 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 7)]
         public decimal PrixAchat
         {
-            get => zi;
+            get => prixAchat;
             set 
             {
                 // Decimal equality ignores trailing zeros: going from 12.50 to 12.5 is treated as
                 // no change and raises no event, even though the displayed scale would differ.
-                if (decimal.Equals(zi, value)) return;
-                zi = value;
+                if (decimal.Equals(prixAchat, value)) return;
+                prixAchat = value;
                 Notify(PropertyChangedEventArgsCache.PrixAchat);
             }
         }
@@ -154,11 +154,11 @@ namespace WebServices100.Model.DataContract
         [DataMember(Order = 8)]
         public bool EnSommeil
         {
-            get => zj;
+            get => enSommeil;
             set 
             {
-                if (zj == value) return;
-                zj = value;
+                if (enSommeil == value) return;
+                enSommeil = value;
                 Notify(PropertyChangedEventArgsCache.EnSommeil);
             }
         }

@@ -22,7 +22,7 @@ namespace WebServices100.Model.DataContract
         #region Nomenclature
 
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        private List<DetailParametreNomenclature> _dateNomenclature;
+        private List<DetailParametreNomenclature> _nomenclature;
 
         /// <summary>
         /// Order 99 places the bill of materials after the members of the base line.
@@ -32,17 +32,17 @@ namespace WebServices100.Model.DataContract
         {
             get
             {
-                return this._dateNomenclature;
+                return this._nomenclature;
             }
             set
             {
                 // object.Equals on a list compares references, so assigning the same list instance
                 // after editing its contents raises no notification, and changes made inside the
                 // list raise none either.
-                if (object.Equals(this._dateNomenclature, value))
+                if (object.Equals(this._nomenclature, value))
                     return;
 
-                this._dateNomenclature = value;
+                this._nomenclature = value;
                 this.OnPropertyChanged(PropertyChangedEventArgsCache.Nomenclature);
             }
         }

@@ -18,7 +18,7 @@ namespace WebServices100.Model.DataContract
         private decimal _montantTaxe;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private IList<TaxSubTotal> _taxaSubTotal;
+        private IList<TaxSubTotal> _taxSubTotal;
 
         [NonSerialized]
         private PropertyChangedEventHandler _propertyChanged;
@@ -42,20 +42,20 @@ namespace WebServices100.Model.DataContract
         }
 
         /// <summary>
-        /// The backing field is named _taxaSubTotal. Serialization uses the property name, so
+        /// The backing field is named _taxSubTotal. Serialization uses the property name, so
         /// renaming the field does not change the contract.
         /// </summary>
         [DataMember(Order = 1)]
         public IList<TaxSubTotal> TaxSubTotal
         {
-            get { return this._taxaSubTotal; }
+            get { return this._taxSubTotal; }
             set
             {
                 // Only replacing the list raises the event. Changes to the items in the list stay
                 // silent here.
-                if (!object.Equals(this._taxaSubTotal, value))
+                if (!object.Equals(this._taxSubTotal, value))
                 {
-                    this._taxaSubTotal = value;
+                    this._taxSubTotal = value;
                     this.OnPropertyChanged(PropertyChangedEventArgsCache.TaxSubTotal);
                 }
             }
