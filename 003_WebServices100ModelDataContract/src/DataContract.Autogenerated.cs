@@ -62,7 +62,7 @@ namespace WebServices100.Model.DataContract {
                 referenceArticle = value;
                 // The event args come from members of b rather than being built here, so each
                 // notification reuses a shared instance and allocates nothing.
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
             }
         }
 
@@ -76,7 +76,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 intituleConditionnement = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IntituleConditionnement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IntituleConditionnement);
             }
         }
 
@@ -90,7 +90,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeDocument = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
             }
         }
 
@@ -107,7 +107,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 quantite = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -121,7 +121,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idDevise = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDevise);
             }
         }
         
@@ -137,7 +137,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 coursDevise = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.CoursDevise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CoursDevise);
             }
         }
 
@@ -151,7 +151,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 numeroTiers = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroTiers);
             }
         }
         
@@ -165,7 +165,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idCategorieTarifaire = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdCategorieTarifaire);
             }
         }
 
@@ -179,7 +179,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idGamme1 = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme1);
             }
         }
         
@@ -193,7 +193,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idGamme2 = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdGamme2);
             }
         }
 
@@ -207,7 +207,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idDepot = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdDepot);
             }
         }
         
@@ -255,7 +255,7 @@ namespace WebServices100.Model.DataContract {
         /// from a handler reaches the setter that made the change, and at that point the new value
         /// is already stored.
         /// </summary>
-        protected void u_OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
+        protected void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
             System.ComponentModel.PropertyChangedEventHandler handler;
             // The field is copied to a local first so that a handler removed by another thread
             // between the null check and the call cannot cause a null invocation; a listener that
@@ -330,7 +330,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 id = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -344,7 +344,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeDocument = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeDocument);
             }
         }
 
@@ -358,7 +358,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 numeroDocument = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocument);
             }
         }
 
@@ -372,7 +372,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 valeur = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Valeur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Valeur);
             }
         }
 
@@ -386,7 +386,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeValeur = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeValeur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeValeur);
             }
         }
 
@@ -400,7 +400,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 montantDevise = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantDevise);
             }
         }
 
@@ -416,7 +416,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 date = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Date);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Date);
             }
         }
 
@@ -430,7 +430,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 libelle = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Libelle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Libelle);
             }
         }
 
@@ -444,7 +444,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 idModeReglement = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.IdModeReglement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdModeReglement);
             }
         }
 
@@ -458,7 +458,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 regle = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Regle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Regle);
             }
         }
 
@@ -472,7 +472,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 createur = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Createur);
             }
         }
 
@@ -486,7 +486,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 dateModification = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateModification);
             }
         }
 
@@ -500,7 +500,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 dateCreation = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateCreation);
             }
         }
 
@@ -514,7 +514,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 utilisateurCreateur = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.UtilisateurCreateur);
             }
         }
         
@@ -530,7 +530,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 referencePaiementLigne = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ReferencePaiementLigne);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferencePaiementLigne);
             }
         }
 
@@ -544,7 +544,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 urlPaiementLigne = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.URLPaiementLigne);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.URLPaiementLigne);
             }
         }
         
@@ -577,7 +577,7 @@ namespace WebServices100.Model.DataContract {
             }
         }
 
-        protected void u_OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
+        protected void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
             System.ComponentModel.PropertyChangedEventHandler handler;
             handler = this.propertyChangedEventHandler;
             if ((handler != null)) {
@@ -617,7 +617,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     estPrixNet = value;
-                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.EstPrixNet);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.EstPrixNet);
                 }
             }
 
@@ -631,7 +631,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     horsRemise = value;
-                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.HorsRemise);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.HorsRemise);
                 }
             }
         
@@ -648,7 +648,7 @@ namespace WebServices100.Model.DataContract {
                         return;
                     }
                     remises = value;
-                    this.u_OnPropertyChanged(PropertyChangedEventArgsCache.Remises);
+                    this.OnPropertyChanged(PropertyChangedEventArgsCache.Remises);
                 }
             }
         
@@ -693,7 +693,7 @@ namespace WebServices100.Model.DataContract {
                 }
             }
 
-            protected void u_OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
+            protected void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
                 System.ComponentModel.PropertyChangedEventHandler handler;
                 handler = this.propertyChangedEventHandler;
                 if ((handler != null)) {
@@ -723,7 +723,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 valeurRemise = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.ValeurRemise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ValeurRemise);
             }
         }
 
@@ -737,7 +737,7 @@ namespace WebServices100.Model.DataContract {
                     return;
                 }
                 typeRemise = value;
-                this.u_OnPropertyChanged(PropertyChangedEventArgsCache.TypeRemise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TypeRemise);
             }
         }
         
@@ -770,7 +770,7 @@ namespace WebServices100.Model.DataContract {
             }
         }
 
-        protected void u_OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
+        protected void OnPropertyChanged(System.ComponentModel.PropertyChangedEventArgs eventArgs) {
             System.ComponentModel.PropertyChangedEventHandler handler;
             handler = this.propertyChangedEventHandler;
             if ((handler != null)) {

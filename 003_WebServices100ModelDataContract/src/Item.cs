@@ -31,7 +31,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._textSupplementaire = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.TextSupplementaire);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TextSupplementaire);
             }
         }
 
@@ -55,7 +55,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._intituleArticle = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.IntituleArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IntituleArticle);
             }
         }
 
@@ -79,7 +79,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceClient = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceClient);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceClient);
             }
         }
 
@@ -103,7 +103,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceArticle = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceArticle);
             }
         }
 
@@ -127,7 +127,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeIsoDeviseArticle = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeIsoDeviseArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeIsoDeviseArticle);
             }
         }
 
@@ -151,7 +151,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeISOPaysOrigine = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeISOPaysOrigine);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeISOPaysOrigine);
             }
         }
 
@@ -175,7 +175,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._referenceGamme = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.ReferenceGamme);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ReferenceGamme);
             }
         }
 
@@ -203,7 +203,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._tauxTaxe = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.TauxTaxe);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.TauxTaxe);
             }
         }
 
@@ -230,7 +230,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._ediTaxCode = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.EDITaxCode);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.EDITaxCode);
             }
         }
 
@@ -256,7 +256,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._classifiedTaxCategory = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.ClassifiedTaxCategory);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.ClassifiedTaxCategory);
             }
         }
 
@@ -285,7 +285,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._additionalProperties = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.AdditionalProperties);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.AdditionalProperties);
             }
         }
 
@@ -300,7 +300,7 @@ namespace WebServices100.Model.DataContract
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void OnPropertyChange(PropertyChangedEventArgs eventArgs)
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             // Copying the handler to a local avoids a race with a concurrent unsubscribe.
             PropertyChangedEventHandler handler = this.PropertyChanged;

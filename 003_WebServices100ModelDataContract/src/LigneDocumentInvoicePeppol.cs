@@ -31,7 +31,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._id = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.Id);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Id);
             }
         }
 
@@ -58,7 +58,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._quantite = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.Quantite);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Quantite);
             }
         }
 
@@ -83,7 +83,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeEDIArticle = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeEDIArticle);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeEDIArticle);
             }
         }
 
@@ -107,7 +107,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._montantHT = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.MontantHT);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.MontantHT);
             }
         }
 
@@ -134,7 +134,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeISODevise = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeISODevise);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeISODevise);
             }
         }
 
@@ -162,7 +162,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._dateDebut = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.DateDebut);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateDebut);
             }
         }
         #endregion
@@ -188,7 +188,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._dateFin = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.DateFin);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.DateFin);
             }
         }
 
@@ -215,7 +215,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._idLigneDocument = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.IdLigneDocument);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.IdLigneDocument);
             }
         }
 
@@ -239,7 +239,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._numeroDocumentBL = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.NumeroDocumentBL);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.NumeroDocumentBL);
             }
         }
 
@@ -266,7 +266,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._allowanceCharge = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.AllowanceCharge);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.AllowanceCharge);
             }
         }
 
@@ -290,7 +290,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._item = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.Item);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Item);
             }
         }
 
@@ -314,7 +314,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._price = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.Price);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.Price);
             }
         }
 
@@ -331,7 +331,7 @@ namespace WebServices100.Model.DataContract
         /// <summary>
         /// Takes prebuilt event arguments, so the caller supplies the property name.
         /// </summary>
-        protected void OnPropertyChange(PropertyChangedEventArgs eventArgs)
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             // The handler is copied to a local first so an unsubscribe on another thread between
             // the null test and the call cannot make it null.

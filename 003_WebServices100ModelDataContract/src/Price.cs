@@ -30,7 +30,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._prixUnitaireHT = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.PrixUnitaireHT);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.PrixUnitaireHT);
             }
         }
 
@@ -57,7 +57,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeIsoDevisePrixUnitaire = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeIsoDevisePrixUnitaire);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeIsoDevisePrixUnitaire);
             }
         }
 
@@ -86,7 +86,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._quantiteConditionnement = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.QuantiteConditionnement);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.QuantiteConditionnement);
             }
         }
 
@@ -110,7 +110,7 @@ namespace WebServices100.Model.DataContract
                     return;
 
                 this._codeEDIUnite = value;
-                this.OnPropertyChange(PropertyChangedEventArgsCache.CodeEDIUnite);
+                this.OnPropertyChanged(PropertyChangedEventArgsCache.CodeEDIUnite);
             }
         }
 
@@ -124,7 +124,7 @@ namespace WebServices100.Model.DataContract
         [field: NonSerialized]
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void OnPropertyChange(PropertyChangedEventArgs eventArgs)
+        protected void OnPropertyChanged(PropertyChangedEventArgs eventArgs)
         {
             // The local copy prevents a null reference if the last handler is removed between the
             // null test and the call.
